@@ -28,35 +28,35 @@ namespace Basketball_Scoreboard_Premier
         [global::System.Diagnostics.DebuggerStepThrough]
         private void InitializeComponent()
         {
-            MD.StatisticsPanel.PlayerStatistics playerStatistics1 = new MD.StatisticsPanel.PlayerStatistics();
-            MD.StatisticsPanel.PlayerStatistics playerStatistics2 = new MD.StatisticsPanel.PlayerStatistics();
-            MD.StatisticsPanel.PlayerStatistics playerStatistics3 = new MD.StatisticsPanel.PlayerStatistics();
-            MD.StatisticsPanel.PlayerStatistics playerStatistics4 = new MD.StatisticsPanel.PlayerStatistics();
-            MD.StatisticsPanel.PlayerStatistics playerStatistics5 = new MD.StatisticsPanel.PlayerStatistics();
-            MD.StatisticsPanel.PlayerStatistics playerStatistics6 = new MD.StatisticsPanel.PlayerStatistics();
+            GALRARIX.StatisticsPanel.PlayerStatistics playerStatistics1 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+            GALRARIX.StatisticsPanel.PlayerStatistics playerStatistics2 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+            GALRARIX.StatisticsPanel.PlayerStatistics playerStatistics3 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+            GALRARIX.StatisticsPanel.PlayerStatistics playerStatistics4 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+            GALRARIX.StatisticsPanel.PlayerStatistics playerStatistics5 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+            GALRARIX.StatisticsPanel.PlayerStatistics playerStatistics6 = new GALRARIX.StatisticsPanel.PlayerStatistics();
             this.lblLeftTimeoutsLeft = new System.Windows.Forms.Label();
             this.lblRightTimeoutsLeft = new System.Windows.Forms.Label();
             this.picPictureTopRightPicture = new System.Windows.Forms.PictureBox();
             this.picPictureTopLeftPicture = new System.Windows.Forms.PictureBox();
-            this.spRightStatistics = new MD.StatisticsPanel.StatisticsPanel();
+            this.spRightStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
             this.tsPossessionLeft = new GALRARIX.Common.TriangleShape();
             this.tsPossessionRight = new GALRARIX.Common.TriangleShape();
-            this.spLeftStatistics = new MD.StatisticsPanel.StatisticsPanel();
+            this.spLeftStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
             this.picTeamLogoLeft = new System.Windows.Forms.PictureBox();
-            this.lednLeftFouls = new MD.LED.LEDNumber();
-            this.lednLeftTol = new MD.LED.LEDNumber();
+            this.lednLeftFouls = new GALRARIX.LED.LEDNumber();
+            this.lednLeftTol = new GALRARIX.LED.LEDNumber();
             this.lblLeftFouls = new System.Windows.Forms.Label();
-            this.lednLeftScore = new MD.LED.LEDNumber();
+            this.lednLeftScore = new GALRARIX.LED.LEDNumber();
             this.lblTeamNameLeft = new System.Windows.Forms.Label();
-            this.lednRightFouls = new MD.LED.LEDNumber();
-            this.lednRightTol = new MD.LED.LEDNumber();
+            this.lednRightFouls = new GALRARIX.LED.LEDNumber();
+            this.lednRightTol = new GALRARIX.LED.LEDNumber();
             this.lblRightFouls = new System.Windows.Forms.Label();
             this.lblPeriod = new System.Windows.Forms.Label();
             this.lblShotClock = new System.Windows.Forms.Label();
-            this.lednRightScore = new MD.LED.LEDNumber();
-            this.ledtMainClock = new MD.LED.LEDTime();
-            this.ledtShotClock = new MD.LED.LEDTime();
-            this.lednPeriod = new MD.LED.LEDNumber();
+            this.lednRightScore = new GALRARIX.LED.LEDNumber();
+            this.ledtMainClock = new GALRARIX.LED.LEDTime();
+            this.ledtShotClock = new GALRARIX.LED.LEDTime();
+            this.lednPeriod = new GALRARIX.LED.LEDNumber();
             this.picScoreboardLogo = new System.Windows.Forms.PictureBox();
             this.lblCreatedBy = new System.Windows.Forms.Label();
             this.lblTeamNameRight = new System.Windows.Forms.Label();
@@ -138,7 +138,7 @@ namespace Basketball_Scoreboard_Premier
             // 
             this.spRightStatistics.BackColor = global::System.Drawing.Color.Transparent;
             this.spRightStatistics.CondensePlayersToTop = true;
-            this.spRightStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.spRightStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.spRightStatistics.FoulsColor = global::System.Drawing.Color.FromArgb(0, 192, 0);
             this.spRightStatistics.FoulsHeaderText = "F";
             this.spRightStatistics.FoulsMaxValue = 9L;
@@ -177,7 +177,7 @@ namespace Basketball_Scoreboard_Premier
             playerStatistics3.PlayerName = "Chris";
             playerStatistics3.PlayerNumber = "34";
             playerStatistics3.Points = "35";
-            this.spRightStatistics.Statistics = new MD.StatisticsPanel.PlayerStatistics[] {
+            this.spRightStatistics.Statistics = new GALRARIX.StatisticsPanel.PlayerStatistics[] {
         playerStatistics1,
         playerStatistics2,
         playerStatistics3};
@@ -212,7 +212,7 @@ namespace Basketball_Scoreboard_Premier
             // 
             this.spLeftStatistics.BackColor = global::System.Drawing.Color.Transparent;
             this.spLeftStatistics.CondensePlayersToTop = true;
-            this.spLeftStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.spLeftStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.spLeftStatistics.FoulsColor = global::System.Drawing.Color.FromArgb(0, 192, 0);
             this.spLeftStatistics.FoulsHeaderText = "F";
             this.spLeftStatistics.FoulsMaxValue = 9L;
@@ -251,7 +251,7 @@ namespace Basketball_Scoreboard_Premier
             playerStatistics6.PlayerName = "Chris";
             playerStatistics6.PlayerNumber = "34";
             playerStatistics6.Points = "35";
-            this.spLeftStatistics.Statistics = new MD.StatisticsPanel.PlayerStatistics[] {
+            this.spLeftStatistics.Statistics = new GALRARIX.StatisticsPanel.PlayerStatistics[] {
         playerStatistics4,
         playerStatistics5,
         playerStatistics6};
@@ -272,7 +272,7 @@ namespace Basketball_Scoreboard_Premier
             // lednLeftFouls
             // 
             this.lednLeftFouls.BackColor = global::System.Drawing.Color.Black;
-            this.lednLeftFouls.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftFouls.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftFouls.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftFouls.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftFouls.FontSize = 36;
@@ -290,7 +290,7 @@ namespace Basketball_Scoreboard_Premier
             // lednLeftTol
             // 
             this.lednLeftTol.BackColor = global::System.Drawing.Color.Black;
-            this.lednLeftTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftTol.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftTol.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftTol.FontSize = 36;
@@ -321,7 +321,7 @@ namespace Basketball_Scoreboard_Premier
             // lednLeftScore
             // 
             this.lednLeftScore.BackColor = global::System.Drawing.Color.Black;
-            this.lednLeftScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftScore.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftScore.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftScore.FontSize = 55;
@@ -352,7 +352,7 @@ namespace Basketball_Scoreboard_Premier
             // lednRightFouls
             // 
             this.lednRightFouls.BackColor = global::System.Drawing.Color.Black;
-            this.lednRightFouls.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightFouls.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightFouls.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightFouls.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightFouls.FontSize = 36;
@@ -370,7 +370,7 @@ namespace Basketball_Scoreboard_Premier
             // lednRightTol
             // 
             this.lednRightTol.BackColor = global::System.Drawing.Color.Black;
-            this.lednRightTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightTol.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightTol.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightTol.FontSize = 36;
@@ -427,7 +427,7 @@ namespace Basketball_Scoreboard_Premier
             // lednRightScore
             // 
             this.lednRightScore.BackColor = global::System.Drawing.Color.Black;
-            this.lednRightScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightScore.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightScore.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightScore.FontSize = 55;
@@ -445,7 +445,7 @@ namespace Basketball_Scoreboard_Premier
             // ledtMainClock
             // 
             this.ledtMainClock.BackColor = global::System.Drawing.Color.Black;
-            this.ledtMainClock.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.ledtMainClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.ledtMainClock.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ledtMainClock.FontSize = 65;
             this.ledtMainClock.ForeColor = global::System.Drawing.Color.Red;
@@ -463,12 +463,12 @@ namespace Basketball_Scoreboard_Premier
             this.ledtMainClock.Spacing = 11;
             this.ledtMainClock.TabIndex = 2;
             this.ledtMainClock.Text = "23:45";
-            this.ledtMainClock.TextMode = MD.LED.LEDTime.TextModeEnum.Interpreted;
+            this.ledtMainClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Interpreted;
             // 
             // ledtShotClock
             // 
             this.ledtShotClock.BackColor = global::System.Drawing.Color.Black;
-            this.ledtShotClock.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.ledtShotClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.ledtShotClock.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ledtShotClock.FontSize = 50;
             this.ledtShotClock.ForeColor = global::System.Drawing.Color.Red;
@@ -486,12 +486,12 @@ namespace Basketball_Scoreboard_Premier
             this.ledtShotClock.Spacing = 8;
             this.ledtShotClock.TabIndex = 13;
             this.ledtShotClock.Text = "3.6";
-            this.ledtShotClock.TextMode = MD.LED.LEDTime.TextModeEnum.Raw;
+            this.ledtShotClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Raw;
             // 
             // lednPeriod
             // 
             this.lednPeriod.BackColor = global::System.Drawing.Color.Black;
-            this.lednPeriod.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednPeriod.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednPeriod.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednPeriod.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednPeriod.FontSize = 50;
@@ -821,7 +821,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private global::System.Windows.Forms.PictureBox _picPictureTopLeftPicture;
 
-        internal virtual MD.StatisticsPanel.StatisticsPanel spRightStatistics
+        internal virtual GALRARIX.StatisticsPanel.StatisticsPanel spRightStatistics
         {
             get
             {
@@ -833,7 +833,7 @@ namespace Basketball_Scoreboard_Premier
                 _spRightStatistics = value;
             }
         }
-        private MD.StatisticsPanel.StatisticsPanel _spRightStatistics;
+        private GALRARIX.StatisticsPanel.StatisticsPanel _spRightStatistics;
 
         internal virtual GALRARIX.Common.TriangleShape tsPossessionLeft
         {
@@ -881,7 +881,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private GALRARIX.Common.TriangleShape _tsPossessionRight;
 
-        internal virtual MD.StatisticsPanel.StatisticsPanel spLeftStatistics
+        internal virtual GALRARIX.StatisticsPanel.StatisticsPanel spLeftStatistics
         {
             get
             {
@@ -893,7 +893,7 @@ namespace Basketball_Scoreboard_Premier
                 _spLeftStatistics = value;
             }
         }
-        private MD.StatisticsPanel.StatisticsPanel _spLeftStatistics;
+        private GALRARIX.StatisticsPanel.StatisticsPanel _spLeftStatistics;
 
         internal virtual System.Windows.Forms.PictureBox picTeamLogoLeft
         {
@@ -909,7 +909,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private global::System.Windows.Forms.PictureBox _picTeamLogoLeft;
 
-        internal virtual MD.LED.LEDNumber lednLeftFouls
+        internal virtual GALRARIX.LED.LEDNumber lednLeftFouls
         {
             get
             {
@@ -933,9 +933,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDNumber _lednLeftFouls;
+        private GALRARIX.LED.LEDNumber _lednLeftFouls;
 
-        internal virtual MD.LED.LEDNumber lednLeftTol
+        internal virtual GALRARIX.LED.LEDNumber lednLeftTol
         {
             get
             {
@@ -959,7 +959,7 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDNumber _lednLeftTol;
+        private GALRARIX.LED.LEDNumber _lednLeftTol;
 
         internal virtual System.Windows.Forms.Label lblLeftFouls
         {
@@ -975,7 +975,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private global::System.Windows.Forms.Label _lblLeftFouls;
 
-        internal virtual MD.LED.LEDNumber lednLeftScore
+        internal virtual GALRARIX.LED.LEDNumber lednLeftScore
         {
             get
             {
@@ -999,7 +999,7 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDNumber _lednLeftScore;
+        private GALRARIX.LED.LEDNumber _lednLeftScore;
 
         internal virtual System.Windows.Forms.Label lblTeamNameLeft
         {
@@ -1015,7 +1015,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private global::System.Windows.Forms.Label _lblTeamNameLeft;
 
-        internal virtual MD.LED.LEDNumber lednRightFouls
+        internal virtual GALRARIX.LED.LEDNumber lednRightFouls
         {
             get
             {
@@ -1039,9 +1039,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDNumber _lednRightFouls;
+        private GALRARIX.LED.LEDNumber _lednRightFouls;
 
-        internal virtual MD.LED.LEDNumber lednRightTol
+        internal virtual GALRARIX.LED.LEDNumber lednRightTol
         {
             get
             {
@@ -1065,7 +1065,7 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDNumber _lednRightTol;
+        private GALRARIX.LED.LEDNumber _lednRightTol;
 
         internal virtual System.Windows.Forms.Label lblRightFouls
         {
@@ -1109,7 +1109,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private global::System.Windows.Forms.Label _lblShotClock;
 
-        internal virtual MD.LED.LEDNumber lednRightScore
+        internal virtual GALRARIX.LED.LEDNumber lednRightScore
         {
             get
             {
@@ -1133,9 +1133,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDNumber _lednRightScore;
+        private GALRARIX.LED.LEDNumber _lednRightScore;
 
-        internal virtual MD.LED.LEDTime ledtMainClock
+        internal virtual GALRARIX.LED.LEDTime ledtMainClock
         {
             get
             {
@@ -1159,9 +1159,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDTime _ledtMainClock;
+        private GALRARIX.LED.LEDTime _ledtMainClock;
 
-        internal virtual MD.LED.LEDTime ledtShotClock
+        internal virtual GALRARIX.LED.LEDTime ledtShotClock
         {
             get
             {
@@ -1185,9 +1185,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDTime _ledtShotClock;
+        private GALRARIX.LED.LEDTime _ledtShotClock;
 
-        internal virtual MD.LED.LEDNumber lednPeriod
+        internal virtual GALRARIX.LED.LEDNumber lednPeriod
         {
             get
             {
@@ -1211,7 +1211,7 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.LED.LEDNumber _lednPeriod;
+        private GALRARIX.LED.LEDNumber _lednPeriod;
 
         internal virtual System.Windows.Forms.PictureBox picScoreboardLogo
         {
@@ -1460,7 +1460,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private global::System.Windows.Forms.TableLayoutPanel _tlpTop;
 
-        private MD.TimeComponents.TimeHandler m_oMainClockHandler
+        private GALRARIX.TimeComponents.TimeHandler m_oMainClockHandler
         {
             get
             {
@@ -1472,9 +1472,9 @@ namespace Basketball_Scoreboard_Premier
                 _m_oMainClockHandler = value;
             }
         }
-        private MD.TimeComponents.TimeHandler _m_oMainClockHandler;
+        private GALRARIX.TimeComponents.TimeHandler _m_oMainClockHandler;
 
-        private MD.TimeComponents.TimeHandler m_oShotClockTimeHandler
+        private GALRARIX.TimeComponents.TimeHandler m_oShotClockTimeHandler
         {
             get
             {
@@ -1486,7 +1486,7 @@ namespace Basketball_Scoreboard_Premier
                 _m_oShotClockTimeHandler = value;
             }
         }
-        private MD.TimeComponents.TimeHandler _m_oShotClockTimeHandler;
+        private GALRARIX.TimeComponents.TimeHandler _m_oShotClockTimeHandler;
 
         private GALRARIX.NumberComponents.NumberHandler m_oLeftScoreHandler
         {
@@ -1646,7 +1646,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private GALRARIX.NumberComponents.NumberHandler _m_oPeriodHandler;
 
-        private MD.PossessionComponents.PossessionHandler m_oGamePossessionHandler
+        private GALRARIX.PossessionComponents.PossessionHandler m_oGamePossessionHandler
         {
             get
             {
@@ -1655,8 +1655,8 @@ namespace Basketball_Scoreboard_Premier
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler obj = new MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler(m_oGamePossessionHandler_UpdateDisplay );
-                MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler obj2 = new MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler(m_oGamePossessionHandler_ValueChanged );
+                GALRARIX.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler obj = new GALRARIX.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler(m_oGamePossessionHandler_UpdateDisplay );
+                GALRARIX.PossessionComponents.PossessionHandler.ValueChangedEventHandler obj2 = new GALRARIX.PossessionComponents.PossessionHandler.ValueChangedEventHandler(m_oGamePossessionHandler_ValueChanged );
                 if (_m_oGamePossessionHandler != null)
                 {
                     _m_oGamePossessionHandler.UpdateDisplay -= obj;
@@ -1670,7 +1670,7 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.PossessionComponents.PossessionHandler _m_oGamePossessionHandler;
+        private GALRARIX.PossessionComponents.PossessionHandler _m_oGamePossessionHandler;
 
         private TeamPlayerStatistics.ExternalController m_oTeam1PlayerStatisticsController
         {
@@ -1718,7 +1718,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private TeamPlayerStatistics.ExternalController _m_oTeam2PlayerStatisticsController;
 
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1SingleBonusWatcher
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1SingleBonusWatcher
         {
             get
             {
@@ -1727,7 +1727,7 @@ namespace Basketball_Scoreboard_Premier
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1SingleBonusWatcher_DataChanged );
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1SingleBonusWatcher_DataChanged );
                 if (_m_oTeam1SingleBonusWatcher != null)
                 {
                     _m_oTeam1SingleBonusWatcher.DataChanged -= obj;
@@ -1739,9 +1739,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1SingleBonusWatcher;
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1SingleBonusWatcher;
 
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1DoubleBonusWatcher
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1DoubleBonusWatcher
         {
             get
             {
@@ -1750,7 +1750,7 @@ namespace Basketball_Scoreboard_Premier
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1DoubleBonusWatcher_DataChanged );
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1DoubleBonusWatcher_DataChanged );
                 if (_m_oTeam1DoubleBonusWatcher != null)
                 {
                     _m_oTeam1DoubleBonusWatcher.DataChanged -= obj;
@@ -1762,9 +1762,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1DoubleBonusWatcher;
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1DoubleBonusWatcher;
 
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2SingleBonusWatcher
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2SingleBonusWatcher
         {
             get
             {
@@ -1773,7 +1773,7 @@ namespace Basketball_Scoreboard_Premier
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2SingleBonusWatcher_DataChanged );
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2SingleBonusWatcher_DataChanged );
                 if (_m_oTeam2SingleBonusWatcher != null)
                 {
                     _m_oTeam2SingleBonusWatcher.DataChanged -= obj;
@@ -1785,9 +1785,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2SingleBonusWatcher;
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2SingleBonusWatcher;
 
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2DoubleBonusWatcher
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2DoubleBonusWatcher
         {
             get
             {
@@ -1796,7 +1796,7 @@ namespace Basketball_Scoreboard_Premier
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2DoubleBonusWatcher_DataChanged );
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler obj = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2DoubleBonusWatcher_DataChanged );
                 if (_m_oTeam2DoubleBonusWatcher != null)
                 {
                     _m_oTeam2DoubleBonusWatcher.DataChanged -= obj;
@@ -1808,9 +1808,9 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2DoubleBonusWatcher;
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2DoubleBonusWatcher;
 
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
         {
             get
             {
@@ -1819,7 +1819,7 @@ namespace Basketball_Scoreboard_Premier
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler obj = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler(m_oCreatedByWatcher_DataChanged );
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler obj = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler(m_oCreatedByWatcher_DataChanged );
                 if (_m_oCreatedByWatcher != null)
                 {
                     _m_oCreatedByWatcher.DataChanged -= obj;
@@ -1831,6 +1831,6 @@ namespace Basketball_Scoreboard_Premier
                 }
             }
         }
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
     }
 }

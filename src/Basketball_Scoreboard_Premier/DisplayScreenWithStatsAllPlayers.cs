@@ -4,10 +4,10 @@ namespace Basketball_Scoreboard_Premier
     internal partial class DisplayScreenWithStatsAllPlayers : ScoreboardScreenControlBase
     {
         private BasketballScoreboardPremier m_oScoreboard;
-        private MD.Stretch.Stretch m_oStretch;
+        private GALRARIX.Stretch.Stretch m_oStretch;
         private GALRARIX.Common.RedrawCover m_oCover;
-        private MD.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption> m_oMainClockSourceSelector;
-        private MD.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
+        private GALRARIX.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption> m_oMainClockSourceSelector;
+        private GALRARIX.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
         private GALRARIX.Common.TextAutoSize m_oAutoSizeTeamNames;
         private GALRARIX.Common.TextAutoSize m_oAutoSizeBonusIndicators;
         private GALRARIX.Common.TextAutoSize m_oAutoSizeScore;
@@ -26,9 +26,9 @@ namespace Basketball_Scoreboard_Premier
             CodeResizingChanged += DisplayScreenWithStatsAllPlayers_CodeResizingChanged;
 
             // SetMainClockSource runs whenever the selected main clock source changes.
-            m_oMainClockSourceSelector = new MD.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
-            m_oMainClockHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-            m_oShotClockTimeHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+            m_oMainClockSourceSelector = new GALRARIX.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
+            m_oMainClockHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+            m_oShotClockTimeHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             m_oLeftScoreHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
             m_oLeftFoulsHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
             m_oLeftTolHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
@@ -36,13 +36,13 @@ namespace Basketball_Scoreboard_Premier
             m_oRightFoulsHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
             m_oRightTolHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
             m_oPeriodHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
-            m_oGamePossessionHandler = new MD.PossessionComponents.PossessionHandler();
-            m_oTeam1SingleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-            m_oTeam1DoubleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-            m_oTeam2SingleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-            m_oTeam2DoubleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-            m_oCreatedByWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
-            m_oFileOptionAppliers = new MD.OptionsModularUI.FileOptionApplierList();
+            m_oGamePossessionHandler = new GALRARIX.PossessionComponents.PossessionHandler();
+            m_oTeam1SingleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+            m_oTeam1DoubleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+            m_oTeam2SingleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+            m_oTeam2DoubleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+            m_oCreatedByWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
+            m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
 
             InitializeComponent();
 
@@ -51,7 +51,7 @@ namespace Basketball_Scoreboard_Premier
 
             System.Windows.Forms.Control oThis = this;
             Microsoft.VisualBasic.Collection oExclusions = null;
-            m_oStretch = new MD.Stretch.Stretch(ref oThis, ref oExclusions);
+            m_oStretch = new GALRARIX.Stretch.Stretch(ref oThis, ref oExclusions);
             // This runs after InitializeComponent so that the designed positions and sizes are
             // what StretchProps later scales from.
             m_oStretch.RecordProps();
@@ -60,8 +60,8 @@ namespace Basketball_Scoreboard_Premier
             m_oCover = new GALRARIX.Common.RedrawCover(ref oThis);
 
             m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-            m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, (MD.TimeComponents.Clock.ExternalController)null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-            m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, (MD.TimeComponents.Clock.ExternalController)null, "Time of Day", (MD.TimeComponents.IClockSource)null, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, (GALRARIX.TimeComponents.Clock.ExternalController)null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, (GALRARIX.TimeComponents.Clock.ExternalController)null, "Time of Day", (GALRARIX.TimeComponents.IClockSource)null, MainClockSourceOption.ConstantRunningStateEnum.None));
             // The current source is selected only after all three sources exist. The selector then
             // calls SetMainClockSource.
             m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
@@ -69,7 +69,7 @@ namespace Basketball_Scoreboard_Premier
             // A property cannot be passed by ref, so the control goes through a local and is
             // assigned back. The assignment runs the property setter, which removes and re-adds
             // the Enter/Leave highlight handlers, so the handlers are not attached twice.
-            MD.LED.LEDTime oLedTime = ledtMainClock;
+            GALRARIX.LED.LEDTime oLedTime = ledtMainClock;
             m_oMainClockHandler.AddLEDTime(ref oLedTime);
             ledtMainClock = oLedTime;
 
@@ -83,7 +83,7 @@ namespace Basketball_Scoreboard_Premier
             // ValueSet, ValueCleared and ValueChange events and go through PromptForPlayer.
             // Timeouts left and period, below, get a Controller and no event handlers.
             m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
-            MD.LED.LEDNumber oLedNumber = lednLeftScore;
+            GALRARIX.LED.LEDNumber oLedNumber = lednLeftScore;
             m_oLeftScoreHandler.AddLEDNumber(ref oLedNumber);
             lednLeftScore = oLedNumber;
 
@@ -135,13 +135,13 @@ namespace Basketball_Scoreboard_Premier
             m_oTeam2DoubleBonusWatcher.Source = m_oScoreboard.Team2DoubleBonus;
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 
-            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+            m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
             // The top pictures use a callback that also re-evaluates which top pictures are
             // visible after each file is applied.
-            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, CreateTopPictureFileApplierCallback(picTeamLogoLeft)));
-            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, CreateTopPictureFileApplierCallback(picTeamLogoRight)));
-            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
-            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
+            m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, CreateTopPictureFileApplierCallback(picTeamLogoLeft)));
+            m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, CreateTopPictureFileApplierCallback(picTeamLogoRight)));
+            m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
+            m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
 
             m_oAutoSizeTeamNames = new GALRARIX.Common.TextAutoSize(false, new System.Windows.Forms.Control[] { lblTeamNameLeft, lblTeamNameRight });
             m_oAutoSizeBonusIndicators = new GALRARIX.Common.TextAutoSize(false, new System.Windows.Forms.Control[] { lblLeftSingleBonus, lblLeftDoubleBonus, lblRightSingleBonus, lblRightDoubleBonus });
@@ -167,9 +167,9 @@ namespace Basketball_Scoreboard_Premier
         /// The returned callback applies the file to the picture box's ImageLocation, then updates
         /// top picture visibility.
         /// </summary>
-        private MD.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(System.Windows.Forms.PictureBox ThePictureBox)
+        private GALRARIX.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(System.Windows.Forms.PictureBox ThePictureBox)
         {
-            MD.OptionsModularUI.FileOptionApplier.ApplyDelegate oPictureBoxCallback = MD.OptionsModularUI.FileOptionApplier.CreateApplyCallbackForPictureBox(ThePictureBox, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
+            GALRARIX.OptionsModularUI.FileOptionApplier.ApplyDelegate oPictureBoxCallback = GALRARIX.OptionsModularUI.FileOptionApplier.CreateApplyCallbackForPictureBox(ThePictureBox, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
             return (sender, TheUseFilePath) =>
             {
                 oPictureBoxCallback(sender, TheUseFilePath);
@@ -221,16 +221,16 @@ namespace Basketball_Scoreboard_Premier
             // SetProperty sets the property on every control of the given type under this control.
             // Its arguments are by ref, so they need locals.
             System.Windows.Forms.Control oThis = this;
-            System.Type oType = typeof(MD.LED.LEDNumber);
+            System.Type oType = typeof(GALRARIX.LED.LEDNumber);
             string sPropertyName = "BackColor";
-            MD.OptionsModular.ColorOption oColorOption = oOptions.ColorNumberBackground;
+            GALRARIX.OptionsModular.ColorOption oColorOption = oOptions.ColorNumberBackground;
             object oValue = oColorOption.Value;
             Microsoft.VisualBasic.Collection oNoExclusions = null;
             GALRARIX.Common.CommonFunctions.SetProperty(ref oThis, ref oType, ref sPropertyName, ref oValue, ref oNoExclusions);
             oColorOption.Value = oValue == null ? default(System.Drawing.Color) : (System.Drawing.Color)oValue;
 
             oThis = this;
-            oType = typeof(MD.LED.LEDTime);
+            oType = typeof(GALRARIX.LED.LEDTime);
             sPropertyName = "BackColor";
             oColorOption = oOptions.ColorNumberBackground;
             oValue = oColorOption.Value;
@@ -607,25 +607,25 @@ namespace Basketball_Scoreboard_Premier
             UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this.ParentForm), m_oScoreboard, m_oScoreboard.Team2FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Set, NewValue);
         }
 
-        private void m_oGamePossessionHandler_ValueChanged(MD.PossessionComponents.PossessionHandler sender, MD.PossessionComponents.Possession.PossessionEnum NewValue)
+        private void m_oGamePossessionHandler_ValueChanged(GALRARIX.PossessionComponents.PossessionHandler sender, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue)
         {
             // The new possession goes to the scoreboard. The triangles are recoloured only when
             // the handler raises UpdateDisplay.
             m_oScoreboard.GamePossessionSet(NewValue);
         }
 
-        private void m_oGamePossessionHandler_UpdateDisplay(MD.PossessionComponents.PossessionHandler sender, MD.PossessionComponents.Possession.PossessionEnum NewValue)
+        private void m_oGamePossessionHandler_UpdateDisplay(GALRARIX.PossessionComponents.PossessionHandler sender, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue)
         {
             UpdatePossessionIndicators();
         }
 
         private void UpdatePossessionIndicators()
         {
-            UpdatePossessionIndicator(tsPossessionLeft, m_oGamePossessionHandler.Value, MD.PossessionComponents.Possession.PossessionEnum.Team1);
-            UpdatePossessionIndicator(tsPossessionRight, m_oGamePossessionHandler.Value, MD.PossessionComponents.Possession.PossessionEnum.Team2);
+            UpdatePossessionIndicator(tsPossessionLeft, m_oGamePossessionHandler.Value, GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1);
+            UpdatePossessionIndicator(tsPossessionRight, m_oGamePossessionHandler.Value, GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2);
         }
 
-        private void UpdatePossessionIndicator(GALRARIX.Common.TriangleShape TheIndicator, MD.PossessionComponents.Possession.PossessionEnum NewValue, MD.PossessionComponents.Possession.PossessionEnum IndicatorValue)
+        private void UpdatePossessionIndicator(GALRARIX.Common.TriangleShape TheIndicator, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue, GALRARIX.PossessionComponents.Possession.PossessionEnum IndicatorValue)
         {
             // At most one of the two triangles is in the "on" colour, and both are "off" when
             // neither team matches.
@@ -659,7 +659,7 @@ namespace Basketball_Scoreboard_Premier
             UpdateTeamStatistics(m_oTeam2PlayerStatisticsController, spRightStatistics);
         }
 
-        private void UpdateTeamStatistics(TeamPlayerStatistics.ExternalController TeamPlayerStatisticsController, MD.StatisticsPanel.StatisticsPanel StatisticsPanel)
+        private void UpdateTeamStatistics(TeamPlayerStatistics.ExternalController TeamPlayerStatisticsController, GALRARIX.StatisticsPanel.StatisticsPanel StatisticsPanel)
         {
             UIHelper.UpdateTeamStatisticsPanel(TeamPlayerStatisticsController, StatisticsPanel, false);
         }
@@ -671,30 +671,30 @@ namespace Basketball_Scoreboard_Premier
         private void tsPossessionLeft_Click(object sender, System.EventArgs e)
         {
             // Clicking a triangle toggles possession for that triangle's team.
-            m_oGamePossessionHandler.ToggleValue(MD.PossessionComponents.Possession.PossessionEnum.Team1);
+            m_oGamePossessionHandler.ToggleValue(GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1);
         }
 
         private void tsPossessionRight_Click(object sender, System.EventArgs e)
         {
-            m_oGamePossessionHandler.ToggleValue(MD.PossessionComponents.Possession.PossessionEnum.Team2);
+            m_oGamePossessionHandler.ToggleValue(GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2);
         }
 
-        private void m_oTeam1SingleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+        private void m_oTeam1SingleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
         {
             UpdateBonusIndicatorTeam1Single();
         }
 
-        private void m_oTeam1DoubleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+        private void m_oTeam1DoubleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
         {
             UpdateBonusIndicatorTeam1Double();
         }
 
-        private void m_oTeam2SingleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+        private void m_oTeam2SingleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
         {
             UpdateBonusIndicatorTeam2Single();
         }
 
-        private void m_oTeam2DoubleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+        private void m_oTeam2DoubleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
         {
             UpdateBonusIndicatorTeam2Double();
         }
@@ -719,7 +719,7 @@ namespace Basketball_Scoreboard_Premier
             UpdateBonusIndicator(lblRightDoubleBonus, m_oTeam2DoubleBonusWatcher);
         }
 
-        private void UpdateBonusIndicator(System.Windows.Forms.Label TheIndicator, MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> Watcher)
+        private void UpdateBonusIndicator(System.Windows.Forms.Label TheIndicator, GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> Watcher)
         {
             // When there is no watcher, or the watcher has no source yet, the indicator keeps its
             // current colour.
@@ -769,7 +769,7 @@ namespace Basketball_Scoreboard_Premier
             UpdateHighlightVisible();
         }
 
-        private void m_oCreatedByWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
+        private void m_oCreatedByWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
         {
             lblCreatedBy.Text = NewData;
         }

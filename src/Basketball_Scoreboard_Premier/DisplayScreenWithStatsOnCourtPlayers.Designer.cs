@@ -1,6 +1,6 @@
 using GALRARIX.Common;
-using MD.LED;
-using MD.StatisticsPanel;
+using GALRARIX.LED;
+using GALRARIX.StatisticsPanel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
 using System;
@@ -47,27 +47,27 @@ namespace Basketball_Scoreboard_Premier
             this.lblLeftDoubleBonus = new System.Windows.Forms.Label();
             this.cdTopDisplayContent = new GALRARIX.Common.ContentDisplay();
             this.lblLeftScore = new System.Windows.Forms.Label();
-            this.ledtMainClock = new MD.LED.LEDTime();
+            this.ledtMainClock = new GALRARIX.LED.LEDTime();
             this.lblTeamNameRight = new System.Windows.Forms.Label();
             this.lblTeamNameLeft = new System.Windows.Forms.Label();
             this.lblRightScore = new System.Windows.Forms.Label();
             this.tlpTop = new System.Windows.Forms.TableLayoutPanel();
-            this.spRightStatistics = new MD.StatisticsPanel.StatisticsPanel();
-            this.spLeftStatistics = new MD.StatisticsPanel.StatisticsPanel();
-            this.lednLeftFouls = new MD.LED.LEDNumber();
-            this.lednLeftTol = new MD.LED.LEDNumber();
+            this.spRightStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
+            this.spLeftStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
+            this.lednLeftFouls = new GALRARIX.LED.LEDNumber();
+            this.lednLeftTol = new GALRARIX.LED.LEDNumber();
             this.lblLeftTimeoutsLeft = new System.Windows.Forms.Label();
             this.lblLeftFouls = new System.Windows.Forms.Label();
-            this.lednLeftScore = new MD.LED.LEDNumber();
-            this.lednRightFouls = new MD.LED.LEDNumber();
-            this.lednRightTol = new MD.LED.LEDNumber();
+            this.lednLeftScore = new GALRARIX.LED.LEDNumber();
+            this.lednRightFouls = new GALRARIX.LED.LEDNumber();
+            this.lednRightTol = new GALRARIX.LED.LEDNumber();
             this.lblRightTimeoutsLeft = new System.Windows.Forms.Label();
             this.lblRightFouls = new System.Windows.Forms.Label();
             this.lblPeriod = new System.Windows.Forms.Label();
             this.lblShotClock = new System.Windows.Forms.Label();
-            this.lednRightScore = new MD.LED.LEDNumber();
-            this.ledtShotClock = new MD.LED.LEDTime();
-            this.lednPeriod = new MD.LED.LEDNumber();
+            this.lednRightScore = new GALRARIX.LED.LEDNumber();
+            this.ledtShotClock = new GALRARIX.LED.LEDTime();
+            this.lednPeriod = new GALRARIX.LED.LEDNumber();
             this.picScoreboardLogo = new System.Windows.Forms.PictureBox();
             this.lblCreatedBy = new System.Windows.Forms.Label();
             this.shpMainClockBorder = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
@@ -253,7 +253,7 @@ namespace Basketball_Scoreboard_Premier
             // ledtMainClock
             // 
             this.ledtMainClock.BackColor = System.Drawing.Color.Black;
-            this.ledtMainClock.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.ledtMainClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.ledtMainClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ledtMainClock.FontSize = 65;
             this.ledtMainClock.ForeColor = System.Drawing.Color.Red;
@@ -269,7 +269,7 @@ namespace Basketball_Scoreboard_Premier
             this.ledtMainClock.Spacing = 11;
             this.ledtMainClock.TabIndex = 0;
             this.ledtMainClock.Text = "23:45";
-            this.ledtMainClock.TextMode = MD.LED.LEDTime.TextModeEnum.Interpreted;
+            this.ledtMainClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Interpreted;
             // 
             // lblTeamNameRight
             // 
@@ -333,7 +333,7 @@ namespace Basketball_Scoreboard_Premier
             // spRightStatistics
             // 
             this.spRightStatistics.CondensePlayersToTop = true;
-            this.spRightStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.spRightStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.spRightStatistics.FoulsColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
             this.spRightStatistics.FoulsHeaderText = "F";
             this.spRightStatistics.FoulsMaxValue = 9L;
@@ -360,17 +360,17 @@ namespace Basketball_Scoreboard_Premier
             this.spRightStatistics.PointsMaxValue = 99L;
             this.spRightStatistics.PointsVisible = true;
             this.spRightStatistics.Size = new System.Drawing.Size(271, 370);
-            this.spRightStatistics.Statistics = new MD.StatisticsPanel.PlayerStatistics[] {
-        new MD.StatisticsPanel.PlayerStatistics { Fouls = "1", PlayerName = "Alex", PlayerNumber = "12", Points = "13" },
-        new MD.StatisticsPanel.PlayerStatistics { Fouls = "2", PlayerName = "JORDAN LEE", PlayerNumber = "23", Points = "24" },
-        new MD.StatisticsPanel.PlayerStatistics { Fouls = "3", PlayerName = "Sam", PlayerNumber = "34", Points = "35" }};
+            this.spRightStatistics.Statistics = new GALRARIX.StatisticsPanel.PlayerStatistics[] {
+        new GALRARIX.StatisticsPanel.PlayerStatistics { Fouls = "1", PlayerName = "Alex", PlayerNumber = "12", Points = "13" },
+        new GALRARIX.StatisticsPanel.PlayerStatistics { Fouls = "2", PlayerName = "JORDAN LEE", PlayerNumber = "23", Points = "24" },
+        new GALRARIX.StatisticsPanel.PlayerStatistics { Fouls = "3", PlayerName = "Sam", PlayerNumber = "34", Points = "35" }};
             this.spRightStatistics.TabIndex = 10;
             this.spRightStatistics.TabStop = false;
             // 
             // spLeftStatistics
             // 
             this.spLeftStatistics.CondensePlayersToTop = true;
-            this.spLeftStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.spLeftStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.spLeftStatistics.FoulsColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
             this.spLeftStatistics.FoulsHeaderText = "F";
             this.spLeftStatistics.FoulsMaxValue = 9L;
@@ -397,17 +397,17 @@ namespace Basketball_Scoreboard_Premier
             this.spLeftStatistics.PointsMaxValue = 99L;
             this.spLeftStatistics.PointsVisible = true;
             this.spLeftStatistics.Size = new System.Drawing.Size(271, 370);
-            this.spLeftStatistics.Statistics = new MD.StatisticsPanel.PlayerStatistics[] {
-        new MD.StatisticsPanel.PlayerStatistics { Fouls = "1", PlayerName = "Alex", PlayerNumber = "12", Points = "13" },
-        new MD.StatisticsPanel.PlayerStatistics { Fouls = "2", PlayerName = "JORDAN LEE", PlayerNumber = "23", Points = "24" },
-        new MD.StatisticsPanel.PlayerStatistics { Fouls = "3", PlayerName = "Sam", PlayerNumber = "34", Points = "35" }};
+            this.spLeftStatistics.Statistics = new GALRARIX.StatisticsPanel.PlayerStatistics[] {
+        new GALRARIX.StatisticsPanel.PlayerStatistics { Fouls = "1", PlayerName = "Alex", PlayerNumber = "12", Points = "13" },
+        new GALRARIX.StatisticsPanel.PlayerStatistics { Fouls = "2", PlayerName = "JORDAN LEE", PlayerNumber = "23", Points = "24" },
+        new GALRARIX.StatisticsPanel.PlayerStatistics { Fouls = "3", PlayerName = "Sam", PlayerNumber = "34", Points = "35" }};
             this.spLeftStatistics.TabIndex = 1;
             this.spLeftStatistics.TabStop = false;
             // 
             // lednLeftFouls
             // 
             this.lednLeftFouls.BackColor = System.Drawing.Color.Black;
-            this.lednLeftFouls.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftFouls.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftFouls.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftFouls.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftFouls.FontSize = 40;
@@ -425,7 +425,7 @@ namespace Basketball_Scoreboard_Premier
             // lednLeftTol
             // 
             this.lednLeftTol.BackColor = System.Drawing.Color.Black;
-            this.lednLeftTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftTol.FontSize = 40;
@@ -467,7 +467,7 @@ namespace Basketball_Scoreboard_Premier
             // lednLeftScore
             // 
             this.lednLeftScore.BackColor = System.Drawing.Color.Black;
-            this.lednLeftScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftScore.FontSize = 60;
@@ -485,7 +485,7 @@ namespace Basketball_Scoreboard_Premier
             // lednRightFouls
             // 
             this.lednRightFouls.BackColor = System.Drawing.Color.Black;
-            this.lednRightFouls.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightFouls.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightFouls.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightFouls.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightFouls.FontSize = 40;
@@ -503,7 +503,7 @@ namespace Basketball_Scoreboard_Premier
             // lednRightTol
             // 
             this.lednRightTol.BackColor = System.Drawing.Color.Black;
-            this.lednRightTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightTol.FontSize = 40;
@@ -569,7 +569,7 @@ namespace Basketball_Scoreboard_Premier
             // lednRightScore
             // 
             this.lednRightScore.BackColor = System.Drawing.Color.Black;
-            this.lednRightScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightScore.FontSize = 60;
@@ -587,7 +587,7 @@ namespace Basketball_Scoreboard_Premier
             // ledtShotClock
             // 
             this.ledtShotClock.BackColor = System.Drawing.Color.Black;
-            this.ledtShotClock.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.ledtShotClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.ledtShotClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ledtShotClock.FontSize = 50;
             this.ledtShotClock.ForeColor = System.Drawing.Color.Red;
@@ -603,12 +603,12 @@ namespace Basketball_Scoreboard_Premier
             this.ledtShotClock.Spacing = 8;
             this.ledtShotClock.TabIndex = 5;
             this.ledtShotClock.Text = "3.6";
-            this.ledtShotClock.TextMode = MD.LED.LEDTime.TextModeEnum.Raw;
+            this.ledtShotClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Raw;
             // 
             // lednPeriod
             // 
             this.lednPeriod.BackColor = System.Drawing.Color.Black;
-            this.lednPeriod.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednPeriod.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednPeriod.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednPeriod.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednPeriod.FontSize = 50;
@@ -1508,12 +1508,12 @@ namespace Basketball_Scoreboard_Premier
 
         private GALRARIX.Common.RedrawCover m_oCover;
 		private BasketballScoreboardPremier m_oScoreboard;
-		private MD.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption> m_oMainClockSourceSelector;
-        private MD.Stretch.Stretch m_oStretch;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption> m_oMainClockSourceSelector;
+        private GALRARIX.Stretch.Stretch m_oStretch;
 		[AccessedThroughProperty("m_oMainClockHandler")]
-		private MD.TimeComponents.TimeHandler _m_oMainClockHandler;
+		private GALRARIX.TimeComponents.TimeHandler _m_oMainClockHandler;
 
-		private MD.TimeComponents.TimeHandler m_oMainClockHandler
+		private GALRARIX.TimeComponents.TimeHandler m_oMainClockHandler
 		{
 			get
 			{
@@ -1527,9 +1527,9 @@ namespace Basketball_Scoreboard_Premier
 		}
 
 		[AccessedThroughProperty("m_oShotClockTimeHandler")]
-		private MD.TimeComponents.TimeHandler _m_oShotClockTimeHandler;
+		private GALRARIX.TimeComponents.TimeHandler _m_oShotClockTimeHandler;
 
-		private MD.TimeComponents.TimeHandler m_oShotClockTimeHandler
+		private GALRARIX.TimeComponents.TimeHandler m_oShotClockTimeHandler
 		{
 			get
 			{
@@ -1716,9 +1716,9 @@ namespace Basketball_Scoreboard_Premier
 		}
 
 		[AccessedThroughProperty("m_oGamePossessionHandler")]
-		private MD.PossessionComponents.PossessionHandler _m_oGamePossessionHandler;
+		private GALRARIX.PossessionComponents.PossessionHandler _m_oGamePossessionHandler;
 
-		private MD.PossessionComponents.PossessionHandler m_oGamePossessionHandler
+		private GALRARIX.PossessionComponents.PossessionHandler m_oGamePossessionHandler
 		{
 			get
 			{
@@ -1727,8 +1727,8 @@ namespace Basketball_Scoreboard_Premier
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler eventHandler = m_oGamePossessionHandler_UpdateDisplay;
-				MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler eventHandler1 = m_oGamePossessionHandler_ValueChanged;
+				GALRARIX.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler eventHandler = m_oGamePossessionHandler_UpdateDisplay;
+				GALRARIX.PossessionComponents.PossessionHandler.ValueChangedEventHandler eventHandler1 = m_oGamePossessionHandler_ValueChanged;
 				if (_m_oGamePossessionHandler != null)
 				{
 					_m_oGamePossessionHandler.UpdateDisplay -= eventHandler;
@@ -1794,9 +1794,9 @@ namespace Basketball_Scoreboard_Premier
 		}
 
 		[AccessedThroughProperty("m_oTeam1SingleBonusWatcher")]
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1SingleBonusWatcher;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1SingleBonusWatcher;
 
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1SingleBonusWatcher
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1SingleBonusWatcher
 		{
 			get
 			{
@@ -1805,7 +1805,7 @@ namespace Basketball_Scoreboard_Premier
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam1SingleBonusWatcher_DataChanged;
+				GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam1SingleBonusWatcher_DataChanged;
 				if (_m_oTeam1SingleBonusWatcher != null)
 				{
 					_m_oTeam1SingleBonusWatcher.DataChanged -= eventHandler;
@@ -1819,9 +1819,9 @@ namespace Basketball_Scoreboard_Premier
 		}
 
 		[AccessedThroughProperty("m_oTeam1DoubleBonusWatcher")]
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1DoubleBonusWatcher;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam1DoubleBonusWatcher;
 
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1DoubleBonusWatcher
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam1DoubleBonusWatcher
 		{
 			get
 			{
@@ -1830,7 +1830,7 @@ namespace Basketball_Scoreboard_Premier
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam1DoubleBonusWatcher_DataChanged;
+				GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam1DoubleBonusWatcher_DataChanged;
 				if (_m_oTeam1DoubleBonusWatcher != null)
 				{
 					_m_oTeam1DoubleBonusWatcher.DataChanged -= eventHandler;
@@ -1844,9 +1844,9 @@ namespace Basketball_Scoreboard_Premier
 		}
 
 		[AccessedThroughProperty("m_oTeam2SingleBonusWatcher")]
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2SingleBonusWatcher;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2SingleBonusWatcher;
 
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2SingleBonusWatcher
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2SingleBonusWatcher
 		{
 			get
 			{
@@ -1855,7 +1855,7 @@ namespace Basketball_Scoreboard_Premier
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam2SingleBonusWatcher_DataChanged;
+				GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam2SingleBonusWatcher_DataChanged;
 				if (_m_oTeam2SingleBonusWatcher != null)
 				{
 					_m_oTeam2SingleBonusWatcher.DataChanged -= eventHandler;
@@ -1869,9 +1869,9 @@ namespace Basketball_Scoreboard_Premier
 		}
 
 		[AccessedThroughProperty("m_oTeam2DoubleBonusWatcher")]
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2DoubleBonusWatcher;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oTeam2DoubleBonusWatcher;
 
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2DoubleBonusWatcher
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oTeam2DoubleBonusWatcher
 		{
 			get
 			{
@@ -1880,7 +1880,7 @@ namespace Basketball_Scoreboard_Premier
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam2DoubleBonusWatcher_DataChanged;
+				GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler eventHandler = m_oTeam2DoubleBonusWatcher_DataChanged;
 				if (_m_oTeam2DoubleBonusWatcher != null)
 				{
 					_m_oTeam2DoubleBonusWatcher.DataChanged -= eventHandler;
@@ -1894,9 +1894,9 @@ namespace Basketball_Scoreboard_Premier
 		}
 
 		[AccessedThroughProperty("m_oCreatedByWatcher")]
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
 
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
 		{
 			get
 			{
@@ -1905,7 +1905,7 @@ namespace Basketball_Scoreboard_Premier
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler eventHandler = m_oCreatedByWatcher_DataChanged;
+				GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler eventHandler = m_oCreatedByWatcher_DataChanged;
 				if (_m_oCreatedByWatcher != null)
 				{
 					_m_oCreatedByWatcher.DataChanged -= eventHandler;
@@ -1918,7 +1918,7 @@ namespace Basketball_Scoreboard_Premier
 			}
 		}
 
-		private MD.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
+		private GALRARIX.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
 		private GALRARIX.Common.TextAutoSize m_oAutoSizeTeamNames;
 		private GALRARIX.Common.TextAutoSize m_oAutoSizeBonusIndicators;
 		private GALRARIX.Common.TextAutoSize m_oAutoSizeScore;

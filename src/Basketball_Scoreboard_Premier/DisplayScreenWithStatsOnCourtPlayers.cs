@@ -18,9 +18,9 @@ namespace Basketball_Scoreboard_Premier
 
 			// These handlers are assigned through their properties, and those setters subscribe
 			// the ValueSet, ValueCleared, ValueChange, UpdateDisplay and DataChanged events.
-			m_oMainClockSourceSelector = new MD.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
-			m_oMainClockHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-			m_oShotClockTimeHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oMainClockSourceSelector = new GALRARIX.ScoreboardComponentsGeneric.SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
+			m_oMainClockHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oShotClockTimeHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 			m_oLeftScoreHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
 			m_oLeftFoulsHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
 			m_oLeftTolHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
@@ -28,13 +28,13 @@ namespace Basketball_Scoreboard_Premier
 			m_oRightFoulsHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
 			m_oRightTolHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
 			m_oPeriodHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
-			m_oGamePossessionHandler = new MD.PossessionComponents.PossessionHandler();
-			m_oTeam1SingleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-			m_oTeam1DoubleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-			m_oTeam2SingleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-			m_oTeam2DoubleBonusWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
-			m_oCreatedByWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
-			m_oFileOptionAppliers = new MD.OptionsModularUI.FileOptionApplierList();
+			m_oGamePossessionHandler = new GALRARIX.PossessionComponents.PossessionHandler();
+			m_oTeam1SingleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oTeam1DoubleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oTeam2SingleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oTeam2DoubleBonusWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oCreatedByWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
+			m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
 
 			InitializeComponent();
 
@@ -45,18 +45,18 @@ namespace Basketball_Scoreboard_Premier
 			// set back to this before each call.
 			Control thisControl = this;
 			Microsoft.VisualBasic.Collection stretchExclusions = null;
-			m_oStretch = new MD.Stretch.Stretch(ref thisControl, ref stretchExclusions);
+			m_oStretch = new GALRARIX.Stretch.Stretch(ref thisControl, ref stretchExclusions);
 			// Called after InitializeComponent so the child controls exist when their properties
 			// are recorded.
 			m_oStretch.RecordProps();
 			thisControl = this;
 			m_oCover = new GALRARIX.Common.RedrawCover(ref thisControl);
 
-			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.PeriodTime, new MainClockSourceOption((MD.StringComponents.IStringSource)m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", (MD.TimeComponents.IClockSource)m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.PeriodTime, new MainClockSourceOption((GALRARIX.StringComponents.IStringSource)m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", (GALRARIX.TimeComponents.IClockSource)m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
 			// Timeout and Time of Day have no controller, and Time of Day has no clock source.
 			// SetMainClockSource hands these nulls to the main clock handler as they are.
-			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.Timeout, new MainClockSourceOption((MD.StringComponents.IStringSource)m_oScoreboard.TimeoutTimeFormatted, (MD.TimeComponents.Clock.ExternalController)null, "Timeout", (MD.TimeComponents.IClockSource)m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption((MD.StringComponents.IStringSource)m_oScoreboard.TimeOfDay, (MD.TimeComponents.Clock.ExternalController)null, "Time of Day", (MD.TimeComponents.IClockSource)null, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.Timeout, new MainClockSourceOption((GALRARIX.StringComponents.IStringSource)m_oScoreboard.TimeoutTimeFormatted, (GALRARIX.TimeComponents.Clock.ExternalController)null, "Timeout", (GALRARIX.TimeComponents.IClockSource)m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption((GALRARIX.StringComponents.IStringSource)m_oScoreboard.TimeOfDay, (GALRARIX.TimeComponents.Clock.ExternalController)null, "Time of Day", (GALRARIX.TimeComponents.IClockSource)null, MainClockSourceOption.ConstantRunningStateEnum.None));
 			// Set only after all three sources are created, so the scoreboard's current choice has
 			// a matching entry.
 			m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
@@ -113,11 +113,11 @@ namespace Basketball_Scoreboard_Premier
 			m_oTeam2DoubleBonusWatcher.Source = m_oScoreboard.Team2DoubleBonus;
 			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier((MD.OptionsModular.FileOption)m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier((MD.OptionsModular.FileOption)m_oScoreboard.Options.Team1.Logo, CreateTopPictureFileApplierCallback(picTeamLogoLeft)));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier((MD.OptionsModular.FileOption)m_oScoreboard.Options.Team2.Logo, CreateTopPictureFileApplierCallback(picTeamLogoRight)));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier((MD.OptionsModular.FileOption)m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier((MD.OptionsModular.FileOption)m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.Team1.Logo, CreateTopPictureFileApplierCallback(picTeamLogoLeft)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.Team2.Logo, CreateTopPictureFileApplierCallback(picTeamLogoRight)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
 
 			m_oAutoSizeTeamNames = new GALRARIX.Common.TextAutoSize(false, new Control[] { lblTeamNameLeft, lblTeamNameRight });
 			m_oAutoSizeBonusIndicators = new GALRARIX.Common.TextAutoSize(false, new Control[] { lblLeftSingleBonus, lblLeftDoubleBonus, lblRightSingleBonus, lblRightDoubleBonus });
@@ -135,13 +135,13 @@ namespace Basketball_Scoreboard_Premier
 		/// AddLEDTime takes the display by ref. The possibly replaced display is returned so the
 		/// caller stores it through the property.
 		/// </summary>
-		private static MD.LED.LEDTime AttachLEDTime(MD.TimeComponents.TimeHandler Handler, MD.LED.LEDTime Display)
+		private static GALRARIX.LED.LEDTime AttachLEDTime(GALRARIX.TimeComponents.TimeHandler Handler, GALRARIX.LED.LEDTime Display)
 		{
 			Handler.AddLEDTime(ref Display);
 			return Display;
 		}
 
-		private static MD.LED.LEDNumber AttachLEDNumber(GALRARIX.NumberComponents.NumberHandler Handler, MD.LED.LEDNumber Display)
+		private static GALRARIX.LED.LEDNumber AttachLEDNumber(GALRARIX.NumberComponents.NumberHandler Handler, GALRARIX.LED.LEDNumber Display)
 		{
 			Handler.AddLEDNumber(ref Display);
 			return Display;
@@ -151,10 +151,10 @@ namespace Basketball_Scoreboard_Premier
 		/// Wraps the standard picture-box applier so that visibility is worked out again each time
 		/// one of the four top pictures changes.
 		/// </summary>
-		private MD.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(PictureBox ThePictureBox)
+		private GALRARIX.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(PictureBox ThePictureBox)
 		{
-			MD.OptionsModularUI.FileOptionApplier.ApplyDelegate applyToPictureBox = MD.OptionsModularUI.FileOptionApplier.CreateApplyCallbackForPictureBox(ThePictureBox, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
-			return (MD.OptionsModularUI.FileOptionApplier sender, string TheUseFilePath) =>
+			GALRARIX.OptionsModularUI.FileOptionApplier.ApplyDelegate applyToPictureBox = GALRARIX.OptionsModularUI.FileOptionApplier.CreateApplyCallbackForPictureBox(ThePictureBox, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
+			return (GALRARIX.OptionsModularUI.FileOptionApplier sender, string TheUseFilePath) =>
 			{
 				applyToPictureBox(sender, TheUseFilePath);
 				UpdateTopContentVisible();
@@ -182,7 +182,7 @@ namespace Basketball_Scoreboard_Premier
 		/// The colour is passed by ref. The option takes back whatever SetProperty leaves in it,
 		/// and a null becomes default(Color).
 		/// </summary>
-		private void SetColorPropertyOnChildren(Type ControlType, string PropertyName, MD.OptionsModular.ColorOption Option, ref Microsoft.VisualBasic.Collection Controls)
+		private void SetColorPropertyOnChildren(Type ControlType, string PropertyName, GALRARIX.OptionsModular.ColorOption Option, ref Microsoft.VisualBasic.Collection Controls)
 		{
 			Control thisControl = this;
 			object propertyValue = Option.Value;
@@ -214,8 +214,8 @@ namespace Basketball_Scoreboard_Premier
 			lblLeftTimeoutsLeft.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
 			lblRightTimeoutsLeft.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
 
-			SetColorPropertyOnChildren(typeof(MD.LED.LEDNumber), "BackColor", options.ColorNumberBackground, ref noControls);
-			SetColorPropertyOnChildren(typeof(MD.LED.LEDTime), "BackColor", options.ColorNumberBackground, ref noControls);
+			SetColorPropertyOnChildren(typeof(GALRARIX.LED.LEDNumber), "BackColor", options.ColorNumberBackground, ref noControls);
+			SetColorPropertyOnChildren(typeof(GALRARIX.LED.LEDTime), "BackColor", options.ColorNumberBackground, ref noControls);
 			pnlLeftIndicators.BackColor = options.ColorNumberBackground.Value;
 			pnlRightIndicators.BackColor = options.ColorNumberBackground.Value;
 
@@ -325,7 +325,7 @@ namespace Basketball_Scoreboard_Premier
 			spRightStatistics.FoulsThresholdColor = options.ColorPlayerFoulsFouledOut.Value;
 			spRightStatistics.PointsColor = options.ColorPlayerPoints.Value;
 
-			foreach (MD.StatisticsPanel.StatisticsPanel statisticsPanel in new MD.StatisticsPanel.StatisticsPanel[] { spLeftStatistics, spRightStatistics })
+			foreach (GALRARIX.StatisticsPanel.StatisticsPanel statisticsPanel in new GALRARIX.StatisticsPanel.StatisticsPanel[] { spLeftStatistics, spRightStatistics })
 			{
 				adjustedFont = statisticsPanel.HeaderFont;
 				UIHelper.AdjustFont(ref adjustedFont, options.FontPlayerStatisticsHeaders.Value);
@@ -558,27 +558,27 @@ namespace Basketball_Scoreboard_Premier
 		/// ValueChanged comes from an edit on this screen and is passed on to the scoreboard.
 		/// UpdateDisplay only repaints the indicators.
 		/// </summary>
-		private void m_oGamePossessionHandler_ValueChanged(MD.PossessionComponents.PossessionHandler sender, MD.PossessionComponents.Possession.PossessionEnum NewValue)
+		private void m_oGamePossessionHandler_ValueChanged(GALRARIX.PossessionComponents.PossessionHandler sender, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue)
 		{
 			m_oScoreboard.GamePossessionSet(NewValue);
 		}
 
-		private void m_oGamePossessionHandler_UpdateDisplay(MD.PossessionComponents.PossessionHandler sender, MD.PossessionComponents.Possession.PossessionEnum NewValue)
+		private void m_oGamePossessionHandler_UpdateDisplay(GALRARIX.PossessionComponents.PossessionHandler sender, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue)
 		{
 			UpdatePossessionIndicators();
 		}
 
 		private void UpdatePossessionIndicators()
 		{
-			UpdatePossessionIndicator(tsPossessionLeft, m_oGamePossessionHandler.Value, MD.PossessionComponents.Possession.PossessionEnum.Team1);
-			UpdatePossessionIndicator(tsPossessionRight, m_oGamePossessionHandler.Value, MD.PossessionComponents.Possession.PossessionEnum.Team2);
+			UpdatePossessionIndicator(tsPossessionLeft, m_oGamePossessionHandler.Value, GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1);
+			UpdatePossessionIndicator(tsPossessionRight, m_oGamePossessionHandler.Value, GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2);
 		}
 
 		/// <summary>
 		/// The indicator takes the "on" colour only when the possession value equals this
 		/// indicator's team. Any other value, including neither team, gives the "off" colour.
 		/// </summary>
-		private void UpdatePossessionIndicator(GALRARIX.Common.TriangleShape TheIndicator, MD.PossessionComponents.Possession.PossessionEnum NewValue, MD.PossessionComponents.Possession.PossessionEnum IndicatorValue)
+		private void UpdatePossessionIndicator(GALRARIX.Common.TriangleShape TheIndicator, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue, GALRARIX.PossessionComponents.Possession.PossessionEnum IndicatorValue)
 		{
 			if (NewValue == IndicatorValue)
 			{
@@ -610,7 +610,7 @@ namespace Basketball_Scoreboard_Premier
 			UpdateTeamStatistics(m_oTeam2PlayerStatisticsController, spRightStatistics);
 		}
 
-		private void UpdateTeamStatistics(TeamPlayerStatistics.ExternalController TeamPlayerStatisticsController, MD.StatisticsPanel.StatisticsPanel StatisticsPanel)
+		private void UpdateTeamStatistics(TeamPlayerStatistics.ExternalController TeamPlayerStatisticsController, GALRARIX.StatisticsPanel.StatisticsPanel StatisticsPanel)
 		{
 			UIHelper.UpdateTeamStatisticsPanel(TeamPlayerStatisticsController, StatisticsPanel, true);
 		}
@@ -624,30 +624,30 @@ namespace Basketball_Scoreboard_Premier
 		/// </summary>
 		private void tsPossessionLeft_Click(object sender, EventArgs e)
 		{
-			m_oGamePossessionHandler.ToggleValue(MD.PossessionComponents.Possession.PossessionEnum.Team1);
+			m_oGamePossessionHandler.ToggleValue(GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1);
 		}
 
 		private void tsPossessionRight_Click(object sender, EventArgs e)
 		{
-			m_oGamePossessionHandler.ToggleValue(MD.PossessionComponents.Possession.PossessionEnum.Team2);
+			m_oGamePossessionHandler.ToggleValue(GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2);
 		}
 
-		private void m_oTeam1SingleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+		private void m_oTeam1SingleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
 		{
 			UpdateBonusIndicatorTeam1Single();
 		}
 
-		private void m_oTeam1DoubleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+		private void m_oTeam1DoubleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
 		{
 			UpdateBonusIndicatorTeam1Double();
 		}
 
-		private void m_oTeam2SingleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+		private void m_oTeam2SingleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
 		{
 			UpdateBonusIndicatorTeam2Single();
 		}
 
-		private void m_oTeam2DoubleBonusWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
+		private void m_oTeam2DoubleBonusWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> sender, bool NewData)
 		{
 			UpdateBonusIndicatorTeam2Double();
 		}
@@ -675,7 +675,7 @@ namespace Basketball_Scoreboard_Premier
 		/// <summary>
 		/// A missing watcher or source leaves the label colour unchanged.
 		/// </summary>
-		private void UpdateBonusIndicator(Label TheIndicator, MD.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> Watcher)
+		private void UpdateBonusIndicator(Label TheIndicator, GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> Watcher)
 		{
 			if (Watcher == null || Watcher.Source == null)
 			{
@@ -723,7 +723,7 @@ namespace Basketball_Scoreboard_Premier
 			UpdateHighlightVisible();
 		}
 
-		private void m_oCreatedByWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
+		private void m_oCreatedByWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
 		{
 			lblCreatedBy.Text = NewData;
 		}

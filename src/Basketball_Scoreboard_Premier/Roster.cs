@@ -1,5 +1,5 @@
 using System;
-using MD.OptionsModular;
+using GALRARIX.OptionsModular;
 
 namespace Basketball_Scoreboard_Premier
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Basketball_Scoreboard_Premier;
-using MD.HttpRemote2;
+using GALRARIX.HttpRemote2;
 using Newtonsoft.Json;
 
 namespace Basketball_Scoreboard_Premier

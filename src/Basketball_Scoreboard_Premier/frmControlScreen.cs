@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using MD.GameStatistics.Basketball;
+using GALRARIX.GameStatistics.Basketball;
 using System.Drawing.Drawing2D;
 using GALRARIX.Scoreboard;
 
@@ -17,31 +17,31 @@ namespace Basketball_Scoreboard_Premier
 		[DebuggerStepThrough]
 		private void InitializeComponent()
 		{
-			MD.StatisticsPanel.PlayerStatistics argcontentPlayer0all4 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics argcontentPlayer1all4 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics argcontentPlayer2all4 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics argcontentPlayer0all15 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics argcontentPlayer1all15 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics argcontentPlayer2all15 = new MD.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics argcontentPlayer0all4 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics argcontentPlayer1all4 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics argcontentPlayer2all4 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics argcontentPlayer0all15 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics argcontentPlayer1all15 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics argcontentPlayer2all15 = new GALRARIX.StatisticsPanel.PlayerStatistics();
 			this.picTeamLogoLeft = new System.Windows.Forms.PictureBox();
 			this.lblLeftScore = new System.Windows.Forms.Label();
-			this.lednLeftFouls = new MD.LED.LEDNumber();
-			this.lednLeftTol = new MD.LED.LEDNumber();
+			this.lednLeftFouls = new GALRARIX.LED.LEDNumber();
+			this.lednLeftTol = new GALRARIX.LED.LEDNumber();
 			this.lblLeftTimeoutsLeft = new System.Windows.Forms.Label();
 			this.lblLeftFouls = new System.Windows.Forms.Label();
 			this.btnLeftFoulsPlus1 = new System.Windows.Forms.Button();
 			this.btnLeftFoulsMinus1 = new System.Windows.Forms.Button();
 			this.btnLeftTolMinus1 = new System.Windows.Forms.Button();
 			this.btnLeftTolPlus1 = new System.Windows.Forms.Button();
-			this.lednLeftScore = new MD.LED.LEDNumber();
+			this.lednLeftScore = new GALRARIX.LED.LEDNumber();
 			this.btnLeftScorePlus2 = new System.Windows.Forms.Button();
 			this.btnLeftScorePlus3 = new System.Windows.Forms.Button();
 			this.btnLeftScorePlus1 = new System.Windows.Forms.Button();
 			this.btnLeftScoreMinus1 = new System.Windows.Forms.Button();
 			this.lblTeamNameLeft = new System.Windows.Forms.Label();
 			this.lblRightScore = new System.Windows.Forms.Label();
-			this.lednRightFouls = new MD.LED.LEDNumber();
-			this.lednRightTol = new MD.LED.LEDNumber();
+			this.lednRightFouls = new GALRARIX.LED.LEDNumber();
+			this.lednRightTol = new GALRARIX.LED.LEDNumber();
 			this.lblRightTimeoutsLeft = new System.Windows.Forms.Label();
 			this.lblRightFouls = new System.Windows.Forms.Label();
 			this.btnRightFoulsPlus1 = new System.Windows.Forms.Button();
@@ -51,15 +51,15 @@ namespace Basketball_Scoreboard_Premier
 			this.lblPeriod = new System.Windows.Forms.Label();
 			this.lblShotClock = new System.Windows.Forms.Label();
 			this.lblMainClockSource = new System.Windows.Forms.Label();
-			this.lednRightScore = new MD.LED.LEDNumber();
+			this.lednRightScore = new GALRARIX.LED.LEDNumber();
 			this.lblShotClockRunningState = new System.Windows.Forms.Label();
 			this.lblMainClockRunningState = new System.Windows.Forms.Label();
 			this.btnRightScorePlus2 = new System.Windows.Forms.Button();
-			this.ledtMainClock = new MD.LED.LEDTime();
+			this.ledtMainClock = new GALRARIX.LED.LEDTime();
 			this.btnRightScorePlus3 = new System.Windows.Forms.Button();
-			this.ledtShotClock = new MD.LED.LEDTime();
+			this.ledtShotClock = new GALRARIX.LED.LEDTime();
 			this.btnRightScorePlus1 = new System.Windows.Forms.Button();
-			this.lednPeriod = new MD.LED.LEDNumber();
+			this.lednPeriod = new GALRARIX.LED.LEDNumber();
 			this.btnRightScoreMinus1 = new System.Windows.Forms.Button();
 			this.btnPeriodMinus1 = new System.Windows.Forms.Button();
 			this.btnPeriodPlus1 = new System.Windows.Forms.Button();
@@ -86,8 +86,8 @@ namespace Basketball_Scoreboard_Premier
 			this.vpcVideoPlayerControl = new GALRARIX.Common.VideoPlayerControl();
 			this.btnShowScoreboard = new System.Windows.Forms.Button();
 			this.btnChoosePlayersOnCourt = new System.Windows.Forms.Button();
-			this.spRightStatistics = new MD.StatisticsPanel.StatisticsPanel();
-			this.spLeftStatistics = new MD.StatisticsPanel.StatisticsPanel();
+			this.spRightStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
+			this.spLeftStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
 			this.btnResetTeamFouls = new System.Windows.Forms.Button();
 			this.cdTopDisplayContent = new GALRARIX.Common.ContentDisplay();
 			this.lblBonus = new System.Windows.Forms.Label();
@@ -135,38 +135,38 @@ namespace Basketball_Scoreboard_Premier
             this.lblLeftScore.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblLeftScore.UseMnemonic = false;
             this.lednLeftFouls.BackColor = System.Drawing.Color.Black;
-            this.lednLeftFouls.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftFouls.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftFouls.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftFouls.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftFouls.FontSize = 29;
             this.lednLeftFouls.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDNumber argthis4 = this.lednLeftFouls;
+            GALRARIX.LED.LEDNumber argthis4 = this.lednLeftFouls;
             System.Drawing.Point argappLocation2 = new System.Drawing.Point(249, 400);
             argthis4.Location = argappLocation2;
             this.lednLeftFouls.MaxValue = 19;
             this.lednLeftFouls.Name = "lednLeftFouls";
             this.lednLeftFouls.PaddingHoriz = 6;
             this.lednLeftFouls.PaddingVertical = 4;
-            MD.LED.LEDNumber argthis5 = this.lednLeftFouls;
+            GALRARIX.LED.LEDNumber argthis5 = this.lednLeftFouls;
             System.Drawing.Size argappSize2 = new System.Drawing.Size(42, 37);
             argthis5.Size = argappSize2;
             this.lednLeftFouls.Spacing = 10;
             this.lednLeftFouls.TabIndex = 34;
             this.lednLeftFouls.Text = "19";
             this.lednLeftTol.BackColor = System.Drawing.Color.Black;
-            this.lednLeftTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftTol.FontSize = 29;
             this.lednLeftTol.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDNumber argthis6 = this.lednLeftTol;
+            GALRARIX.LED.LEDNumber argthis6 = this.lednLeftTol;
             System.Drawing.Point argappLocation3 = new System.Drawing.Point(257, 497);
             argthis6.Location = argappLocation3;
             this.lednLeftTol.MaxValue = 9;
             this.lednLeftTol.Name = "lednLeftTol";
             this.lednLeftTol.PaddingHoriz = 6;
             this.lednLeftTol.PaddingVertical = 4;
-            MD.LED.LEDNumber argthis7 = this.lednLeftTol;
+            GALRARIX.LED.LEDNumber argthis7 = this.lednLeftTol;
             System.Drawing.Size argappSize3 = new System.Drawing.Size(28, 37);
             argthis7.Size = argappSize3;
             this.lednLeftTol.Spacing = 10;
@@ -251,19 +251,19 @@ namespace Basketball_Scoreboard_Premier
             this.btnLeftTolPlus1.Text = "+ 1";
             this.btnLeftTolPlus1.UseVisualStyleBackColor = false;
             this.lednLeftScore.BackColor = System.Drawing.Color.Black;
-            this.lednLeftScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednLeftScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednLeftScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednLeftScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednLeftScore.FontSize = 29;
             this.lednLeftScore.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDNumber argthis20 = this.lednLeftScore;
+            GALRARIX.LED.LEDNumber argthis20 = this.lednLeftScore;
             System.Drawing.Point argappLocation10 = new System.Drawing.Point(237, 264);
             argthis20.Location = argappLocation10;
             this.lednLeftScore.MaxValue = 199;
             this.lednLeftScore.Name = "lednLeftScore";
             this.lednLeftScore.PaddingHoriz = 6;
             this.lednLeftScore.PaddingVertical = 4;
-            MD.LED.LEDNumber argthis21 = this.lednLeftScore;
+            GALRARIX.LED.LEDNumber argthis21 = this.lednLeftScore;
             System.Drawing.Size argappSize10 = new System.Drawing.Size(68, 37);
             argthis21.Size = argappSize10;
             this.lednLeftScore.Spacing = 10;
@@ -350,38 +350,38 @@ namespace Basketball_Scoreboard_Premier
             this.lblRightScore.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblRightScore.UseMnemonic = false;
             this.lednRightFouls.BackColor = System.Drawing.Color.Black;
-            this.lednRightFouls.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightFouls.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightFouls.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightFouls.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightFouls.FontSize = 29;
             this.lednRightFouls.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDNumber argthis34 = this.lednRightFouls;
+            GALRARIX.LED.LEDNumber argthis34 = this.lednRightFouls;
             System.Drawing.Point argappLocation17 = new System.Drawing.Point(666, 400);
             argthis34.Location = argappLocation17;
             this.lednRightFouls.MaxValue = 19;
             this.lednRightFouls.Name = "lednRightFouls";
             this.lednRightFouls.PaddingHoriz = 6;
             this.lednRightFouls.PaddingVertical = 4;
-            MD.LED.LEDNumber argthis35 = this.lednRightFouls;
+            GALRARIX.LED.LEDNumber argthis35 = this.lednRightFouls;
             System.Drawing.Size argappSize17 = new System.Drawing.Size(42, 37);
             argthis35.Size = argappSize17;
             this.lednRightFouls.Spacing = 10;
             this.lednRightFouls.TabIndex = 64;
             this.lednRightFouls.Text = "19";
             this.lednRightTol.BackColor = System.Drawing.Color.Black;
-            this.lednRightTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightTol.FontSize = 29;
             this.lednRightTol.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDNumber argthis36 = this.lednRightTol;
+            GALRARIX.LED.LEDNumber argthis36 = this.lednRightTol;
             System.Drawing.Point argappLocation18 = new System.Drawing.Point(674, 497);
             argthis36.Location = argappLocation18;
             this.lednRightTol.MaxValue = 9;
             this.lednRightTol.Name = "lednRightTol";
             this.lednRightTol.PaddingHoriz = 6;
             this.lednRightTol.PaddingVertical = 4;
-            MD.LED.LEDNumber argthis37 = this.lednRightTol;
+            GALRARIX.LED.LEDNumber argthis37 = this.lednRightTol;
             System.Drawing.Size argappSize18 = new System.Drawing.Size(28, 37);
             argthis37.Size = argappSize18;
             this.lednRightTol.Spacing = 10;
@@ -508,19 +508,19 @@ namespace Basketball_Scoreboard_Premier
             this.lblMainClockSource.Text = "Time of Day";
             this.lblMainClockSource.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lednRightScore.BackColor = System.Drawing.Color.Black;
-            this.lednRightScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednRightScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednRightScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednRightScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednRightScore.FontSize = 29;
             this.lednRightScore.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDNumber argthis57 = this.lednRightScore;
+            GALRARIX.LED.LEDNumber argthis57 = this.lednRightScore;
             System.Drawing.Point argappLocation28 = new System.Drawing.Point(654, 264);
             argthis57.Location = argappLocation28;
             this.lednRightScore.MaxValue = 199;
             this.lednRightScore.Name = "lednRightScore";
             this.lednRightScore.PaddingHoriz = 6;
             this.lednRightScore.PaddingVertical = 4;
-            MD.LED.LEDNumber argthis58 = this.lednRightScore;
+            GALRARIX.LED.LEDNumber argthis58 = this.lednRightScore;
             System.Drawing.Size argappSize28 = new System.Drawing.Size(68, 37);
             argthis58.Size = argappSize28;
             this.lednRightScore.Spacing = 10;
@@ -572,18 +572,18 @@ namespace Basketball_Scoreboard_Premier
             this.btnRightScorePlus2.Text = "+ 2";
             this.btnRightScorePlus2.UseVisualStyleBackColor = false;
             this.ledtMainClock.BackColor = System.Drawing.Color.Black;
-            this.ledtMainClock.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.ledtMainClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.ledtMainClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ledtMainClock.FontSize = 29;
             this.ledtMainClock.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDTime argthis67 = this.ledtMainClock;
+            GALRARIX.LED.LEDTime argthis67 = this.ledtMainClock;
             System.Drawing.Point argappLocation32 = new System.Drawing.Point(419, 43);
             argthis67.Location = argappLocation32;
             this.ledtMainClock.Name = "ledtMainClock";
             this.ledtMainClock.PaddingHoriz = 6;
             this.ledtMainClock.PaddingSeparator = 5;
             this.ledtMainClock.PaddingVertical = 4;
-            MD.LED.LEDTime argthis68 = this.ledtMainClock;
+            GALRARIX.LED.LEDTime argthis68 = this.ledtMainClock;
             long[] argappParts = new long[] {
         ((long)(99)),
         ((long)(99))
@@ -591,13 +591,13 @@ namespace Basketball_Scoreboard_Premier
             argthis68.Parts = argappParts;
             this.ledtMainClock.SeparatorColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ledtMainClock.ShowSeparators = true;
-            MD.LED.LEDTime argthis69 = this.ledtMainClock;
+            GALRARIX.LED.LEDTime argthis69 = this.ledtMainClock;
             System.Drawing.Size argappSize32 = new System.Drawing.Size(99, 37);
             argthis69.Size = argappSize32;
             this.ledtMainClock.Spacing = 5;
             this.ledtMainClock.TabIndex = 10;
             this.ledtMainClock.Text = "23:45";
-            this.ledtMainClock.TextMode = MD.LED.LEDTime.TextModeEnum.Interpreted;
+            this.ledtMainClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Interpreted;
             this.btnRightScorePlus3.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.btnRightScorePlus3.BackColor = System.Drawing.Color.Lime;
             this.btnRightScorePlus3.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
@@ -613,18 +613,18 @@ namespace Basketball_Scoreboard_Premier
             this.btnRightScorePlus3.Text = "+ 3";
             this.btnRightScorePlus3.UseVisualStyleBackColor = false;
             this.ledtShotClock.BackColor = System.Drawing.Color.Black;
-            this.ledtShotClock.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.ledtShotClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.ledtShotClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ledtShotClock.FontSize = 29;
             this.ledtShotClock.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDTime argthis72 = this.ledtShotClock;
+            GALRARIX.LED.LEDTime argthis72 = this.ledtShotClock;
             System.Drawing.Point argappLocation34 = new System.Drawing.Point(454, 429);
             argthis72.Location = argappLocation34;
             this.ledtShotClock.Name = "ledtShotClock";
             this.ledtShotClock.PaddingHoriz = 6;
             this.ledtShotClock.PaddingSeparator = 3;
             this.ledtShotClock.PaddingVertical = 4;
-            MD.LED.LEDTime argthis73 = this.ledtShotClock;
+            GALRARIX.LED.LEDTime argthis73 = this.ledtShotClock;
             long[] argappParts1 = new long[] {
         ((long)(9)),
         ((long)(9))
@@ -632,13 +632,13 @@ namespace Basketball_Scoreboard_Premier
             argthis73.Parts = argappParts1;
             this.ledtShotClock.SeparatorColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ledtShotClock.ShowSeparators = true;
-            MD.LED.LEDTime argthis74 = this.ledtShotClock;
+            GALRARIX.LED.LEDTime argthis74 = this.ledtShotClock;
             System.Drawing.Size argappSize34 = new System.Drawing.Size(53, 37);
             argthis74.Size = argappSize34;
             this.ledtShotClock.Spacing = 5;
             this.ledtShotClock.TabIndex = 50;
             this.ledtShotClock.Text = "3 5";
-            this.ledtShotClock.TextMode = MD.LED.LEDTime.TextModeEnum.Raw;
+            this.ledtShotClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Raw;
             this.btnRightScorePlus1.BackColor = System.Drawing.Color.Lime;
             this.btnRightScorePlus1.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             this.btnRightScorePlus1.ForeColor = System.Drawing.Color.Black;
@@ -653,19 +653,19 @@ namespace Basketball_Scoreboard_Premier
             this.btnRightScorePlus1.Text = "+ 1";
             this.btnRightScorePlus1.UseVisualStyleBackColor = false;
             this.lednPeriod.BackColor = System.Drawing.Color.Black;
-            this.lednPeriod.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednPeriod.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednPeriod.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lednPeriod.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednPeriod.FontSize = 29;
             this.lednPeriod.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            MD.LED.LEDNumber argthis77 = this.lednPeriod;
+            GALRARIX.LED.LEDNumber argthis77 = this.lednPeriod;
             System.Drawing.Point argappLocation36 = new System.Drawing.Point(466, 259);
             argthis77.Location = argappLocation36;
             this.lednPeriod.MaxValue = 9;
             this.lednPeriod.Name = "lednPeriod";
             this.lednPeriod.PaddingHoriz = 6;
             this.lednPeriod.PaddingVertical = 4;
-            MD.LED.LEDNumber argthis78 = this.lednPeriod;
+            GALRARIX.LED.LEDNumber argthis78 = this.lednPeriod;
             System.Drawing.Size argappSize36 = new System.Drawing.Size(28, 37);
             argthis78.Size = argappSize36;
             this.lednPeriod.Spacing = 5;
@@ -1014,7 +1014,7 @@ namespace Basketball_Scoreboard_Premier
             this.btnChoosePlayersOnCourt.UseVisualStyleBackColor = false;
             this.spRightStatistics.BackColor = System.Drawing.Color.Transparent;
             this.spRightStatistics.CondensePlayersToTop = true;
-            this.spRightStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.spRightStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.spRightStatistics.FoulsColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.spRightStatistics.FoulsHeaderText = "FL";
             this.spRightStatistics.FoulsMaxValue = 9;
@@ -1024,7 +1024,7 @@ namespace Basketball_Scoreboard_Premier
             this.spRightStatistics.HeaderFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.spRightStatistics.HeaderTextColor = System.Drawing.Color.Black;
             this.spRightStatistics.ItemBackgroundColor = System.Drawing.Color.Black;
-            MD.StatisticsPanel.StatisticsPanel argthis133 = this.spRightStatistics;
+            GALRARIX.StatisticsPanel.StatisticsPanel argthis133 = this.spRightStatistics;
             System.Drawing.Point argappLocation63 = new System.Drawing.Point(782, 242);
             argthis133.Location = argappLocation63;
             this.spRightStatistics.Name = "spRightStatistics";
@@ -1042,7 +1042,7 @@ namespace Basketball_Scoreboard_Premier
             this.spRightStatistics.PointsHeaderText = "PTS";
             this.spRightStatistics.PointsMaxValue = 99;
             this.spRightStatistics.PointsVisible = true;
-            MD.StatisticsPanel.StatisticsPanel argthis134 = this.spRightStatistics;
+            GALRARIX.StatisticsPanel.StatisticsPanel argthis134 = this.spRightStatistics;
             System.Drawing.Size argappSize63 = new System.Drawing.Size(174, 293);
             argthis134.Size = argappSize63;
             argcontentPlayer0all4.Fouls = "1";
@@ -1057,8 +1057,8 @@ namespace Basketball_Scoreboard_Premier
             argcontentPlayer2all4.PlayerName = "Steve";
             argcontentPlayer2all4.PlayerNumber = "34";
             argcontentPlayer2all4.Points = "35";
-            MD.StatisticsPanel.StatisticsPanel argthis135 = this.spRightStatistics;
-            MD.StatisticsPanel.PlayerStatistics[] argappStatistics = new MD.StatisticsPanel.PlayerStatistics[] {
+            GALRARIX.StatisticsPanel.StatisticsPanel argthis135 = this.spRightStatistics;
+            GALRARIX.StatisticsPanel.PlayerStatistics[] argappStatistics = new GALRARIX.StatisticsPanel.PlayerStatistics[] {
         argcontentPlayer0all4,
         argcontentPlayer1all4,
         argcontentPlayer2all4
@@ -1068,7 +1068,7 @@ namespace Basketball_Scoreboard_Premier
             this.spRightStatistics.TabStop = false;
             this.spLeftStatistics.BackColor = System.Drawing.Color.Transparent;
             this.spLeftStatistics.CondensePlayersToTop = true;
-            this.spLeftStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.spLeftStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.spLeftStatistics.FoulsColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.spLeftStatistics.FoulsHeaderText = "FL";
             this.spLeftStatistics.FoulsMaxValue = 9;
@@ -1078,7 +1078,7 @@ namespace Basketball_Scoreboard_Premier
             this.spLeftStatistics.HeaderFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.spLeftStatistics.HeaderTextColor = System.Drawing.Color.Black;
             this.spLeftStatistics.ItemBackgroundColor = System.Drawing.Color.Black;
-            MD.StatisticsPanel.StatisticsPanel argthis136 = this.spLeftStatistics;
+            GALRARIX.StatisticsPanel.StatisticsPanel argthis136 = this.spLeftStatistics;
             System.Drawing.Point argappLocation64 = new System.Drawing.Point(4, 242);
             argthis136.Location = argappLocation64;
             this.spLeftStatistics.Name = "spLeftStatistics";
@@ -1096,7 +1096,7 @@ namespace Basketball_Scoreboard_Premier
             this.spLeftStatistics.PointsHeaderText = "PTS";
             this.spLeftStatistics.PointsMaxValue = 99;
             this.spLeftStatistics.PointsVisible = true;
-            MD.StatisticsPanel.StatisticsPanel argthis137 = this.spLeftStatistics;
+            GALRARIX.StatisticsPanel.StatisticsPanel argthis137 = this.spLeftStatistics;
             System.Drawing.Size argappSize64 = new System.Drawing.Size(174, 293);
             argthis137.Size = argappSize64;
             argcontentPlayer0all15.Fouls = "1";
@@ -1111,8 +1111,8 @@ namespace Basketball_Scoreboard_Premier
             argcontentPlayer2all15.PlayerName = "Steve";
             argcontentPlayer2all15.PlayerNumber = "34";
             argcontentPlayer2all15.Points = "35";
-            MD.StatisticsPanel.StatisticsPanel argthis138 = this.spLeftStatistics;
-            MD.StatisticsPanel.PlayerStatistics[] argappStatistics1 = new MD.StatisticsPanel.PlayerStatistics[] {
+            GALRARIX.StatisticsPanel.StatisticsPanel argthis138 = this.spLeftStatistics;
+            GALRARIX.StatisticsPanel.PlayerStatistics[] argappStatistics1 = new GALRARIX.StatisticsPanel.PlayerStatistics[] {
         argcontentPlayer0all15,
         argcontentPlayer1all15,
         argcontentPlayer2all15

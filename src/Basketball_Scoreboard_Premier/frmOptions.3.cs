@@ -4,7 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Web;
 using System.IO.Ports;
-using MD;
+using GALRARIX;
 
 namespace Basketball_Scoreboard_Premier
 {

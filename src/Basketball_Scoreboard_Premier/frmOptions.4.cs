@@ -2,14 +2,14 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using GALRARIX.Common;
-using MD.Direct;
-using MD.HttpRemote2;
-using MD.HttpRemote2.Common;
-using MD.Options;
-using MD.OptionsModularUI;
-using MD.OptionsModular;
+using GALRARIX.Direct;
+using GALRARIX.HttpRemote2;
+using GALRARIX.HttpRemote2.Common;
+using GALRARIX.Options;
+using GALRARIX.OptionsModularUI;
+using GALRARIX.OptionsModular;
 using GALRARIX.ScoreBanner;
-using MD.RelayControl;
+using GALRARIX.RelayControl;
 
 namespace Basketball_Scoreboard_Premier
 {

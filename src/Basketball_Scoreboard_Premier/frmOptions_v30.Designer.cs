@@ -3,7 +3,7 @@ namespace Basketball_Scoreboard_Premier
 	internal partial class frmOptions : System.Windows.Forms.Form
 	{
 
-		internal virtual MD.Options.ColorSelect csColorScores
+		internal virtual GALRARIX.Options.ColorSelect csColorScores
 		{
 			get
 			{
@@ -16,7 +16,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorScores = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorShotClock
+		internal virtual GALRARIX.Options.ColorSelect csColorShotClock
 		{
 			get
 			{
@@ -29,7 +29,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorShotClock = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorPeriodClock
+		internal virtual GALRARIX.Options.ColorSelect csColorPeriodClock
 		{
 			get
 			{
@@ -42,7 +42,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorPeriodClock = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorTextAndBorders
+		internal virtual GALRARIX.Options.ColorSelect csColorTextAndBorders
 		{
 			get
 			{
@@ -55,7 +55,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorTextAndBorders = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorNumberBackground
+		internal virtual GALRARIX.Options.ColorSelect csColorNumberBackground
 		{
 			get
 			{
@@ -89,7 +89,7 @@ namespace Basketball_Scoreboard_Premier
 				}
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorBonusOn
+		internal virtual GALRARIX.Options.ColorSelect csColorBonusOn
 		{
 			get
 			{
@@ -102,7 +102,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorBonusOn = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorPossessionOn
+		internal virtual GALRARIX.Options.ColorSelect csColorPossessionOn
 		{
 			get
 			{
@@ -115,7 +115,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorPossessionOn = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorTeam1Name
+		internal virtual GALRARIX.Options.ColorSelect csColorTeam1Name
 		{
 			get
 			{
@@ -128,7 +128,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorTeam1Name = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorTeam2Name
+		internal virtual GALRARIX.Options.ColorSelect csColorTeam2Name
 		{
 			get
 			{
@@ -141,7 +141,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorTeam2Name = value;
 			}
 		}
-		internal virtual MD.OptionsModularUI.FontSelect fsFontOtherFieldHeaders
+		internal virtual GALRARIX.OptionsModularUI.FontSelect fsFontOtherFieldHeaders
 		{
 			get
 			{
@@ -154,7 +154,7 @@ namespace Basketball_Scoreboard_Premier
 				_fsFontOtherFieldHeaders = value;
 			}
 		}
-		internal virtual MD.OptionsModularUI.FontSelect fsFontTeam2
+		internal virtual GALRARIX.OptionsModularUI.FontSelect fsFontTeam2
 		{
 			get
 			{
@@ -167,7 +167,7 @@ namespace Basketball_Scoreboard_Premier
 				_fsFontTeam2 = value;
 			}
 		}
-		internal virtual MD.OptionsModularUI.FontSelect fsFontTeam1
+		internal virtual GALRARIX.OptionsModularUI.FontSelect fsFontTeam1
 		{
 			get
 			{
@@ -180,7 +180,7 @@ namespace Basketball_Scoreboard_Premier
 				_fsFontTeam1 = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorBonusOff
+		internal virtual GALRARIX.Options.ColorSelect csColorBonusOff
 		{
 			get
 			{
@@ -193,7 +193,7 @@ namespace Basketball_Scoreboard_Premier
 				_csColorBonusOff = value;
 			}
 		}
-		internal virtual MD.Options.ColorSelect csColorPossessionOff
+		internal virtual GALRARIX.Options.ColorSelect csColorPossessionOff
 		{
 			get
 			{
@@ -227,7 +227,7 @@ namespace Basketball_Scoreboard_Premier
 				}
 			}
 		}
-		internal virtual MD.OptionsModularUI.FontSelect fsFontPlayerStatisticsHeaders
+		internal virtual GALRARIX.OptionsModularUI.FontSelect fsFontPlayerStatisticsHeaders
 		{
 			get
 			{
@@ -240,7 +240,7 @@ namespace Basketball_Scoreboard_Premier
 				_fsFontPlayerStatisticsHeaders = value;
 			}
 		}
-		internal virtual MD.OptionsModularUI.FontSelect fsFontPlayerNames
+		internal virtual GALRARIX.OptionsModularUI.FontSelect fsFontPlayerNames
 		{
 			get
 			{
@@ -253,7 +253,7 @@ namespace Basketball_Scoreboard_Premier
 				_fsFontPlayerNames = value;
 			}
 		}
-		internal virtual MD.OptionsModularUI.FontSelect fsFontScoreboardTitle
+		internal virtual GALRARIX.OptionsModularUI.FontSelect fsFontScoreboardTitle
 		{
 			get
 			{
@@ -331,7 +331,7 @@ namespace Basketball_Scoreboard_Premier
 				_cboOvertimePeriodIndicator = value;
 			}
 		}
-		internal virtual MD.Options.PictureSelect psPictureTopRightPicture
+		internal virtual GALRARIX.Options.PictureSelect psPictureTopRightPicture
 		{
 			get
 			{
@@ -344,7 +344,7 @@ namespace Basketball_Scoreboard_Premier
 				_psPictureTopRightPicture = value;
 			}
 		}
-		internal virtual MD.Options.PictureSelect psPictureTopLeftPicture
+		internal virtual GALRARIX.Options.PictureSelect psPictureTopLeftPicture
 		{
 			get
 			{
@@ -357,7 +357,7 @@ namespace Basketball_Scoreboard_Premier
 				_psPictureTopLeftPicture = value;
 			}
 		}
-		internal virtual MD.Options.PictureSelect psPictureBackgroundPictureDisplayScreen
+		internal virtual GALRARIX.Options.PictureSelect psPictureBackgroundPictureDisplayScreen
 		{
 			get
 			{
@@ -422,7 +422,7 @@ namespace Basketball_Scoreboard_Premier
 				_lblTimeoutsDisplayMode = value;
 			}
 		}
-		internal virtual MD.Options.TextSelect tsTextTimeoutsTaken
+		internal virtual GALRARIX.Options.TextSelect tsTextTimeoutsTaken
 		{
 			get
 			{
@@ -448,7 +448,7 @@ namespace Basketball_Scoreboard_Premier
 				_chkStartShotClockWhenPeriodClockStarts = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksPossessionTeam2
+		internal virtual GALRARIX.Options.KeySelect ksPossessionTeam2
 		{
 			get
 			{
@@ -461,7 +461,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksPossessionTeam2 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksPossessionTeam1
+		internal virtual GALRARIX.Options.KeySelect ksPossessionTeam1
 		{
 			get
 			{
@@ -474,7 +474,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksPossessionTeam1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksPeriodMinus1
+		internal virtual GALRARIX.Options.KeySelect ksPeriodMinus1
 		{
 			get
 			{
@@ -487,7 +487,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksPeriodMinus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksPeriodPlus1
+		internal virtual GALRARIX.Options.KeySelect ksPeriodPlus1
 		{
 			get
 			{
@@ -500,7 +500,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksPeriodPlus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksShowGameClockTimeOfDay
+		internal virtual GALRARIX.Options.KeySelect ksShowGameClockTimeOfDay
 		{
 			get
 			{
@@ -513,7 +513,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksShowGameClockTimeOfDay = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksResetShotClock2
+		internal virtual GALRARIX.Options.KeySelect ksResetShotClock2
 		{
 			get
 			{
@@ -526,7 +526,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksResetShotClock2 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksResetShotClock1
+		internal virtual GALRARIX.Options.KeySelect ksResetShotClock1
 		{
 			get
 			{
@@ -539,7 +539,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksResetShotClock1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTimeout2
+		internal virtual GALRARIX.Options.KeySelect ksTimeout2
 		{
 			get
 			{
@@ -552,7 +552,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTimeout2 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTimeout1
+		internal virtual GALRARIX.Options.KeySelect ksTimeout1
 		{
 			get
 			{
@@ -565,7 +565,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTimeout1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksShowScoreboard
+		internal virtual GALRARIX.Options.KeySelect ksShowScoreboard
 		{
 			get
 			{
@@ -578,7 +578,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksShowScoreboard = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksBuzzerSound
+		internal virtual GALRARIX.Options.KeySelect ksBuzzerSound
 		{
 			get
 			{
@@ -591,7 +591,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksBuzzerSound = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksNewGame
+		internal virtual GALRARIX.Options.KeySelect ksNewGame
 		{
 			get
 			{
@@ -604,7 +604,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksNewGame = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksClearValue
+		internal virtual GALRARIX.Options.KeySelect ksClearValue
 		{
 			get
 			{
@@ -617,7 +617,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksClearValue = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksPossessionNone
+		internal virtual GALRARIX.Options.KeySelect ksPossessionNone
 		{
 			get
 			{
@@ -630,7 +630,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksPossessionNone = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1ScorePlus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam1ScorePlus1
 		{
 			get
 			{
@@ -643,7 +643,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1ScorePlus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1FoulsMinus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam1FoulsMinus1
 		{
 			get
 			{
@@ -656,7 +656,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1FoulsMinus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1FoulsPlus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam1FoulsPlus1
 		{
 			get
 			{
@@ -669,7 +669,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1FoulsPlus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1ScoreMinus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam1ScoreMinus1
 		{
 			get
 			{
@@ -682,7 +682,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1ScoreMinus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1ScorePlus3
+		internal virtual GALRARIX.Options.KeySelect ksTeam1ScorePlus3
 		{
 			get
 			{
@@ -695,7 +695,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1ScorePlus3 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1ScorePlus2
+		internal virtual GALRARIX.Options.KeySelect ksTeam1ScorePlus2
 		{
 			get
 			{
@@ -708,7 +708,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1ScorePlus2 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1TimeoutsMinus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam1TimeoutsMinus1
 		{
 			get
 			{
@@ -721,7 +721,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1TimeoutsMinus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam1TimeoutsPlus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam1TimeoutsPlus1
 		{
 			get
 			{
@@ -734,7 +734,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam1TimeoutsPlus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2TimeoutsMinus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam2TimeoutsMinus1
 		{
 			get
 			{
@@ -747,7 +747,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam2TimeoutsMinus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2TimeoutsPlus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam2TimeoutsPlus1
 		{
 			get
 			{
@@ -760,7 +760,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam2TimeoutsPlus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2FoulsMinus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam2FoulsMinus1
 		{
 			get
 			{
@@ -773,7 +773,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam2FoulsMinus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2FoulsPlus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam2FoulsPlus1
 		{
 			get
 			{
@@ -786,7 +786,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam2FoulsPlus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2ScoreMinus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam2ScoreMinus1
 		{
 			get
 			{
@@ -799,7 +799,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam2ScoreMinus1 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2ScorePlus3
+		internal virtual GALRARIX.Options.KeySelect ksTeam2ScorePlus3
 		{
 			get
 			{
@@ -812,7 +812,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam2ScorePlus3 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2ScorePlus2
+		internal virtual GALRARIX.Options.KeySelect ksTeam2ScorePlus2
 		{
 			get
 			{
@@ -825,7 +825,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksTeam2ScorePlus2 = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksTeam2ScorePlus1
+		internal virtual GALRARIX.Options.KeySelect ksTeam2ScorePlus1
 		{
 			get
 			{
@@ -971,7 +971,7 @@ namespace Basketball_Scoreboard_Premier
 				}
 			}
 		}
-		internal virtual MD.OptionsModularUI.KeyDebounceSelect kdsKeyDebounce
+		internal virtual GALRARIX.OptionsModularUI.KeyDebounceSelect kdsKeyDebounce
 		{
 			get
 			{
@@ -984,7 +984,7 @@ namespace Basketball_Scoreboard_Premier
 				_kdsKeyDebounce = value;
 			}
 		}
-		internal virtual MD.Options.TextSelect tsTextPeriodTime
+		internal virtual GALRARIX.Options.TextSelect tsTextPeriodTime
 		{
 			get
 			{
@@ -997,7 +997,7 @@ namespace Basketball_Scoreboard_Premier
 				_tsTextPeriodTime = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksPeriodClockStop
+		internal virtual GALRARIX.Options.KeySelect ksPeriodClockStop
 		{
 			get
 			{
@@ -1010,7 +1010,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksPeriodClockStop = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksPeriodClockStart
+		internal virtual GALRARIX.Options.KeySelect ksPeriodClockStart
 		{
 			get
 			{
@@ -1023,7 +1023,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksPeriodClockStart = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksStopShotClock
+		internal virtual GALRARIX.Options.KeySelect ksStopShotClock
 		{
 			get
 			{
@@ -1036,7 +1036,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksStopShotClock = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksStartShotClock
+		internal virtual GALRARIX.Options.KeySelect ksStartShotClock
 		{
 			get
 			{
@@ -1075,7 +1075,7 @@ namespace Basketball_Scoreboard_Premier
 				_tlpScreenConfiguration = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksResetTeamFouls
+		internal virtual GALRARIX.Options.KeySelect ksResetTeamFouls
 		{
 			get
 			{
@@ -1153,7 +1153,7 @@ namespace Basketball_Scoreboard_Premier
 				_lblOtherConfirm = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksChoosePlayersOnCourt
+		internal virtual GALRARIX.Options.KeySelect ksChoosePlayersOnCourt
 		{
 			get
 			{
@@ -1166,7 +1166,7 @@ namespace Basketball_Scoreboard_Premier
 				_ksChoosePlayersOnCourt = value;
 			}
 		}
-		internal virtual MD.Options.KeySelect ksShowCorrectionScreen
+		internal virtual GALRARIX.Options.KeySelect ksShowCorrectionScreen
 		{
 			get
 			{

@@ -23,8 +23,8 @@ namespace Basketball_Scoreboard_Premier
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Label _lblTeamNameRight;
 		private System.Windows.Forms.Label _lblTeamNameLeft;
-		private MD.StatisticsPanel.StatisticsPanel _spRightStatistics;
-		private MD.StatisticsPanel.StatisticsPanel _spLeftStatistics;
+		private GALRARIX.StatisticsPanel.StatisticsPanel _spRightStatistics;
+		private GALRARIX.StatisticsPanel.StatisticsPanel _spLeftStatistics;
 		private System.Windows.Forms.Label _lblCreatedBy;
 
 		internal virtual System.Windows.Forms.Label lblTeamNameRight
@@ -53,7 +53,7 @@ namespace Basketball_Scoreboard_Premier
 			}
 		}
 
-		internal virtual MD.StatisticsPanel.StatisticsPanel spRightStatistics
+		internal virtual GALRARIX.StatisticsPanel.StatisticsPanel spRightStatistics
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get {
@@ -66,7 +66,7 @@ namespace Basketball_Scoreboard_Premier
 			}
 		}
 
-		internal virtual MD.StatisticsPanel.StatisticsPanel spLeftStatistics
+		internal virtual GALRARIX.StatisticsPanel.StatisticsPanel spLeftStatistics
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get {
@@ -98,16 +98,16 @@ namespace Basketball_Scoreboard_Premier
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		private void InitializeComponent()
 		{
-			MD.StatisticsPanel.PlayerStatistics rightPlayer1 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics rightPlayer2 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics rightPlayer3 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics leftPlayer1 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics leftPlayer2 = new MD.StatisticsPanel.PlayerStatistics();
-			MD.StatisticsPanel.PlayerStatistics leftPlayer3 = new MD.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics rightPlayer1 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics rightPlayer2 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics rightPlayer3 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics leftPlayer1 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics leftPlayer2 = new GALRARIX.StatisticsPanel.PlayerStatistics();
+			GALRARIX.StatisticsPanel.PlayerStatistics leftPlayer3 = new GALRARIX.StatisticsPanel.PlayerStatistics();
 			lblTeamNameRight = new System.Windows.Forms.Label();
 			lblTeamNameLeft = new System.Windows.Forms.Label();
-			spRightStatistics = new MD.StatisticsPanel.StatisticsPanel();
-			spLeftStatistics = new MD.StatisticsPanel.StatisticsPanel();
+			spRightStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
+			spLeftStatistics = new GALRARIX.StatisticsPanel.StatisticsPanel();
 			lblCreatedBy = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(spRightStatistics)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(spLeftStatistics)).BeginInit();
@@ -143,7 +143,7 @@ namespace Basketball_Scoreboard_Premier
 			// 
 			spRightStatistics.BackColor = System.Drawing.Color.Transparent;
 			spRightStatistics.CondensePlayersToTop = true;
-			spRightStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+			spRightStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			spRightStatistics.FoulsColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte(0)), Conversions.ToInteger(Conversions.ToByte(192)), Conversions.ToInteger(Conversions.ToByte(0)));
 			spRightStatistics.FoulsHeaderText = "F";
 			spRightStatistics.FoulsMaxValue = System.Convert.ToInt64(9);
@@ -182,14 +182,14 @@ namespace Basketball_Scoreboard_Premier
 			rightPlayer3.PlayerName = "Sam";
 			rightPlayer3.PlayerNumber = "34";
 			rightPlayer3.Points = "35";
-			spRightStatistics.Statistics = new MD.StatisticsPanel.PlayerStatistics[] { rightPlayer1, rightPlayer2, rightPlayer3 };
+			spRightStatistics.Statistics = new GALRARIX.StatisticsPanel.PlayerStatistics[] { rightPlayer1, rightPlayer2, rightPlayer3 };
 			spRightStatistics.TabIndex = 739;
 			// 
 			// spLeftStatistics
 			// 
 			spLeftStatistics.BackColor = System.Drawing.Color.Transparent;
 			spLeftStatistics.CondensePlayersToTop = true;
-			spLeftStatistics.DigitType = MD.LED.LEDTypeEnum.Segments;
+			spLeftStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			spLeftStatistics.FoulsColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte(0)), Conversions.ToInteger(Conversions.ToByte(192)), Conversions.ToInteger(Conversions.ToByte(0)));
 			spLeftStatistics.FoulsHeaderText = "F";
 			spLeftStatistics.FoulsMaxValue = System.Convert.ToInt64(9);
@@ -228,7 +228,7 @@ namespace Basketball_Scoreboard_Premier
 			leftPlayer3.PlayerName = "Sam";
 			leftPlayer3.PlayerNumber = "34";
 			leftPlayer3.Points = "35";
-			spLeftStatistics.Statistics = new MD.StatisticsPanel.PlayerStatistics[] { leftPlayer1, leftPlayer2, leftPlayer3 };
+			spLeftStatistics.Statistics = new GALRARIX.StatisticsPanel.PlayerStatistics[] { leftPlayer1, leftPlayer2, leftPlayer3 };
 			spLeftStatistics.TabIndex = 738;
 			// 
 			// lblCreatedBy

@@ -64,14 +64,14 @@ namespace Basketball_Scoreboard_Premier
 			}
 		}
 		
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
 		{
 			get {
 				return _m_oCreatedByWatcher;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				var evtHandler = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler(m_oCreatedByWatcher_DataChanged);
+				var evtHandler = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler(m_oCreatedByWatcher_DataChanged);
 				if (!(_m_oCreatedByWatcher == null)) {
 					_m_oCreatedByWatcher.DataChanged -= evtHandler;
 				}
@@ -86,12 +86,12 @@ namespace Basketball_Scoreboard_Premier
 		
 		private const string SCREEN_NAME = "Statistics Screen For Both Teams";
         private BasketballScoreboardPremier _m_oScoreboard;
-        private MD.Stretch.Stretch m_oStretch;
+        private GALRARIX.Stretch.Stretch m_oStretch;
         private GALRARIX.Common.RedrawCover m_oCover;
         private TeamPlayerStatistics.ExternalController _m_oTeam1PlayerStatisticsController;
         private TeamPlayerStatistics.ExternalController _m_oTeam2PlayerStatisticsController;
-        private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
-        private MD.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
+        private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
+        private GALRARIX.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
         private GALRARIX.Common.TextAutoSize m_oAutoSizeTeamNames;
         private Size m_CodeResizingSize;
         private bool m_IsFormActive;
@@ -480,7 +480,7 @@ namespace Basketball_Scoreboard_Premier
             UpdateTeamStatistics(m_oTeam2PlayerStatisticsController, spRightStatistics);
         }
 
-        private void UpdateTeamStatistics(TeamPlayerStatistics.ExternalController TeamPlayerStatisticsController, MD.StatisticsPanel.StatisticsPanel StatisticsPanel)
+        private void UpdateTeamStatistics(TeamPlayerStatistics.ExternalController TeamPlayerStatisticsController, GALRARIX.StatisticsPanel.StatisticsPanel StatisticsPanel)
         {
             // Only on-court players are passed to the panel in OnCourtPlayers mode. In every other
             // display mode the full roster is passed.
@@ -514,7 +514,7 @@ namespace Basketball_Scoreboard_Premier
             m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Remove(this);
         }
 
-        private void m_oCreatedByWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
+        private void m_oCreatedByWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
         {
             // The created-by label follows the watcher's data, replacing the designer text.
             lblCreatedBy.Text = NewData;
