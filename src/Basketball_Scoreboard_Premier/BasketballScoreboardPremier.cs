@@ -3,7 +3,7 @@ using GALRARIX.Scoreboard;
 
 namespace Basketball_Scoreboard_Premier
 {
-    public class BasketballScoreboardPremier : BaseScoreboard
+    public partial class BasketballScoreboardPremier : BaseScoreboard
     {
         [STAThread]
         static void Main()
