@@ -1,0 +1,10 @@
+namespace GALRARIX.OptionsModular
+{
+    /// <summary>
+    /// An option that can be put back to the value it had when it was made.
+    /// </summary>
+    public interface IBaseOptionHasDefault
+    {
+        void ResetToDefault();
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using GALRARIX.OptionsModular;
+using Xunit;
+
+namespace Basketball_Scoreboard_Premier.Tests
+{
+    public class OptionsTests
+    {
+        private class AllKinds : BaseOptionObject
+        {
+            public readonly BooleanOption Boolean = new BooleanOption(false);
+            public readonly StringOption Text = new StringOption("a");
+            public readonly IntegerOption Integer = new IntegerOption(1);
+            public readonly TimeSpanOption Time = new TimeSpanOption(TimeSpan.FromMinutes(10));
+            public readonly KeyOption Key = new KeyOption(Keys.F1);
+            public readonly ColorOption NamedColor = new ColorOption(Color.Black);
+            public readonly ColorOption ArgbColor = new ColorOption(Color.Black);
+            public readonly FontOption Font = new FontOption(new Font("Arial", 12F));
+            public readonly PictureOption Picture = new PictureOption();
+            public readonly EnumOption<GALRARIX.LED.LEDTypeEnum> Digits = new EnumOption<GALRARIX.LED.LEDTypeEnum>(GALRARIX.LED.LEDTypeEnum.Segments);
+            public readonly KeyDebounceOption Debounce = new KeyDebounceOption();
+            public ContentDisplayOption Content { get; } = new ContentDisplayOption("Title");
+        }
+
+        private static string TempFile()
+        {
+            return Path.Combine(Path.GetTempPath(), "OptionsTests-" + Guid.NewGuid() + ".xml");
+        }
+
+        [Fact]
+        public void EveryKindOfValueComesBackFromTheFile()
+        {
+            var oSaved = new AllKinds();
+            oSaved.Boolean.Value = true;
+            oSaved.Text.Value = "Home <&> \"team\"";
+            oSaved.Integer.Value = -42;
+            oSaved.Time.Value = new TimeSpan(0, 0, 7, 30, 250);
+            oSaved.Key.Value = Keys.A | Keys.Control | Keys.Shift;
+            oSaved.NamedColor.Value = Color.Orange;
+            oSaved.ArgbColor.Value = Color.FromArgb(128, 10, 20, 30);
+            oSaved.Font.Value = new Font("Arial", 20.5F, FontStyle.Bold | FontStyle.Italic);
+            oSaved.Picture.Value = "/tmp/logo.png";
+            oSaved.Digits.Value = GALRARIX.LED.LEDTypeEnum.SegmentsThicker;
+            oSaved.Debounce.DebounceTime.Value = TimeSpan.FromMilliseconds(300);
+            oSaved.Content.ContentType.Value = ContentDisplayOption.ContentTypeEnum.Picture;
+            string sFile = TempFile();
+            oSaved.SaveToFile(sFile);
+
+            var oLoaded = new AllKinds();
+            oLoaded.LoadFromFile(sFile);
+            File.Delete(sFile);
+
+            Assert.True(oLoaded.Boolean.Value);
+            Assert.Equal(oSaved.Text.Value, oLoaded.Text.Value);
+            Assert.Equal(-42, oLoaded.Integer.Value);
+            Assert.Equal(oSaved.Time.Value, oLoaded.Time.Value);
+            Assert.Equal(oSaved.Key.Value, oLoaded.Key.Value);
+            Assert.Equal(Color.Orange, oLoaded.NamedColor.Value);
+            Assert.Equal(oSaved.ArgbColor.Value.ToArgb(), oLoaded.ArgbColor.Value.ToArgb());
+            Assert.Equal(oSaved.Font.Value.Name, oLoaded.Font.Value.Name);
+            Assert.Equal(20.5F, oLoaded.Font.Value.Size);
+            Assert.Equal(FontStyle.Bold | FontStyle.Italic, oLoaded.Font.Value.Style);
+            Assert.Equal("/tmp/logo.png", oLoaded.Picture.Value);
+            Assert.Equal(GALRARIX.LED.LEDTypeEnum.SegmentsThicker, oLoaded.Digits.Value);
+            Assert.Equal(TimeSpan.FromMilliseconds(300), oLoaded.Debounce.DebounceTime.Value);
+            Assert.Equal(ContentDisplayOption.ContentTypeEnum.Picture, oLoaded.Content.ContentType.Value);
+            Assert.Equal("Title", oLoaded.Content.Message.Value);
+        }
+
+        [Fact]
+        public void ValueChangedFiresOnlyOnARealChangeAndResetGivesTheDefault()
+        {
+            var oOption = new IntegerOption(4);
+            var oHeard = new List<int>();
+            oOption.ValueChanged += (sender, NewValue) => oHeard.Add(NewValue);
+
+            oOption.Value = 4;
+            oOption.Value = 6;
+            oOption.Value = 6;
+            oOption.ResetToDefault();
+
+            Assert.Equal(new[] { 6, 4 }, oHeard);
+            Assert.Equal(4, oOption.Value);
+        }
+    }
+}
