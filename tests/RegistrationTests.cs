@@ -1,0 +1,63 @@
+using System.Linq;
+using System.Windows.Forms;
+using GALRARIX.Registration;
+using Xunit;
+
+namespace Basketball_Scoreboard_Premier.Tests
+{
+    public class RegistrationTests
+    {
+        // Closes whatever dialog opens over the owner, and records that one did.
+        private static Timer CloseDialogsOver(Form Owner, System.Action Closed)
+        {
+            var oTimer = new Timer { Interval = 200 };
+            oTimer.Tick += (s, e) =>
+            {
+                foreach (Form oForm in Application.OpenForms.Cast<Form>().Where(f => f != Owner).ToList())
+                {
+                    oForm.Close();
+                    Closed();
+                }
+            };
+            oTimer.Start();
+            return oTimer;
+        }
+
+        [Fact]
+        public void FeatureAskedForWhileUnlicensedIsRefusedWithAMessage()
+        {
+            var oScoreboard = new BasketballScoreboardPremier();
+            using (var oOwner = new Form())
+            {
+                oOwner.Show();
+                bool bTold = false;
+                using (CloseDialogsOver(oOwner, () => bTold = true))
+                {
+                    Assert.Equal(RegMain.FeatureStateReturn.Disable,
+                        oScoreboard.RegistrationFeatureEnable(BasketballScoreboardPremier.LicensedFeatureTypeEnum.DataOutput, oOwner));
+                }
+                Assert.True(bTold);
+            }
+        }
+
+        [Fact]
+        public void RegisteredScreenShowsTheNoticeUntilRemoved()
+        {
+            var oScoreboard = new BasketballScoreboardPremier();
+            using (var oScreen = new Form())
+            {
+                oScreen.Controls.Add(new Button());
+                oScreen.Show();
+                oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Add(oScreen);
+                Control oNotice = oScreen.Controls[0];
+                Assert.Contains("Unlicensed", oNotice.Text);
+                Assert.True(oNotice.Visible);
+                Assert.Equal(oScreen.ClientSize.Width, oNotice.Width);
+
+                oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Remove(oScreen);
+                Assert.False(oScreen.Controls.Contains(oNotice));
+                Assert.Single(oScreen.Controls.Cast<Control>());
+            }
+        }
+    }
+}
