@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using GALRARIX.Common.Upgrading;
 using GALRARIX.Registration;
 
 namespace Basketball_Scoreboard_Premier
@@ -61,6 +62,21 @@ namespace Basketball_Scoreboard_Premier
                 case LicensedFeatureTypeEnum.RelayControl: return "Relay control";
                 default: return "Top left and top right pictures";
             }
+        }
+
+        ///<summary>The name of the options file in the program's application data directory, which is named after the
+        /// version (SpecialDirectories.CurrentUserApplicationData); version 2 kept its options under the same name in
+        /// its own directory beside it.</summary>
+        internal const string OPTIONS_FILE_NAME = "Options.xml";
+
+        ///<summary>Looks for version 2's options on this computer and offers them to the user; null when there are none
+        /// or the user declines.</summary>
+        public IOptionsUpgrader PromptToUpgradeOptions(OptionsUpgradePrompt.UpgradeModeEnum UpgradeMode, IWin32Window Owner)
+        {
+            string sPreviousVersionProgramName = ProgramName + " v2";
+            string sVersionsDirectory = System.IO.Path.GetDirectoryName(Microsoft.VisualBasic.FileIO.SpecialDirectories.CurrentUserApplicationData);
+            return OptionsUpgradePrompt.Prompt(UpgradeMode, PreviousVersionOptionsFile.Find(sVersionsDirectory, 2, OPTIONS_FILE_NAME, sPreviousVersionProgramName),
+                sPreviousVersionProgramName, ProgramName, Owner);
         }
 
         ///<summary>The control screen's Help button: a plain help dialog, as the program has no help file.</summary>
