@@ -60,7 +60,7 @@ namespace NoticeLog
 
             try
             {
-                sAppDataDirectory = My.MyProject.Computer.FileSystem.SpecialDirectories.CurrentUserApplicationData;
+                sAppDataDirectory = GALRARIX.Scoreboard.My.MyProject.Computer.FileSystem.SpecialDirectories.CurrentUserApplicationData;
             }
             catch ( Exception )
             {
@@ -225,7 +225,7 @@ namespace NoticeLog
 
             try
             {
-                if ( !My.MyProject.Computer.FileSystem.DirectoryExists( sTheLogDirectory ) )
+                if ( !GALRARIX.Scoreboard.My.MyProject.Computer.FileSystem.DirectoryExists( sTheLogDirectory ) )
                 {
                     Directory.CreateDirectory( sTheLogDirectory );
                 }
@@ -238,9 +238,9 @@ namespace NoticeLog
 
             try
             {
-                if ( My.MyProject.Computer.FileSystem.FileExists( m_sLogFilePath ) )
+                if ( GALRARIX.Scoreboard.My.MyProject.Computer.FileSystem.FileExists( m_sLogFilePath ) )
                 {
-                    FileInfo oLogFileInfo = My.MyProject.Computer.FileSystem.GetFileInfo( m_sLogFilePath );
+                    FileInfo oLogFileInfo = GALRARIX.Scoreboard.My.MyProject.Computer.FileSystem.GetFileInfo( m_sLogFilePath );
                     // The size is checked before writing, so the file can pass 1 MiB by up to one
                     // line before it is reset.
                     if ( oLogFileInfo.Length > LOG_FILE_SIZE_LIMIT )
@@ -263,7 +263,7 @@ namespace NoticeLog
             try
             {
                 // ASCII encoding writes characters outside ASCII as '?'.
-                My.MyProject.Computer.FileSystem.WriteAllText( m_sLogFilePath, sLineEnd, bSafeOverwriteMode, new System.Text.ASCIIEncoding() );
+                GALRARIX.Scoreboard.My.MyProject.Computer.FileSystem.WriteAllText( m_sLogFilePath, sLineEnd, bSafeOverwriteMode, new System.Text.ASCIIEncoding() );
             }
             catch ( Exception ex )
             {
