@@ -5,10 +5,6 @@ namespace GALRARIX.OptionsModular
     /// </summary>
     public class BooleanOption : BaseOptionValue<bool>
     {
-        public BooleanOption() : this(false)
-        {
-        }
-
         public BooleanOption(bool TheDefaultValue) : base(TheDefaultValue)
         {
         }

@@ -8,10 +8,6 @@ namespace GALRARIX.OptionsModular
     /// </summary>
     public class ColorOption : BaseOptionValue<Color>
     {
-        public ColorOption() : this(Color.Black)
-        {
-        }
-
         public ColorOption(Color TheDefaultValue) : base(TheDefaultValue)
         {
         }

@@ -8,10 +8,6 @@ namespace GALRARIX.OptionsModular
     /// </summary>
     public class FontOption : BaseOptionValue<Font>
     {
-        public FontOption() : this(SystemFonts.DefaultFont)
-        {
-        }
-
         public FontOption(Font TheDefaultValue) : base(TheDefaultValue)
         {
         }

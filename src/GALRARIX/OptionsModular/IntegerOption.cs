@@ -7,10 +7,6 @@ namespace GALRARIX.OptionsModular
     /// </summary>
     public class IntegerOption : BaseOptionValue<int>
     {
-        public IntegerOption() : this(0)
-        {
-        }
-
         public IntegerOption(int TheDefaultValue) : base(TheDefaultValue)
         {
         }

@@ -8,10 +8,6 @@ namespace GALRARIX.OptionsModular
     /// </summary>
     public class TimeSpanOption : BaseOptionValue<TimeSpan>
     {
-        public TimeSpanOption() : this(TimeSpan.Zero)
-        {
-        }
-
         public TimeSpanOption(TimeSpan TheDefaultValue) : base(TheDefaultValue)
         {
         }
