@@ -16,6 +16,19 @@ namespace GALRARIX.Common
 {
 	partial class ShapeList
 	{
+		public ShapeList()
+		{
+			InitializeComponent();
+			// The designed size is the requested size until a layout records another one.
+			m_oRequestedSize = Size;
+
+			ForeColorChanged += ShapeList_ForeColorChanged;
+			Layout += ShapeList_Layout;
+			PaddingChanged += ShapeList_PaddingChanged;
+			PreviewKeyDown += ShapeList_PreviewKeyDown;
+			SizeChanged += ShapeList_SizeChanged;
+		}
+
 		public delegate void ShapeClickEventHandler(object sender, int Index);
 		private ShapeClickEventHandler ShapeClickEvent;
 		public event ShapeClickEventHandler ShapeClick
@@ -182,6 +195,56 @@ namespace GALRARIX.Common
 			}
 
 			Size = m_oControlSize;
+		}
+
+		/// <summary>
+		/// The layout: makes ShapeCount shapes and sets them in a row inside the padding, each
+		/// ShapeSpacingPercent of a shape's width from the next. ResizeControl keeps ShapeSize and
+		/// sizes the control to the row; ResizeShapes keeps the control's size and fits the shapes
+		/// into it. Example: 3 shapes of 20x20 at 50% spacing and no padding need 80x20.
+		/// </summary>
+		private void UpdateSize()
+		{
+			// Adding shapes and moving the container would each ask for another layout.
+			SuspendLayout();
+			UpdateShapeCount();
+
+			int iCount = m_oShapes.Count;
+			double dSpacing = m_lShapeSpacingPercent / 100.0;
+			double dShapeWidth;
+			int iShapeHeight;
+			if (m_lSizeMode == SizeModeEnum.ResizeControl)
+			{
+				dShapeWidth = m_oShapeSize.Width;
+				iShapeHeight = m_oShapeSize.Height;
+				int iRowWidth = (int) Math.Round(iCount * dShapeWidth + (iCount - 1) * dShapeWidth * dSpacing);
+				m_oControlSize = SizeFromClientSize(new Size(Padding.Horizontal + iRowWidth, Padding.Vertical + iShapeHeight));
+			}
+			else
+			{
+				m_oControlSize = Size;
+				dShapeWidth = Math.Max(0, (ClientSize.Width - Padding.Horizontal) / (iCount + (iCount - 1) * dSpacing));
+				iShapeHeight = Math.Max(0, ClientSize.Height - Padding.Vertical);
+			}
+
+			// Rectangles and ovals are drawn by the container; diamonds are controls of their own,
+			// which the container would cover.
+			ShapeContainer1.Bounds = new Rectangle(Point.Empty, ClientSize);
+			ShapeContainer1.Visible = m_lShape != ShapeEnum.Diamond;
+
+			for (int i = 0; i < iCount; i++)
+			{
+				int iLeft = Padding.Left + (int) Math.Round(i * dShapeWidth * (1 + dSpacing));
+				int iRight = Padding.Left + (int) Math.Round(i * dShapeWidth * (1 + dSpacing) + dShapeWidth);
+				m_oShapes[i].Bounds = new Rectangle(iLeft, Padding.Top, iRight - iLeft, iShapeHeight);
+				m_oShapes[i].Visible = true;
+			}
+			ResumeLayout(false);
+
+			if (m_lSizeMode == SizeModeEnum.ResizeControl)
+			{
+				UpdateControlSize();
+			}
 		}
 
 		private void UpdateShapesLitColor()
@@ -377,9 +440,12 @@ namespace GALRARIX.Common
 
 		private void ShapeList_Layout(object sender, LayoutEventArgs e)
 		{
-			// The size seen at layout time becomes the requested size that ResizeShapes mode
-			// returns to.
-			m_oRequestedSize = Size;
+			// The size seen at layout time in ResizeShapes mode becomes the requested size that
+			// mode returns to; in ResizeControl mode the size is the forced one, not a request.
+			if (m_lSizeMode == SizeModeEnum.ResizeShapes)
+			{
+				m_oRequestedSize = Size;
+			}
 			UpdateSize();
 		}
 
@@ -777,7 +843,7 @@ namespace GALRARIX.Common
 				[MethodImpl(MethodImplOptions.Synchronized)]
 				set
 				{
-					KeyPressEventHandler eventHandler = m_oSimpleShape_KeyPress;
+					System.Windows.Forms.KeyPressEventHandler eventHandler = m_oSimpleShape_KeyPress;
 					KeyEventHandler eventHandler1 = m_oSimpleShape_KeyDown;
 					EventHandler eventHandler2 = m_oSimpleShape_Click;
 					PreviewKeyDownEventHandler eventHandler3 = m_oSimpleShape_PreviewKeyDown;
@@ -993,7 +1059,7 @@ namespace GALRARIX.Common
 				{
 					PreviewKeyDownEventHandler eventHandler = m_oDiamond_PreviewKeyDown;
 					KeyEventHandler eventHandler1 = m_oDiamond_KeyUp;
-					KeyPressEventHandler eventHandler2 = m_oDiamond_KeyPress;
+					System.Windows.Forms.KeyPressEventHandler eventHandler2 = m_oDiamond_KeyPress;
 					KeyEventHandler eventHandler3 = m_oDiamond_KeyDown;
 					EventHandler eventHandler4 = m_oDiamond_Click;
 					if (_m_oDiamond != null)
