@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GALRARIX.Common;
 using GALRARIX.LED;
+using GALRARIX.StatisticsPanel;
 using Xunit;
 
 namespace Basketball_Scoreboard_Premier.Tests
@@ -134,6 +135,37 @@ namespace Basketball_Scoreboard_Premier.Tests
                     Assert.DoesNotContain(oBitmap.GetPixel((int) (300 / 7.0 * 1.25), 20).ToArgb(), oColors);
                 }
                 Assert.False(oList[6]);
+            }
+        }
+
+        [Fact]
+        public void StatisticsPanelShowsFoulsAtTheThresholdInTheThresholdColour()
+        {
+            using (var oPanel = new StatisticsPanel { Size = new Size(335, 390), PlayerCount = 12, FoulsThresholdAmount = 5,
+                                                      FoulsColor = Lit, FoulsThresholdColor = Color.Red })
+            {
+                oPanel.Statistics = new[]
+                {
+                    new PlayerStatistics { PlayerNumber = "12", PlayerName = "David", Points = "13", Fouls = "4" },
+                    new PlayerStatistics { PlayerNumber = "23", PlayerName = "Michael", Points = "24", Fouls = "5" },
+                };
+                var oFouls = oPanel.GetColumns().Single(c => c.Kind == StatisticsPanel.ColumnEnum.Fouls);
+                using (Bitmap oBitmap = Render(oPanel))
+                {
+                    int CountOf(int Row, Color TheColor)
+                    {
+                        Rectangle R = Rectangle.Round(oPanel.CellBounds(Row, oFouls));
+                        int iCount = 0;
+                        for (int x = R.Left; x < R.Right; x++)
+                            for (int y = R.Top; y < R.Bottom; y++)
+                                if (oBitmap.GetPixel(x, y).ToArgb() == TheColor.ToArgb()) iCount++;
+                        return iCount;
+                    }
+                    Assert.True(CountOf(0, Lit) > 0);
+                    Assert.Equal(0, CountOf(0, Color.Red));
+                    Assert.True(CountOf(1, Color.Red) > 0);
+                    Assert.Equal(0, CountOf(1, Lit));
+                }
             }
         }
     }

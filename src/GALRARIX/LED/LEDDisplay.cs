@@ -205,7 +205,12 @@ namespace GALRARIX.LED
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Graphics g = e.Graphics;
+            PaintDigits(e.Graphics);
+        }
+
+        /// <summary>Draws the digits and separators (not the background) as the control shows them.</summary>
+        internal void PaintDigits(Graphics g)
+        {
             g.SmoothingMode = SmoothingMode.AntiAlias;
             List<Slot> oSlots = GetSlots();
             if (oSlots.Count == 0)
