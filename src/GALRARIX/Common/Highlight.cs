@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace GALRARIX.Common
 {
     ///<summary>An outline of BackColor drawn around the selected element (the control that has the focus), so the operator sees which field
-    /// a key goes to. It sits in a container above the elements and is cut to a frame (its Region) Thickness × ThicknessProportion pixels wide.
+    /// a key goes to. It sits in the elements' container and is cut to a frame (its Region) Thickness × ThicknessProportion pixels wide.
     /// It shows nothing while no element is selected or HideHighlight is set.</summary>
     public class Highlight : Control
     {
@@ -78,7 +78,17 @@ namespace GALRARIX.Common
             Region = oFrame;
             oOldRegion?.Dispose();
 
-            BringToFront();
+            // Just behind an element of the same container the element covers the middle, also where the Region does not cut the
+            // control (as under Mono); an element elsewhere gets the outline in front.
+            if (m_oSelectedElement.Parent == Parent)
+            {
+                int iElementIndex = Parent.Controls.GetChildIndex(m_oSelectedElement);
+                Parent.Controls.SetChildIndex(this, Parent.Controls.GetChildIndex(this) < iElementIndex ? iElementIndex : iElementIndex + 1);
+            }
+            else
+            {
+                BringToFront();
+            }
             Visible = true;
         }
     }

@@ -96,7 +96,19 @@ namespace GALRARIX.Common
 
         protected override void OnPaintBackground(PaintEventArgs e)
         {
-            // The fill is drawn in OnPaint; the rest of the control is cut away by its Region.
+            // Outside the triangle the parent's background is painted, for where the Region does not cut the control (as under Mono).
+            if (Parent != null)
+            {
+                GraphicsState oState = e.Graphics.Save();
+                e.Graphics.TranslateTransform(-Left, -Top);
+                Rectangle oClip = e.ClipRectangle;
+                oClip.Offset(Left, Top);
+                using (PaintEventArgs oParentArgs = new PaintEventArgs(e.Graphics, oClip))
+                {
+                    InvokePaintBackground(Parent, oParentArgs);
+                }
+                e.Graphics.Restore(oState);
+            }
         }
 
         private void UpdateRegion()
