@@ -25,6 +25,39 @@ namespace GALRARIX.Common
             }
         }
 
+        ///<summary>Sets the digit type of every LED number and time under Container.</summary>
+        public static void SetDigitType(Control Container, GALRARIX.LED.LEDTypeEnum DigitType, ref Collection ExcludedControls)
+        {
+            foreach (Control oControl in GetChildControls(Container, ExcludedControls))
+            {
+                GALRARIX.LED.LEDDisplay oDisplay = oControl as GALRARIX.LED.LEDDisplay;
+                if (oDisplay != null)
+                {
+                    oDisplay.DigitType = DigitType;
+                }
+            }
+        }
+
+        ///<summary>Scales the shapes of a shape container by Factor, as a form scales its controls (shapes are components, which the
+        /// form's scaling does not reach). Only the bounds named in Specified are scaled.</summary>
+        public static void ScaleShapes(ref Microsoft.VisualBasic.PowerPacks.ShapeContainer TheContainer, SizeF Factor, BoundsSpecified Specified)
+        {
+            foreach (Microsoft.VisualBasic.PowerPacks.Shape oShape in TheContainer.Shapes)
+            {
+                Microsoft.VisualBasic.PowerPacks.SimpleShape oSimpleShape = oShape as Microsoft.VisualBasic.PowerPacks.SimpleShape;
+                if (oSimpleShape == null)
+                {
+                    continue;
+                }
+                Rectangle oBounds = oSimpleShape.Bounds;
+                float fX = (Specified & BoundsSpecified.X) != 0 ? oBounds.X * Factor.Width : oBounds.X;
+                float fY = (Specified & BoundsSpecified.Y) != 0 ? oBounds.Y * Factor.Height : oBounds.Y;
+                float fWidth = (Specified & BoundsSpecified.Width) != 0 ? oBounds.Width * Factor.Width : oBounds.Width;
+                float fHeight = (Specified & BoundsSpecified.Height) != 0 ? oBounds.Height * Factor.Height : oBounds.Height;
+                oSimpleShape.Bounds = new Rectangle((int)Math.Round(fX), (int)Math.Round(fY), (int)Math.Round(fWidth), (int)Math.Round(fHeight));
+            }
+        }
+
         ///<summary>Attaches Handler to PreviewKeyDown of Container and every control under it, except those of the excluded types.</summary>
         public static void AddPreviewKeyDownHandlerToContainerAndChildren(PreviewKeyDownEventHandler Handler, Control Container, Type[] ExcludedTypes, Collection ExcludedControls)
         {
