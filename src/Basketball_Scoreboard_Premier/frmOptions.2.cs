@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Common.Logging;
 using GALRARIX.Common;
 using GALRARIX.OptionsModularUI;
-using Basketball_Scoreboard_Premier.Properties;
 
 
 namespace Basketball_Scoreboard_Premier

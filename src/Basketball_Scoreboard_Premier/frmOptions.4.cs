@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using GALRARIX.Common;
-using GALRARIX.Direct;
 using GALRARIX.HttpRemote2;
-using GALRARIX.HttpRemote2.Common;
 using GALRARIX.Options;
 using GALRARIX.OptionsModularUI;
 using GALRARIX.OptionsModular;
@@ -1128,10 +1126,10 @@ namespace Basketball_Scoreboard_Premier
 		{
 			switch (TheTab)
 			{
-				case OptionsTabEnum.TeamConfiguration:
+				case OptionsTabEnum.Teams:
 					this.tcTabs.SelectTab(this.tabTeams);
 					break;
-				case OptionsTabEnum.Video_SoundConfiguration:
+				case OptionsTabEnum.Videos:
 					this.tcTabs.SelectTab(this.tabVideos);
 					break;
 			}

@@ -1,7 +1,5 @@
 using GALRARIX.LED;
-using GALRARIX.Extensions;
 using Microsoft.VisualBasic.CompilerServices;
-using GALRARIX.Webremote;
 
 using System;
 using System.ComponentModel;

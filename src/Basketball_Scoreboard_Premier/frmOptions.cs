@@ -1,23 +1,13 @@
 using System.Windows.Forms;
-using GALRARIX.Debug;
 using GALRARIX.Options;
 using GALRARIX.ScoreBanner;
-using GALRARIX.Main;
-using GALRARIX.MainScreenUpdate;
 using GALRARIX.Common;
 
 /// <summary>
 /// Class that allows the user to set scoreboard options.
 /// </summary>
 namespace Basketball_Scoreboard_Premier {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     internal partial class frmOptions : global::System.Windows.Forms.Form {
-        /// <summary>
-        /// Designer container for non-control components such as the file dialogs; the form's
-        /// Dispose is expected to release everything added to it.
-        /// </summary>
-        private global::System.ComponentModel.IContainer components;
-
         private global::System.Windows.Forms.Button _btnOk;
 
         private global::System.Windows.Forms.Button _btnCancel;
@@ -588,25 +578,7 @@ namespace Basketball_Scoreboard_Premier {
         // Score banner config
         private GALRARIX.ScoreBanner.ScoreBannerConfig m_oScoreBannerConfig;
 
-        // state management
-        private GALRARIX.OptionsModularUI.KeyBindingList m_oKeyBindings;
-
-        /// <summary>
-        /// Binding lists pair each option with its control so the form can load values into
-        /// controls and write them back as one set per kind.
-        /// </summary>
-        private GALRARIX.OptionsModularUI.PictureBindingList m_oPictureBindings;
-
-        private GALRARIX.OptionsModularUI.CheckboxBindingList m_oCheckboxBindings;
-
-        private GALRARIX.OptionsModularUI.SoundBindingList m_oSoundBindings;
-
-        private GALRARIX.OptionsModularUI.StringBindingList m_oStringBindings;
-
-        /// <summary>
-        /// Holds bindings that fit none of the typed lists, hence the object type argument.
-        /// </summary>
-        private GALRARIX.OptionsModularUI.GenericBindingList<object> m_oOtherBindings;
+        // state management: the binding lists (initialised) stand in frmOptions.2.cs
 
         // For readability
         private GALRARIX.OptionsModular.BooleanOption _m_oUseShotClock;
@@ -629,11 +601,6 @@ namespace Basketball_Scoreboard_Premier {
         private GALRARIX.OptionsModular.PictureOption _m_oPictureTopRightPicture;
         #endregion
 
-        private bool m_TopLeftRightPicturesPrevEnabled;
-        /// <summary>
-        /// Set while controls are being filled from the options.
-        /// </summary>
-        private bool m_Loading;
         /// <summary>
         /// Arrays below group the settings of the keys, text, font and colour tabs, used by those
         /// tabs' reset and print actions.
@@ -648,10 +615,5 @@ namespace Basketball_Scoreboard_Premier {
         /// </summary>
         private ExecuteDelegate m_oApplyCallback;
         private ExecuteDelegate m_oCloseCallback;
-        /// <summary>
-        /// Disposables that keep this form in step with option changes made on the main scoreboard;
-        /// they are released together.
-        /// </summary>
-        private GALRARIX.Common.DisposableList m_oOptionsSyncingFromMainScoreboard;
     }
 }

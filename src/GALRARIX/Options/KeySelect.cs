@@ -1,0 +1,86 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GALRARIX.Options
+{
+    ///<summary>Lets the user give an action a key: a label, a box that takes the next key pressed while it has the focus
+    /// (shown in BackColorActive meanwhile), and a button that removes the key.</summary>
+    public class KeySelect : UserControl
+    {
+        public delegate void KeyCodeChangedEventHandler(KeySelect sender, Keys NewKeyCode);
+        public event KeyCodeChangedEventHandler KeyCodeChanged;
+
+        private Label m_oLabel = new Label();
+        private TextBox m_oBox = new TextBox();
+        private Button m_oRemove = new Button();
+        private Keys m_eKeyCode = Keys.None;
+        private long m_lLabelWidth = 90;
+        private long m_lBoxWidth = 100;
+        private Color m_oBackColorActive = Color.Yellow;
+
+        public KeySelect()
+        {
+            m_oLabel.TextAlign = ContentAlignment.MiddleLeft;
+            m_oLabel.AutoSize = false;
+            m_oBox.ReadOnly = true;
+            m_oBox.BackColor = SystemColors.Window;
+            m_oBox.Cursor = Cursors.Hand;
+            m_oBox.PreviewKeyDown += (s, e) => e.IsInputKey = true;
+            m_oBox.KeyDown += Box_KeyDown;
+            m_oBox.Enter += (s, e) => m_oBox.BackColor = m_oBackColorActive;
+            m_oBox.Leave += (s, e) => m_oBox.BackColor = SystemColors.Window;
+            m_oRemove.Text = "X";
+            m_oRemove.FlatStyle = FlatStyle.Flat;
+            m_oRemove.Click += (s, e) => KeyCode = Keys.None;
+            Controls.AddRange(new Control[] { m_oLabel, m_oBox, m_oRemove });
+            ShowKey();
+        }
+
+        public string KeyLabel { get { return m_oLabel.Text; } set { m_oLabel.Text = value; } }
+
+        ///<summary>The name of the action the key is for.</summary>
+        public string KeyName { get; set; }
+
+        public long LabelWidth { get { return m_lLabelWidth; } set { m_lLabelWidth = value; PerformLayout(); } }
+        public long BoxWidth { get { return m_lBoxWidth; } set { m_lBoxWidth = value; PerformLayout(); } }
+        public Color BackColorActive { get { return m_oBackColorActive; } set { m_oBackColorActive = value; } }
+        public bool RemoveButtonVisible { get { return m_oRemove.Visible; } set { m_oRemove.Visible = value; PerformLayout(); } }
+
+        public Keys KeyCode
+        {
+            get { return m_eKeyCode; }
+            set
+            {
+                if (m_eKeyCode == value) return;
+                m_eKeyCode = value;
+                ShowKey();
+                KeyCodeChanged?.Invoke(this, value);
+            }
+        }
+
+        private void Box_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+            e.SuppressKeyPress = true;
+            // A lone modifier is not an action key.
+            if (e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.ControlKey || e.KeyCode == Keys.Menu) return;
+            KeyCode = e.KeyCode;
+        }
+
+        private void ShowKey()
+        {
+            m_oBox.Text = m_eKeyCode == Keys.None ? "" : new KeysConverter().ConvertToString(m_eKeyCode);
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int h = ClientSize.Height;
+            m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, h);
+            m_oBox.SetBounds((int)m_lLabelWidth, 0, (int)m_lBoxWidth, h);
+            m_oRemove.SetBounds((int)(m_lLabelWidth + m_lBoxWidth) + 2, 0, h, h);
+        }
+    }
+}
