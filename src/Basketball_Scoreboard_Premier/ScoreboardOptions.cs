@@ -81,6 +81,7 @@ namespace Basketball_Scoreboard_Premier
 
         // Videos
         public readonly BooleanOption VideosEnabled = new BooleanOption(false);
+        public readonly VideoPlayerOption VideoPlayer = new VideoPlayerOption();
 
         // Keys (none is bound until the user chooses one)
         public readonly KeyOption KeyBuzzerSound = new KeyOption();

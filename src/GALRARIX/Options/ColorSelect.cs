@@ -56,8 +56,11 @@ namespace GALRARIX.Options
             base.OnLayout(e);
             int iRow = ClientSize.Height / 2;
             m_oLabel.SetBounds(0, 0, ClientSize.Width, iRow);
-            m_oSwatch.SetBounds(0, iRow, 60, ClientSize.Height - iRow - 1);
-            m_oChange.SetBounds(64, iRow - 1, ClientSize.Width - 64, ClientSize.Height - iRow + 1);
+            // The button keeps room for its text; the swatch takes the rest, up to 60 pixels.
+            int iButton = System.Math.Min(TextRenderer.MeasureText(m_oChange.Text, m_oChange.Font).Width + 16, ClientSize.Width / 2);
+            int iSwatch = System.Math.Min(60, ClientSize.Width - iButton - 4);
+            m_oSwatch.SetBounds(0, iRow, iSwatch, ClientSize.Height - iRow - 1);
+            m_oChange.SetBounds(iSwatch + 4, iRow - 1, iButton, ClientSize.Height - iRow + 1);
         }
     }
 }

@@ -74,7 +74,7 @@ namespace GALRARIX.Options
         private void ShowSample()
         {
             bool bThick = m_eSetting.ToString().Contains("Thick");
-            m_oSample.Font = new Font(FontFamily.GenericMonospace, Math.Max(6, m_lDigitSize / 3f), bThick ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
+            m_oSample.Font = new Font(FontFamily.GenericMonospace, Math.Max(6, m_lDigitSize / 2f), bThick ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
             PerformLayout();
         }
 

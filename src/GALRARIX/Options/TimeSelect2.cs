@@ -34,7 +34,6 @@ namespace GALRARIX.Options
             foreach (NumericUpDown oBox in new[] { m_oHours, m_oMinutes, m_oSeconds })
             {
                 oBox.Maximum = 0;
-                oBox.TextAlign = HorizontalAlignment.Right;
                 oBox.ValueChanged += Box_ValueChanged;
             }
             m_oSeconds.Maximum = 59;

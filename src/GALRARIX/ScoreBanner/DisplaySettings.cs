@@ -1,0 +1,16 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace GALRARIX.ScoreBanner
+{
+    ///<summary>The options dialog's Score Banner Display tab. Only the members the dialog uses stand here so far; the
+    /// score banner (issue 11) fills it in.</summary>
+    public class DisplaySettings : UserControl
+    {
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ScoreBannerConfig Config { get; set; }
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object Options { get; set; }
+        public string ProgramName { get; set; }
+    }
+}
