@@ -1,0 +1,111 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using GALRARIX.OptionsModular;
+using Xunit;
+
+namespace Basketball_Scoreboard_Premier.Tests
+{
+    public class OptionsDialogTests
+    {
+        // The dialog with its questions answered yes, its file dialogs answered with a file, and its messages recorded.
+        private class AnsweredOptions : frmOptions
+        {
+            public string TeamFile;
+            public string LastMessage;
+            internal override bool AskYesNo(string Question) { return true; }
+            internal override string AskTeamFile(FileDialog TheDialog) { return TeamFile; }
+            internal override void ShowMessage(string Message) { LastMessage = Message; }
+        }
+
+        private static AnsweredOptions OpenDialog(ScoreboardOptions Options)
+        {
+            var oForm = new AnsweredOptions { Options = Options, NonSavedOptions = new NonSavedOptions(), Scoreboard = new BasketballScoreboardPremier() };
+            oForm.Show();
+            Application.DoEvents();
+            return oForm;
+        }
+
+        private static void Click(frmOptions Form, string Handler)
+        {
+            typeof(frmOptions).GetMethod(Handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void ResetAllColorsPutsEveryColourBackToItsDefault()
+        {
+            var oOptions = new ScoreboardOptions();
+            using (var oForm = OpenDialog(oOptions))
+            {
+                oForm.csColorBackground.SelectedColor = Color.Purple;
+                oForm.csSelectedElementDisplayScreenColor.SelectedColor = Color.Purple;
+                Assert.Equal(Color.Purple, oOptions.ColorBackground.Value);
+
+                Click(oForm, "btnColorsReset_Click");
+
+                Assert.Equal(oOptions.ColorBackground.DefaultValue, oOptions.ColorBackground.Value);
+                Assert.Equal(oOptions.SelectedElementDisplayScreenColor.DefaultValue, oOptions.SelectedElementDisplayScreenColor.Value);
+                Assert.Equal(oOptions.ColorBackground.DefaultValue, oForm.csColorBackground.SelectedColor);
+            }
+        }
+
+        [Fact]
+        public void ExportedTeamImportsAsTheSameTeam()
+        {
+            string sFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".team");
+            var oOptions = new ScoreboardOptions();
+            try
+            {
+                using (var oForm = OpenDialog(oOptions))
+                {
+                    oForm.tsTeamNameTeam1.Text = "Eagles";
+                    var oPlayer = new RosterPlayer();
+                    oPlayer.PlayerName.Value = "Ann Lee";
+                    oPlayer.PlayerNumber.Value = "7";
+                    oOptions.Team1.Roster.Players.Add(oPlayer);
+                    oForm.TeamFile = sFile;
+                    Click(oForm, "btnTeam1Export_Click");
+
+                    oForm.tsTeamNameTeam1.Text = "Other";
+                    oOptions.Team1.Roster.Players.Clear();
+                    Click(oForm, "btnTeam1Import_Click");
+
+                    Assert.Equal("Eagles", oOptions.Team1.Name.Value);
+                    Assert.Equal("Eagles", oForm.tsTeamNameTeam1.Text);
+                    Assert.Single(oOptions.Team1.Roster.Players);
+                    Assert.Equal("Ann Lee", oOptions.Team1.Roster.Players[0].PlayerName.Value);
+                    Assert.Equal("7", oOptions.Team1.Roster.Players[0].PlayerNumber.Value);
+                    Assert.Same(oOptions.Team1.Roster, oForm.rsTeamRosterTeam1.Roster);
+                    Assert.Equal("Team 2", oOptions.Team2.Name.Value);
+                }
+            }
+            finally
+            {
+                File.Delete(sFile);
+            }
+        }
+
+        [Fact]
+        public void OkIsRefusedWhileOneKeyIsSetForTwoActions()
+        {
+            using (var oForm = OpenDialog(new ScoreboardOptions()))
+            {
+                oForm.ksTeam1ScorePlus1.KeyCode = Keys.A;
+                oForm.ksTeam2ScorePlus1.KeyCode = Keys.A;
+
+                Click(oForm, "btnOk_Click");
+
+                Assert.True(oForm.Visible);
+                Assert.Equal(DialogResult.None, oForm.DialogResult);
+                Assert.Same(oForm.tabKeys, oForm.tcTabs.SelectedTab);
+                Assert.Contains("\"A\"", oForm.LastMessage);
+
+                oForm.ksTeam2ScorePlus1.KeyCode = Keys.B;
+                Click(oForm, "btnOk_Click");
+                Assert.False(oForm.Visible);
+            }
+        }
+    }
+}
