@@ -1,0 +1,31 @@
+using GALRARIX.Scoreboard;
+
+namespace GALRARIX.NetworkScoreboardComponents
+{
+    /// <summary>
+    /// Offers a [NetworkAction] call of an item to the network scoreboard of its container. With no
+    /// network scoreboard (always, in this program) nothing is sent and the caller acts locally.
+    /// </summary>
+    public class NetworkActionSender
+    {
+        private readonly ScoreboardItemContainer m_oContainer;
+        private readonly string m_sName;
+        private readonly object m_oCaller;
+
+        public NetworkActionSender(ScoreboardItemContainer TheContainer, string TheName, object TheCaller)
+        {
+            m_oContainer = TheContainer;
+            m_sName = TheName;
+            m_oCaller = TheCaller;
+        }
+
+        /// <summary>
+        /// True when the action was sent and must not be carried out locally; false here, as the
+        /// container has no network scoreboard to send to.
+        /// </summary>
+        public bool SendActionForCaller(params object[] TheArguments)
+        {
+            return false;
+        }
+    }
+}

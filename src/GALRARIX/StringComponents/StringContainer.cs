@@ -1,0 +1,16 @@
+namespace GALRARIX.StringComponents
+{
+    /// <summary>
+    /// Holds a text and tells its watchers when it changes
+    /// </summary>
+    public class StringContainer : ScoreboardComponentsGeneric.SourceGenericContainer<string>, IStringSource
+    {
+        public StringContainer() : base("")
+        {
+        }
+
+        public StringContainer(string InitialData) : base(InitialData)
+        {
+        }
+    }
+}
