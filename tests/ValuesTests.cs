@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
+using GALRARIX.LED;
 using GALRARIX.NumberComponents;
+using GALRARIX.StringComponents;
 using GALRARIX.PossessionComponents;
 using GALRARIX.ScoreboardComponentsGeneric;
 using GALRARIX.TimeComponents;
@@ -33,7 +35,6 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Stopwatch oWatch = Stopwatch.StartNew();
                 while (iLimitReached == 0 && oWatch.Elapsed < TimeSpan.FromSeconds(10))
                 {
-                    Application.DoEvents();
                     System.Threading.Thread.Sleep(10);
                 }
 
@@ -82,6 +83,68 @@ namespace Basketball_Scoreboard_Premier.Tests
                 oSource.Data = true;
             }
             Assert.Equal(new[] { true, false }, oSeen);
+        }
+
+        private class TypedLEDNumber : LEDNumber
+        {
+            public void Type(params Keys[] TheKeys) { foreach (Keys k in TheKeys) OnKeyDown(new KeyEventArgs(k)); }
+            public void LeaveIt() { OnLeave(EventArgs.Empty); }
+        }
+
+        private class TypedLEDTime : LEDTime
+        {
+            public void Type(params Keys[] TheKeys) { foreach (Keys k in TheKeys) OnKeyDown(new KeyEventArgs(k)); }
+        }
+
+        [Fact]
+        public void TypedEntryOnLEDNumberSetsChangesAndClears()
+        {
+            var oContainer = new NumberContainer(0, 99);
+            var oTyped = new List<string>();
+            using (var oLed = new TypedLEDNumber())
+            using (var oHandler = new NumberHandler(true, false))
+            {
+                oHandler.Controller = new NumberContainer.ExternalController(oContainer);
+                oHandler.ClearKey = Keys.Delete;
+                oHandler.ValueSet += (sender, NewValue) => oTyped.Add("=" + NewValue);
+                oHandler.ValueChange += (sender, ChangeAmount) => oTyped.Add(ChangeAmount.ToString("+0;-0"));
+                oHandler.ValueCleared += sender => oTyped.Add("clear");
+                LEDNumber oLedNumber = oLed;
+                oHandler.AddLEDNumber(ref oLedNumber);
+
+                oLed.Type(Keys.D5);
+                oLed.LeaveIt();
+                oLed.Type(Keys.D1, Keys.NumPad2, Keys.Enter);
+                Assert.Equal(12, oContainer.Value);
+                oLed.Type(Keys.Add, Keys.D3);
+                oLed.Type(Keys.OemMinus, Keys.NumPad2);
+                oLed.Type(Keys.Up);
+                oLed.Type(Keys.Delete);
+            }
+            Assert.Equal(new[] { "=12", "+3", "-2", "+1", "clear" }, oTyped);
+            Assert.Equal(14, oContainer.Value);
+            Assert.True(oContainer.IsEmpty);
+        }
+
+        [Fact]
+        public void TypedTimeOnLEDTimeSetsAndChangesTheClock()
+        {
+            using (var oClock = new Clock(TimeKeeper.CountDirectionEnum.Down))
+            using (var oLed = new TypedLEDTime())
+            using (var oHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit))
+            {
+                var oFormatted = new StringContainer("10:00");
+                oHandler.Source = oFormatted;
+                oHandler.Controller = new Clock.ExternalController(oClock);
+                LEDTime oLedTime = oLed;
+                oHandler.AddLEDTime(ref oLedTime);
+                Assert.Equal("10:00", oLed.Text);
+
+                oLed.Type(Keys.D1, Keys.D3, Keys.D0, Keys.Enter);
+                Assert.Equal(TimeSpan.FromSeconds(90), oClock.Time);
+                oLed.Type(Keys.Subtract, Keys.D2, Keys.Enter);
+                Assert.Equal(TimeSpan.Zero, oClock.Time);
+            }
         }
 
         [Fact]

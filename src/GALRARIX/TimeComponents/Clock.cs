@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Threading;
 using GALRARIX.Timing;
 
 namespace GALRARIX.TimeComponents
@@ -7,8 +8,9 @@ namespace GALRARIX.TimeComponents
     /// <summary>
     /// A clock counting up or down in real time from a set time. It stops by itself at its Limit
     /// (zero when counting down unless set otherwise) and raises LimitReached.
-    /// Its events come on the thread that started it, through a Windows Forms timer, so screens
-    /// can update their controls from them.
+    /// Its events come through the SynchronizationContext of the thread that started it (the screens'
+    /// thread when started from a screen), so screens can update their controls from them; with no
+    /// context they come on a timer thread.
     /// </summary>
     public class Clock : IClockSource, IDisposable
     {
@@ -27,7 +29,15 @@ namespace GALRARIX.TimeComponents
         /// Measures the running time since m_tsStartTime
         /// </summary>
         private readonly Stopwatch m_oStopwatch;
-        private readonly System.Windows.Forms.Timer m_oTimer;
+        private readonly System.Threading.Timer m_oTimer;
+        /// <summary>
+        /// Where the ticks are raised; taken from the thread that starts the clock
+        /// </summary>
+        private SynchronizationContext m_oSyncContext;
+        /// <summary>
+        /// 1 while a tick is on its way, so ticks never queue up or overlap
+        /// </summary>
+        private int m_iTickPending;
 
         public event IClockSource.RunningChangedEventHandler RunningChanged;
         public event IClockSource.TimeChangedEventHandler TimeChanged;
@@ -43,9 +53,8 @@ namespace GALRARIX.TimeComponents
             m_tsLimit = DefaultLimit(CountDirection);
             m_tsStartTime = TimeSpan.Zero;
             m_oStopwatch = new Stopwatch();
-            m_oTimer = new System.Windows.Forms.Timer();
-            m_oTimer.Interval = TICK_INTERVAL_MS;
-            m_oTimer.Tick += m_oTimer_Tick;
+            m_oSyncContext = SynchronizationContext.Current;
+            m_oTimer = new System.Threading.Timer(m_oTimer_Callback);
         }
 
         public TimeKeeper.CountDirectionEnum CountDirection
@@ -127,9 +136,10 @@ namespace GALRARIX.TimeComponents
         {
             if (m_oStopwatch.IsRunning) return;
             if (IsAtLimit(Time)) return;
+            if (SynchronizationContext.Current != null) m_oSyncContext = SynchronizationContext.Current;
             Rebase();
             m_oStopwatch.Start();
-            m_oTimer.Start();
+            m_oTimer.Change(TICK_INTERVAL_MS, TICK_INTERVAL_MS);
             OnRunningChanged();
         }
 
@@ -138,7 +148,7 @@ namespace GALRARIX.TimeComponents
             if (!m_oStopwatch.IsRunning) return;
             m_tsStartTime = Time;
             m_oStopwatch.Reset();
-            m_oTimer.Stop();
+            m_oTimer.Change(Timeout.Infinite, Timeout.Infinite);
             OnRunningChanged();
             OnTimeChanged();
         }
@@ -200,14 +210,37 @@ namespace GALRARIX.TimeComponents
             if (!IsAtLimit(Time)) return;
 
             m_oStopwatch.Reset();
-            m_oTimer.Stop();
+            m_oTimer.Change(Timeout.Infinite, Timeout.Infinite);
             m_tsStartTime = m_tsLimit;
             OnRunningChanged();
             OnTimeChanged();
             if (LimitReached != null) LimitReached(this);
         }
 
-        private void m_oTimer_Tick(object sender, EventArgs e)
+        private void m_oTimer_Callback(object State)
+        {
+            if (Interlocked.Exchange(ref m_iTickPending, 1) == 1) return;
+            SynchronizationContext oContext = m_oSyncContext;
+            if (oContext != null)
+            {
+                oContext.Post(m_oTimer_Tick, null);
+            }
+            else
+            {
+                m_oTimer_Tick(null);
+            }
+        }
+
+        private void m_oTimer_Tick(object State)
+        {
+            Tick();
+            Interlocked.Exchange(ref m_iTickPending, 0);
+        }
+
+        /// <summary>
+        /// A tick after the clock was stopped does nothing.
+        /// </summary>
+        private void Tick()
         {
             if (!m_oStopwatch.IsRunning) return;
             if (IsAtLimit(Time))
@@ -232,7 +265,6 @@ namespace GALRARIX.TimeComponents
 
         public void Dispose()
         {
-            m_oTimer.Stop();
             m_oTimer.Dispose();
             m_oStopwatch.Reset();
         }
