@@ -23,7 +23,7 @@ namespace Basketball_Scoreboard_Premier.Tests
             Directory.CreateDirectory(Path.Combine(VersionsDirectory, Version));
             var oPrevious = new PreviousTryOptions();
             oPrevious.TextPeriod.Value = TextPeriod;
-            oPrevious.SaveToFile(Path.Combine(VersionsDirectory, Version, BasketballScoreboardPremier.OPTIONS_FILE_NAME));
+            oPrevious.SaveToFile(Path.Combine(VersionsDirectory, Version, "options.xml"));
         }
 
         [Fact]
@@ -37,14 +37,14 @@ namespace Basketball_Scoreboard_Premier.Tests
                 WritePrevious(sVersions, "3.0.0.0", "NEWER");
                 Directory.CreateDirectory(Path.Combine(sVersions, "2.20.0.0"));
 
-                IOptionsUpgrader oUpgrader = PreviousVersionOptionsFile.Find(sVersions, 2, BasketballScoreboardPremier.OPTIONS_FILE_NAME, "Previous");
+                IOptionsUpgrader oUpgrader = PreviousVersionOptionsFile.Find(sVersions, 2, "options.xml", "Previous");
                 var oOptions = new TryOptions();
                 oOptions.TextScore.Value = "PTS";
                 oUpgrader.InsertPreviousVersionOptions(oOptions, null, null);
 
                 Assert.Equal("HALF", oOptions.TextPeriod.Value);
                 Assert.Equal("PTS", oOptions.TextScore.Value);
-                Assert.Null(PreviousVersionOptionsFile.Find(Path.Combine(sVersions, "none"), 2, BasketballScoreboardPremier.OPTIONS_FILE_NAME, "Previous"));
+                Assert.Null(PreviousVersionOptionsFile.Find(Path.Combine(sVersions, "none"), 2, "options.xml", "Previous"));
             }
             finally
             {

@@ -41,6 +41,23 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
+        public void OptionsDialogKeepsAGatedFeatureOff()
+        {
+            var oOptions = new ScoreboardOptions();
+            using (var oDialog = new frmOptions { Options = oOptions, NonSavedOptions = new NonSavedOptions(), Scoreboard = new BasketballScoreboardPremier() })
+            {
+                oDialog.Show();
+                bool bTold = false;
+                using (CloseDialogsOver(oDialog, () => bTold = true))
+                {
+                    oOptions.VideosEnabled.Value = true;
+                }
+                Assert.True(bTold);
+                Assert.False(oOptions.VideosEnabled.Value);
+            }
+        }
+
+        [Fact]
         public void RegisteredScreenShowsTheNoticeUntilRemoved()
         {
             var oScoreboard = new BasketballScoreboardPremier();

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using GALRARIX.Common;
 using GALRARIX.Common.Upgrading;
 using GALRARIX.Registration;
 
@@ -64,23 +66,21 @@ namespace Basketball_Scoreboard_Premier
             }
         }
 
-        ///<summary>The name of the options file in the program's application data directory, which is named after the
-        /// version (SpecialDirectories.CurrentUserApplicationData); version 2 kept its options under the same name in
-        /// its own directory beside it.</summary>
-        internal const string OPTIONS_FILE_NAME = "Options.xml";
-
         ///<summary>Looks for version 2's options on this computer and offers them to the user; null when there are none
-        /// or the user declines.</summary>
+        /// or the user declines. The options file lies in a directory named after the program's version
+        /// (SpecialDirectories.CurrentUserApplicationData); version 2 kept its file under the same name in its own
+        /// directory beside it.</summary>
         public IOptionsUpgrader PromptToUpgradeOptions(OptionsUpgradePrompt.UpgradeModeEnum UpgradeMode, IWin32Window Owner)
         {
             string sPreviousVersionProgramName = ProgramName + " v2";
-            string sVersionsDirectory = System.IO.Path.GetDirectoryName(Microsoft.VisualBasic.FileIO.SpecialDirectories.CurrentUserApplicationData);
-            return OptionsUpgradePrompt.Prompt(UpgradeMode, PreviousVersionOptionsFile.Find(sVersionsDirectory, 2, OPTIONS_FILE_NAME, sPreviousVersionProgramName),
+            string sOptionsFilePath = ScoreboardOptions.GetOptionsFilePath();
+            return OptionsUpgradePrompt.Prompt(UpgradeMode,
+                PreviousVersionOptionsFile.Find(Path.GetDirectoryName(Path.GetDirectoryName(sOptionsFilePath)), 2, Path.GetFileName(sOptionsFilePath), sPreviousVersionProgramName),
                 sPreviousVersionProgramName, ProgramName, Owner);
         }
 
         ///<summary>The control screen's Help button: a plain help dialog, as the program has no help file.</summary>
-        public void ShowHelp(IWin32Window Owner)
+        public void ShowHelp(FormWrapper Owner)
         {
             MessageBox.Show(Owner,
                 "The control screen runs the game.  The buttons on the left change team 1 and those on the right team 2 (score, fouls, timeouts left); "
