@@ -215,5 +215,48 @@ namespace Basketball_Scoreboard_Premier.Tests
             Assert.Equal("3", sb.Team1FoulsFormatted.Data);
             Assert.Equal(2, sb.Team1PlayerStatisticsController.ExportPlayersWithStatistics().Single(p => p.Player.Id.Value == sPlayer).Fouls);
         }
+
+        [Fact]
+        public void PeriodAfterTheRegularPeriodsShowsTheOvertimeIndicator()
+        {
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.NumberOfRegularPeriodsInGame.Value = 2;
+            sb.Options.OvertimePeriodIndicator.Value = "o";
+            sb.ApplyOptions();
+
+            sb.PeriodController.ChangeValue(1);
+            Assert.Equal("2", sb.PeriodFormatted.Data);
+            sb.PeriodController.ChangeValue(5);
+            Assert.Equal("o", sb.PeriodFormatted.Data);
+        }
+
+        [Fact]
+        public void SwitchingToTimeoutsTakenTurnsTheTimeoutsOver()
+        {
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.TimeoutsDisplayMode.Value = ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft;
+            sb.Options.TimeoutsPerGame.Value = 5;
+            sb.ApplyOptions();
+            sb.NewGame();
+            sb.Team1TolController.ChangeValue(-2);
+
+            sb.Options.TimeoutsDisplayMode.Value = ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsTaken;
+            sb.ApplyOptions();
+            Assert.Equal("2", sb.Team1TolFormatted.Data);
+            Assert.Equal("0", sb.Team2TolFormatted.Data);
+        }
+
+        [Fact]
+        public void ShotClockShowsTenthsBelowTheThreshold()
+        {
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.ShowTenthsOfSecondOnShotClock.Value = true;
+            sb.Options.TimeShowTenthsOfSecondOnShotClockBelowTime.Value = TimeSpan.FromSeconds(5);
+
+            sb.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(4.95));
+            Assert.Equal("4.9", sb.ShotClockTimeFormatted.Data);
+            sb.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(8.2));
+            Assert.Equal("9", sb.ShotClockTimeFormatted.Data);
+        }
     }
 }
