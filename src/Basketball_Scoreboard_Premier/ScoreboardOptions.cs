@@ -1,8 +1,12 @@
 using System;
 using System.Drawing;
 using System.IO;
+using GALRARIX.HttpRemote2;
 using GALRARIX.LED;
+using GALRARIX.NetworkScoreboard;
 using GALRARIX.OptionsModular;
+using GALRARIX.RelayControl;
+using GALRARIX.ScoreBanner;
 using GALRARIX.Timing;
 
 namespace Basketball_Scoreboard_Premier
@@ -82,6 +86,23 @@ namespace Basketball_Scoreboard_Premier
         // Videos
         public readonly BooleanOption VideosEnabled = new BooleanOption(false);
         public readonly VideoPlayerOption VideoPlayer = new VideoPlayerOption();
+
+        // Screens, score banner, web remote, data output, relays
+        public readonly ProfileScreensOption Screens = new ProfileScreensOption();
+        public readonly BooleanOption ShowScoreBanner = new BooleanOption(false);
+        public readonly ScoreBannerOption ScoreBanner = new ScoreBannerOption();
+        public readonly HttpRemoteServerOption WebRemote = new HttpRemoteServerOption();
+        public readonly DataOutputOption DataOutput = new DataOutputOption();
+        public readonly BooleanOption RelayControlEnabled = new BooleanOption(false);
+        public readonly BooleanOption PulseRelaysPeriodTimeExpires = new BooleanOption(true);
+        public readonly BooleanOption PulseRelaysShotClockExpires = new BooleanOption(false);
+        public readonly BooleanOption PulseRelaysPeriodTimeExpires2 = new BooleanOption(false);
+        public readonly BooleanOption PulseRelaysShotClockExpires2 = new BooleanOption(true);
+        public readonly RelayOption Relay1 = new RelayOption();
+        public readonly RelayOption Relay2 = new RelayOption();
+        public readonly RelayOption Relay3 = new RelayOption();
+        public readonly RelayOption Relay4 = new RelayOption();
+        public readonly TimeSpanOption TimeRelayDelay = new TimeSpanOption(TimeSpan.Zero);
 
         // Keys (none is bound until the user chooses one)
         public readonly KeyOption KeyBuzzerSound = new KeyOption();

@@ -1,8 +1,18 @@
 namespace GALRARIX.ScoreBanner
 {
-    ///<summary>What a program's score banner can show. Only the type stands here so far; the score banner (issue 11)
-    /// fills it in.</summary>
+    ///<summary>What a program's score banner can show: the team items that game has (a game without sets has no sets won).</summary>
     public class ScoreBannerConfig
     {
+        private ScoreBannerOption.TeamItemsEnum m_eAllowedTeamItems;
+
+        public ScoreBannerConfig(ScoreBannerOption.TeamItemsEnum TheAllowedTeamItems)
+        {
+            m_eAllowedTeamItems = TheAllowedTeamItems;
+        }
+
+        public ScoreBannerOption.TeamItemsEnum AllowedTeamItems
+        {
+            get { return m_eAllowedTeamItems; }
+        }
     }
 }
