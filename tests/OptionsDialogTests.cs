@@ -107,5 +107,51 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Assert.False(oForm.Visible);
             }
         }
+
+        private static frmOptions OpenForm()
+        {
+            Application.DoEvents();
+            foreach (Form oForm in Application.OpenForms)
+                if (oForm is frmOptions) return (frmOptions)oForm;
+            return null;
+        }
+
+        [Fact]
+        public void OkAppliesAndSavesTheEditedOptionsAndCancelDiscardsThem()
+        {
+            string sFile = ScoreboardOptions.GetOptionsFilePath();
+            string sSaved = File.Exists(sFile) ? File.ReadAllText(sFile) : null;
+            try
+            {
+                var oScoreboard = new BasketballScoreboardPremier();
+                int iApplied = 0;
+                oScoreboard.OptionsChanged += s => iApplied++;
+
+                oScoreboard.ShowOptions(null, frmOptions.OptionsTabEnum.Teams);
+                frmOptions oForm = OpenForm();
+                Assert.Same(oForm.tabTeams, oForm.tcTabs.SelectedTab);
+                oForm.tsTeamNameTeam1.Text = "Lions";
+                Click(oForm, "btnCancel_Click");
+                Assert.Null(OpenForm());
+                Assert.Equal("Team 1", oScoreboard.Options.Team1.Name.Value);
+                Assert.Equal(0, iApplied);
+
+                oScoreboard.ShowOptions(null);
+                oForm = OpenForm();
+                oForm.tsTeamNameTeam1.Text = "Lions";
+                Click(oForm, "btnOk_Click");
+                Assert.Null(OpenForm());
+                Assert.Equal("Lions", oScoreboard.Options.Team1.Name.Value);
+                Assert.Equal(1, iApplied);
+                var oReloaded = new ScoreboardOptions();
+                oReloaded.Load();
+                Assert.Equal("Lions", oReloaded.Team1.Name.Value);
+            }
+            finally
+            {
+                if (sSaved == null) File.Delete(sFile);
+                else File.WriteAllText(sFile, sSaved);
+            }
+        }
     }
 }
