@@ -28,7 +28,7 @@ internal class RosterSelect : UserControl
 
     ///<summary>The team's live statistics (not read by this control).</summary>
     [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public object TeamPlayerStatistics { get; set; }
+    public TeamPlayerStatistics TeamPlayerStatistics { get; set; }
 
     public int MaxPlayersOnCourt
     {

@@ -166,6 +166,7 @@ namespace Basketball_Scoreboard_Premier
             cdsTopDisplayContent.Options = o.TopDisplayContent;
             kdsKeyDebounce.Options = o.KeyDebounce;
             ldNotices.Options = o.NoticeLogger;
+            ldNotices.NoticeLogger = m_oScoreboard.NoticeLogger;
 
             // The bindings hold handlers on the options: they are let go with the form.
             m_oOptionsSyncingFromMainScoreboard.Add(m_oKeyBindings);
