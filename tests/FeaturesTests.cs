@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -6,20 +7,33 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using GALRARIX.DataOutput;
 using GALRARIX.HttpRemote2;
 using GALRARIX.NetworkScoreboard;
 using GALRARIX.ScoreBanner;
-using GALRARIX.StringComponents;
+using TeamAction = Basketball_Scoreboard_Premier.TeamAndPlayerExternalController.TeamActionEnum;
 using Xunit;
 
 namespace Basketball_Scoreboard_Premier.Tests
 {
+    /// <summary>
+    /// The features are tried as a user behind the licence gate would have them: their options set on directly
+    /// (in memory, never saved).
+    /// </summary>
     public class FeaturesTests
     {
         private static T[] ControlsOf<T>(Control TheParent) where T : Control
         {
             return TheParent.Controls.OfType<T>().Concat(TheParent.Controls.Cast<Control>().SelectMany(c => ControlsOf<T>(c))).ToArray();
+        }
+
+        private static void WaitFor(Func<bool> Condition)
+        {
+            Stopwatch oWatch = Stopwatch.StartNew();
+            while (!Condition() && oWatch.Elapsed < TimeSpan.FromSeconds(10))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         private static int FreePort()
@@ -58,71 +72,95 @@ namespace Basketball_Scoreboard_Premier.Tests
         [Fact]
         public void ScoreBannerShowsTheTeamsAndFollowsTheScore()
         {
-            var oOptions = new ScoreboardOptions();
-            var oScore1 = new StringContainer("0");
-            var oTeam1 = new ScoreBannerTeam { Name = new StringContainer("Eagles"), Score = oScore1, LogoFile = new StringContainer("") };
-            var oTeam2 = new ScoreBannerTeam { Name = new StringContainer("Hawks"), Score = new StringContainer("0"), LogoFile = new StringContainer("") };
-            using (var oBanner = new ScoreBannerScreen(oOptions.ScoreBanner, new BasketballScoreboardPremier().ScoreBannerConfig, oTeam1, oTeam2))
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.Team1.Name.Value = "Eagles";
+            sb.Options.Team2.Name.Value = "Hawks";
+            sb.Options.ShowScoreBanner.Value = true;
+            ScoreBannerScreen oBanner = Application.OpenForms.OfType<ScoreBannerScreen>().Single();
+            try
             {
-                oBanner.Show();
-                oScore1.Data = "2";
+                sb.Team1ScoreController.ApplyAction(true, false, TeamAction.Change, 2, null);
                 Assert.Equal(new[] { "Eagles", "2", "0", "Hawks" }, ControlsOf<Label>(oBanner).Select(l => l.Text).ToArray());
                 Assert.Equal(2, ControlsOf<PictureBox>(oBanner).Length);
             }
-        }
-
-        private class TestContent : ITokenContent
-        {
-            public string GetContent() { return "[{\"PlayerName\":\"Ann Lee\"}]"; }
+            finally
+            {
+                sb.Options.ShowScoreBanner.Value = false;
+            }
+            Assert.True(oBanner.IsDisposed);
         }
 
         [Fact]
-        public void WebRemoteStartedFromItsTabServesATokenOnLoopback()
+        public void WebRemoteStartedFromItsTabServesATeamsPlayersAsJson()
         {
-            var oOptions = new ScoreboardOptions();
-            oOptions.WebRemote.Address.Value = "127.0.0.1";
-            oOptions.WebRemote.Port.Value = FreePort();
-            var oServer = new HttpRemoteServer();
-            oServer.RegisterTokenContent("team1players", new TestContent());
+            var sb = new BasketballScoreboardPremier();
+            var oPlayer = new RosterPlayer();
+            oPlayer.PlayerName.Value = "Ann Lee";
+            oPlayer.PlayerNumber.Value = "7";
+            sb.Options.Team1.Roster.Players.Add(oPlayer);
+            sb.Team1ScoreController.ApplyAction(true, true, TeamAction.Change, 3, oPlayer.Id.Value);
+            sb.Options.WebRemote.Address.Value = "127.0.0.1";
+            sb.Options.WebRemote.Port.Value = FreePort();
             using (var oSelect = new HttpRemoteServerSelect())
             {
-                new HttpRemoteServerSelectManager(oSelect, oServer, oOptions.WebRemote);
+                new HttpRemoteServerSelectManager(oSelect, sb.WebRemoteServer, sb.Options.WebRemote);
                 ControlsOf<Button>(oSelect)[0].PerformClick();
                 try
                 {
-                    Task<string> oGet = Task.Run(() => new WebClient().DownloadString("http://127.0.0.1:" + oOptions.WebRemote.Port.Value + "/team1players"));
-                    while (!oGet.IsCompleted) Application.DoEvents();
-                    Assert.Equal("[{\"PlayerName\":\"Ann Lee\"}]", oGet.Result);
-                    Assert.True(oOptions.WebRemote.Enabled.Value);
+                    Task<string> oGet = Task.Run(() => new WebClient().DownloadString("http://127.0.0.1:" + sb.Options.WebRemote.Port.Value + "/Team1PlayersWithStatistics"));
+                    WaitFor(() => oGet.IsCompleted);
+                    Assert.Equal("[{\"Id\":\"" + oPlayer.Id.Value + "\",\"PlayerName\":\"Ann Lee\",\"PlayerNumber\":\"7\",\"Points\":3,\"Fouls\":0,\"OnCourt\":false}]", oGet.GetAwaiter().GetResult());
+                    Assert.True(sb.Options.WebRemote.Enabled.Value);
                 }
                 finally
                 {
-                    oServer.Stop();
+                    sb.WebRemoteServer.Stop();
                 }
             }
         }
 
         [Fact]
-        public void DataOutputWritesTheValuesWhenEnabled()
+        public void DataOutputWritesTheScoreboardsValues()
         {
-            var oOptions = new ScoreboardOptions();
+            var sb = new BasketballScoreboardPremier();
             string sFile = Path.GetTempFileName();
             try
             {
-                oOptions.DataOutput.OutputFile.Value = sFile;
-                oOptions.DataOutput.Enabled.Value = true;
-                var oScore = new StringContainer("0");
-                using (var oWriter = new DataOutputWriter(oOptions.DataOutput))
-                {
-                    oWriter.AddValue("Team1Name", new StringContainer("Eagles"));
-                    oWriter.AddValue("Team1Score", oScore);
-                    oScore.Data = "3";
-                }
-                Assert.Equal("Team1Name=Eagles\r\nTeam1Score=3\r\n", File.ReadAllText(sFile));
+                sb.Options.DataOutput.OutputFile.Value = sFile;
+                sb.Options.DataOutput.Enabled.Value = true;
+                sb.Team2ScoreController.ApplyAction(true, false, TeamAction.Change, 3, null);
+                string[] aLines = File.ReadAllLines(sFile);
+                Assert.Contains("Team2Score=3", aLines);
+                Assert.Contains("Team1Name=" + sb.Options.Team1.Name.Value, aLines);
+                Assert.Contains("ShotClock=" + sb.ShotClockTimeFormatted.Data, aLines);
             }
             finally
             {
+                sb.Options.DataOutput.Enabled.Value = false;
                 File.Delete(sFile);
+            }
+        }
+
+        [Fact]
+        public void RelayStandInReceivesAPulseWhenTheShotClockExpires()
+        {
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.RelayControlEnabled.Value = true;
+            sb.Options.Relay3.BoardName.Value = RelayBoard.RelayBoardDevice.GetBoardNames()[0];
+            sb.Options.Relay3.RelayNumber.Value = 2;
+            string sPulses = "";
+            RelayBoard.RelayBoardDevice.PulsedEventHandler oPulsed = (sBoard, iRelay) => sPulses += sBoard + "/" + iRelay + ";";
+            RelayBoard.RelayBoardDevice.Pulsed += oPulsed;
+            try
+            {
+                sb.ShotClockTimeController.SetTime(TimeSpan.FromMilliseconds(200));
+                sb.ShotClockTimeController.StartRunning();
+                WaitFor(() => sPulses != "");
+                Assert.Equal("Relay board 1/2;", sPulses);
+            }
+            finally
+            {
+                RelayBoard.RelayBoardDevice.Pulsed -= oPulsed;
             }
         }
     }

@@ -189,6 +189,7 @@ namespace Basketball_Scoreboard_Premier
 
             ApplyOptionsToGame();
             NewGame();
+            AttachFeatures();
         }
 
         public override string ProgramName
@@ -198,11 +199,13 @@ namespace Basketball_Scoreboard_Premier
 
         public override bool Launch()
         {
+            StartFeatures();
             return true;
         }
 
         protected override void ForceClose()
         {
+            StopFeatures();
         }
 
         internal ScoreboardOptions Options
