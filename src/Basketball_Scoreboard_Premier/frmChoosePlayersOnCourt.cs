@@ -21,8 +21,8 @@ namespace Basketball_Scoreboard_Premier
 
         private int m_iPlayersOnCourtCount;
 
-        public frmChoosePlayersOnCourt(string Team1Name, RosterPlayer[] Team1Players, string[] Team1OnCourtIds,
-            string Team2Name, RosterPlayer[] Team2Players, string[] Team2OnCourtIds, int PlayersOnCourtCount)
+        public frmChoosePlayersOnCourt(string Team1Name, TeamPlayerStatistics.PlayerWithStatistics[] Team1Players,
+            string Team2Name, TeamPlayerStatistics.PlayerWithStatistics[] Team2Players, int PlayersOnCourtCount)
         {
             m_iPlayersOnCourtCount = PlayersOnCourtCount;
 
@@ -34,8 +34,8 @@ namespace Basketball_Scoreboard_Premier
             btnOk = new Button { Text = "OK", Location = new Point(278, 326), Size = new Size(90, 26), DialogResult = DialogResult.OK };
             btnCancel = new Button { Text = "Cancel", Location = new Point(374, 326), Size = new Size(90, 26), DialogResult = DialogResult.Cancel };
 
-            FillList(clbTeam1, Team1Players, Team1OnCourtIds);
-            FillList(clbTeam2, Team2Players, Team2OnCourtIds);
+            FillList(clbTeam1, Team1Players);
+            FillList(clbTeam2, Team2Players);
             clbTeam1.ItemCheck += PlayerList_ItemCheck;
             clbTeam2.ItemCheck += PlayerList_ItemCheck;
 
@@ -60,14 +60,12 @@ namespace Basketball_Scoreboard_Premier
             get { return GetCheckedIds(clbTeam2); }
         }
 
-        private void FillList(CheckedListBox TheList, RosterPlayer[] Players, string[] OnCourtIds)
+        private void FillList(CheckedListBox TheList, TeamPlayerStatistics.PlayerWithStatistics[] Players)
         {
-            List<string> oOnCourtIds = new List<string>(OnCourtIds);
-            foreach (RosterPlayer oPlayer in Players)
+            foreach (TeamPlayerStatistics.PlayerWithStatistics oPlayer in Players)
             {
                 // Ticks beyond the count (e.g. after the count option was lowered) are not carried in.
-                bool bOnCourt = oOnCourtIds.Contains(oPlayer.Id.Value) && TheList.CheckedItems.Count < m_iPlayersOnCourtCount;
-                TheList.Items.Add(new PlayerItem(oPlayer), bOnCourt);
+                TheList.Items.Add(new PlayerItem(oPlayer.Player), oPlayer.OnCourt && TheList.CheckedItems.Count < m_iPlayersOnCourtCount);
             }
         }
 

@@ -26,35 +26,35 @@ namespace Basketball_Scoreboard_Premier
 
         public frmCorrectionScreen(string Team1Name, string Team2Name, string ScoreText, string FoulsText, string TimeoutsText, string PeriodText, string PeriodTimeText, string ShotClockText, bool UseShotClock)
         {
-            Controls.Add(CreateLabel(Team1Name, 130, 9, ContentAlignment.MiddleCenter));
-            Controls.Add(CreateLabel(Team2Name, 250, 9, ContentAlignment.MiddleCenter));
+            Controls.Add(CreateLabel(Team1Name, 170, 9, ContentAlignment.MiddleCenter));
+            Controls.Add(CreateLabel(Team2Name, 290, 9, ContentAlignment.MiddleCenter));
 
             Controls.Add(CreateLabel(ScoreText, 12, 40, ContentAlignment.MiddleLeft));
-            nudTeam1Score = CreateNumber(130, 40, 999, 0);
-            nudTeam2Score = CreateNumber(250, 40, 999, 0);
+            nudTeam1Score = CreateNumber(170, 40, 999, 0);
+            nudTeam2Score = CreateNumber(290, 40, 999, 0);
             Controls.Add(CreateLabel(FoulsText, 12, 72, ContentAlignment.MiddleLeft));
-            nudTeam1Fouls = CreateNumber(130, 72, 99, 0);
-            nudTeam2Fouls = CreateNumber(250, 72, 99, 0);
+            nudTeam1Fouls = CreateNumber(170, 72, 99, 0);
+            nudTeam2Fouls = CreateNumber(290, 72, 99, 0);
             Controls.Add(CreateLabel(TimeoutsText, 12, 104, ContentAlignment.MiddleLeft));
-            nudTeam1Timeouts = CreateNumber(130, 104, 99, 0);
-            nudTeam2Timeouts = CreateNumber(250, 104, 99, 0);
+            nudTeam1Timeouts = CreateNumber(170, 104, 99, 0);
+            nudTeam2Timeouts = CreateNumber(290, 104, 99, 0);
 
             Controls.Add(CreateLabel(PeriodText, 12, 148, ContentAlignment.MiddleLeft));
-            nudPeriod = CreateNumber(130, 148, 99, 0);
+            nudPeriod = CreateNumber(170, 148, 99, 0);
             Controls.Add(CreateLabel(PeriodTimeText + " (min:sec)", 12, 180, ContentAlignment.MiddleLeft));
-            nudPeriodTimeMinutes = CreateNumber(130, 180, 99, 0);
-            nudPeriodTimeSeconds = CreateNumber(250, 180, 59.9m, 1);
+            nudPeriodTimeMinutes = CreateNumber(170, 180, 99, 0);
+            nudPeriodTimeSeconds = CreateNumber(290, 180, 59.9m, 1);
             Controls.Add(CreateLabel(ShotClockText + " (sec)", 12, 212, ContentAlignment.MiddleLeft));
-            nudShotClockSeconds = CreateNumber(130, 212, 99.9m, 1);
+            nudShotClockSeconds = CreateNumber(170, 212, 99.9m, 1);
             nudShotClockSeconds.Enabled = UseShotClock;
 
-            btnOk = new Button { Text = "OK", Location = new Point(174, 256), Size = new Size(90, 26), DialogResult = DialogResult.OK };
-            btnCancel = new Button { Text = "Cancel", Location = new Point(270, 256), Size = new Size(90, 26), DialogResult = DialogResult.Cancel };
+            btnOk = new Button { Text = "OK", Location = new Point(214, 256), Size = new Size(90, 26), DialogResult = DialogResult.OK };
+            btnCancel = new Button { Text = "Cancel", Location = new Point(310, 256), Size = new Size(90, 26), DialogResult = DialogResult.Cancel };
             Controls.Add(btnOk);
             Controls.Add(btnCancel);
 
             Text = "Correction";
-            ClientSize = new Size(372, 294);
+            ClientSize = new Size(412, 294);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
@@ -126,12 +126,12 @@ namespace Basketball_Scoreboard_Premier
 
         private static Label CreateLabel(string Text, int Left, int Top, ContentAlignment Alignment)
         {
-            return new Label { Text = Text, Location = new Point(Left, Top), Size = new Size(Alignment == ContentAlignment.MiddleLeft ? 116 : 110, 22), TextAlign = Alignment, AutoEllipsis = true };
+            return new Label { Text = Text, Location = new Point(Left, Top), Size = new Size(Alignment == ContentAlignment.MiddleLeft ? 156 : 110, 22), TextAlign = Alignment, AutoEllipsis = true };
         }
 
         private NumericUpDown CreateNumber(int Left, int Top, decimal Maximum, int DecimalPlaces)
         {
-            NumericUpDown oNumber = new NumericUpDown { Location = new Point(Left, Top), Size = new Size(110, 22), Maximum = Maximum, DecimalPlaces = DecimalPlaces, TextAlign = HorizontalAlignment.Right };
+            NumericUpDown oNumber = new NumericUpDown { Location = new Point(Left, Top), Size = new Size(110, 22), Maximum = Maximum, DecimalPlaces = DecimalPlaces };
             if (DecimalPlaces > 0)
             {
                 oNumber.Increment = 0.1m;

@@ -19,7 +19,7 @@ namespace Basketball_Scoreboard_Premier
 
         private RosterPlayer m_oSelectedPlayer;
 
-        public frmPromptForPlayer(string Prompt, RosterPlayer[] PlayersOnCourt, RosterPlayer[] OtherPlayers)
+        public frmPromptForPlayer(string Prompt, TeamPlayerStatistics.PlayerWithStatistics[] Players)
         {
             lblPrompt = new Label { Text = Prompt, Location = new Point(12, 9), Size = new Size(296, 34) };
             lstPlayers = new ListBox { Location = new Point(12, 46), Size = new Size(296, 214), IntegralHeight = false };
@@ -27,13 +27,20 @@ namespace Basketball_Scoreboard_Premier
             btnTeamOnly = new Button { Text = "Team Only", Location = new Point(115, 268), Size = new Size(90, 26), DialogResult = DialogResult.OK };
             btnCancel = new Button { Text = "Cancel", Location = new Point(218, 268), Size = new Size(90, 26), DialogResult = DialogResult.Cancel };
 
-            foreach (RosterPlayer oPlayer in PlayersOnCourt)
+            // On court first, each group in roster order.
+            foreach (TeamPlayerStatistics.PlayerWithStatistics oPlayer in Players)
             {
-                lstPlayers.Items.Add(new PlayerItem(oPlayer, true));
+                if (oPlayer.OnCourt)
+                {
+                    lstPlayers.Items.Add(new PlayerItem(oPlayer.Player, true));
+                }
             }
-            foreach (RosterPlayer oPlayer in OtherPlayers)
+            foreach (TeamPlayerStatistics.PlayerWithStatistics oPlayer in Players)
             {
-                lstPlayers.Items.Add(new PlayerItem(oPlayer, false));
+                if (!oPlayer.OnCourt)
+                {
+                    lstPlayers.Items.Add(new PlayerItem(oPlayer.Player, false));
+                }
             }
             if (lstPlayers.Items.Count > 0)
             {
