@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Basketball_Scoreboard_Premier 
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     partial class frmControlScreen : GALRARIX.Scoreboard.BaseScoreboardForm
     {
         internal virtual PictureBox picTeamLogoLeft { get; set; }

@@ -335,13 +335,13 @@ namespace Basketball_Scoreboard_Premier
             bool bIsBlank = false;
             switch (this.m_lMainClockConstantRunningState)
             {
-                case (long)MainClockConstantRunningState.Constant_Run:
+                case MainClockSourceOption.ConstantRunningStateEnum.Constant_Run:
                     {
                         bIsRunning = true;
                         break;
                     }
 
-                case (long)MainClockConstantRunningState.Constant_Stop:
+                case MainClockSourceOption.ConstantRunningStateEnum.Constant_Stop:
                     {
                         bIsRunning = false;
                         break;
@@ -364,7 +364,7 @@ namespace Basketball_Scoreboard_Premier
 
             this.UpdateRunningDisplay(this.lblMainClockRunningState, bIsRunning, bIsBlank);
         }
-        private void UpdateRunningDisplay(Label TheLabel, bool TheIsRunning, bool IsBlank)
+        private void UpdateRunningDisplay(Label TheLabel, bool TheIsRunning, bool IsBlank = false)
         {
             if (IsBlank)
             {

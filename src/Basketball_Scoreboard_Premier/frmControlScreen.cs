@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using GALRARIX.GameStatistics.Basketball;
 using System.Drawing.Drawing2D;
 using GALRARIX.Scoreboard;
 
