@@ -153,12 +153,12 @@ namespace Basketball_Scoreboard_Premier
             // ApplyOptions needs the handlers, watchers and statistics controllers set up above.
             ApplyOptions();
 
-            // The arrow-key preview handler goes on this form and its children, except forms,
-            // PowerPacks shapes and triangle shapes.
+            // The arrow-key preview handler goes on this form and its children, except PowerPacks
+            // shapes and triangle shapes. Forms are not excluded, as this container is one.
             GALRARIX.Common.CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(
                 new System.Windows.Forms.PreviewKeyDownEventHandler(UIHelper.ArrowKeys_PreviewKeyDown),
                 this,
-                new System.Type[] { typeof(System.Windows.Forms.Form), typeof(Microsoft.VisualBasic.PowerPacks.Shape), typeof(GALRARIX.Common.TriangleShape) },
+                new System.Type[] { typeof(Microsoft.VisualBasic.PowerPacks.Shape), typeof(GALRARIX.Common.TriangleShape) },
                 null);
         }
     }
