@@ -29,10 +29,12 @@ namespace GALRARIX.Common
             if (m_oControl.IsHandleCreated && m_oControl.Visible && m_oControl.ClientSize.Width > 0 && m_oControl.ClientSize.Height > 0)
             {
                 Bitmap oPicture = new Bitmap(m_oControl.ClientSize.Width, m_oControl.ClientSize.Height);
-                // Taken from the screen: what the user sees now is what the cover shows.
+                // Taken from the screen: what the user sees now is what the cover shows. Only the part that lies on the
+                // screen can be copied; the rest of a window reaching past the screen's edge stays blank.
+                Rectangle oOnScreen = Rectangle.Intersect(m_oControl.RectangleToScreen(m_oControl.ClientRectangle), SystemInformation.VirtualScreen);
                 using (Graphics g = Graphics.FromImage(oPicture))
                 {
-                    g.CopyFromScreen(m_oControl.PointToScreen(Point.Empty), Point.Empty, oPicture.Size);
+                    if (!oOnScreen.IsEmpty) { g.CopyFromScreen(oOnScreen.Location, m_oControl.PointToClient(oOnScreen.Location), oOnScreen.Size); }
                 }
                 m_oCover = new PictureBox();
                 m_oCover.Image = oPicture;
