@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GALRARIX.OptionsModular;
@@ -146,6 +147,29 @@ namespace Basketball_Scoreboard_Premier.Tests
                 var oReloaded = new ScoreboardOptions();
                 oReloaded.Load();
                 Assert.Equal("Lions", oReloaded.Team1.Name.Value);
+            }
+            finally
+            {
+                if (sSaved == null) File.Delete(sFile);
+                else File.WriteAllText(sFile, sSaved);
+            }
+        }
+
+        [Fact]
+        public void OkPutsTheScoreBannerAndRelayTabsEditsInForce()
+        {
+            string sFile = ScoreboardOptions.GetOptionsFilePath();
+            string sSaved = File.Exists(sFile) ? File.ReadAllText(sFile) : null;
+            try
+            {
+                var oScoreboard = new BasketballScoreboardPremier();
+                oScoreboard.ShowOptions(null);
+                frmOptions oForm = OpenForm();
+                oForm.ctlScoreBannerColorSettings.Controls.OfType<GALRARIX.Options.ColorSelect>().First().SelectedColor = Color.DarkRed;
+                oForm.chkPulseRelaysShotClockExpires.Checked = true;
+                Click(oForm, "btnOk_Click");
+                Assert.Equal(Color.DarkRed, oScoreboard.Options.ScoreBanner.ColorBackground.Value);
+                Assert.True(oScoreboard.Options.PulseRelaysShotClockExpires.Value);
             }
             finally
             {

@@ -30,6 +30,9 @@ namespace Basketball_Scoreboard_Premier
             m_oVideosEnabled = o.VideosEnabled;
             m_oPictureTopLeftPicture = o.PictureTopLeftPicture;
             m_oPictureTopRightPicture = o.PictureTopRightPicture;
+            m_oDataOutputEnabled = o.DataOutput.Enabled;
+            m_oShowScoreBanner = o.ShowScoreBanner;
+            m_oRelayControlEnabled = o.RelayControlEnabled;
 
             // Game setup
             m_oOtherBindings.Add(OptionBindings.Bind(o.TimePeriodLength, tsPeriodLength));
@@ -162,6 +165,28 @@ namespace Basketball_Scoreboard_Premier
             foreach (FontSetting oSetting in m_oTextTabFontSettings)
                 oSetting.Control.Options = oSetting.Option;
 
+            // Screens, score banner, web remote, data output and relays
+            pssScreens.TypeGroups = m_oScoreboard.ProfileScreenTypeGroups;
+            pssScreens.Options = o.Screens;
+            m_oCheckboxBindings.Add(o.ShowScoreBanner, chkShowScoreBanner);
+            m_oScoreBannerConfig = m_oScoreboard.ScoreBannerConfig;
+            ctlScoreBannerDisplaySettings.Config = m_oScoreBannerConfig;
+            ctlScoreBannerDisplaySettings.Options = o.ScoreBanner;
+            ctlScoreBannerColorSettings.Config = m_oScoreBannerConfig;
+            ctlScoreBannerColorSettings.Options = o.ScoreBanner;
+            m_oWebRemoteSelectManager = new GALRARIX.HttpRemote2.HttpRemoteServerSelectManager(hrssWebRemote, m_oScoreboard.WebRemoteServer, o.WebRemote);
+            dosDataOutput.Options = o.DataOutput;
+            m_oCheckboxBindings.Add(o.RelayControlEnabled, chkRelayControlEnabled);
+            m_oCheckboxBindings.Add(o.PulseRelaysPeriodTimeExpires, chkPulseRelaysPeriodTimeExpires);
+            m_oCheckboxBindings.Add(o.PulseRelaysShotClockExpires, chkPulseRelaysShotClockExpires);
+            m_oCheckboxBindings.Add(o.PulseRelaysPeriodTimeExpires2, chkPulseRelaysPeriodTimeExpires2);
+            m_oCheckboxBindings.Add(o.PulseRelaysShotClockExpires2, chkPulseRelaysShotClockExpires2);
+            ctlRelay1.Options = o.Relay1;
+            ctlRelay2.Options = o.Relay2;
+            ctlRelay3.Options = o.Relay3;
+            ctlRelay4.Options = o.Relay4;
+            m_oOtherBindings.Add(OptionBindings.Bind(o.TimeRelayDelay, tsRelayDelay));
+
             // Other
             cdsTopDisplayContent.Options = o.TopDisplayContent;
             kdsKeyDebounce.Options = o.KeyDebounce;
@@ -179,6 +204,7 @@ namespace Basketball_Scoreboard_Premier
             UpdateForUseShotClock();
             UpdateForSelectedElementDisplayScreenEnabled();
             UpdateForVideosEnabled();
+            UpdateForRelayControlEnabled();
             TopLeftRightPicturesChanged();
 
             m_Loading = false;
