@@ -200,6 +200,7 @@ namespace Basketball_Scoreboard_Premier
         public override bool Launch()
         {
             StartFeatures();
+            ShowScoreboard();
             return true;
         }
 

@@ -70,6 +70,32 @@ namespace Basketball_Scoreboard_Premier
 		private KeyDebounce _m_oKeyDebounce;
 		ScoreboardScreenControlBase m_oDisplayControl;
 
+		public frmDisplayScreenWithStats(BasketballScoreboardPremier TheScoreboard) : base()
+		{
+			this.Disposed += frmDisplayScreenWithStats_Disposed;
+			this.FormClosed += frmDisplayScreen_FormClosed;
+			this.FormClosing += frmDisplayScreen_FormClosing;
+			this.KeyDown += frmDisplayScreen_KeyDown;
+			this.KeyUp += frmDisplayScreenWithStats_KeyUp;
+			this.Shown += frmDisplayScreen_Shown;
+			this.Activated += frmDisplayScreenWithStats_Activated;
+			this.Deactivate += frmDisplayScreenWithStats_Deactivate;
+			CodeResizingChanged += frmDisplayScreenWithStats_CodeResizingChanged;
+
+			InitializeComponent();
+
+			m_oScoreboard = TheScoreboard;
+			Control oThis = this;
+			m_oCover = new RedrawCover(ref oThis);
+			m_oKeyDebounce = new KeyDebounce();
+			m_oVideoPlayerController = m_oScoreboard.VideoPlayerController;
+			m_oFileOptionAppliers = new FileOptionApplierList();
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureBackgroundPictureDisplayScreen, (sender, TheUseFilePath) => BackgroundImage = TheUseFilePath.Length == 0 ? null : System.Drawing.Image.FromFile(TheUseFilePath)));
+
+			// This creates the statistics panel the options choose.
+			ApplyOptions();
+		}
+
 
 		#region Display Control Selection
 

@@ -673,7 +673,7 @@ namespace Basketball_Scoreboard_Premier
 			DoubleBuffered = true;
 			KeyPreview = true;
 			Name = "frmDisplayScreenWithoutStats";
-			Text = "Control Screen - Basketball Scoreboard Premier";
+			Text = SCREEN_NAME;
 			psMain.ResumeLayout(false);
 			pspMainScoreboard.ResumeLayout(false);
 			((ISupportInitialize)picScoreboardLogo).EndInit();

@@ -429,11 +429,128 @@ namespace Basketball_Scoreboard_Premier
 		/// Constructs the form.
 		/// </summary>
 		/// <remarks></remarks>
-		public frmDisplayScreenWithoutStats() : base()
+		public frmDisplayScreenWithoutStats(BasketballScoreboardPremier TheScoreboard) : base()
 		{
+			this.Disposed += frmDisplayScreenWithoutStats_Disposed;
+			this.FormClosed += frmDisplayScreenWithoutStats_FormClosed;
+			this.FormClosing += frmDisplayScreenWithoutStats_FormClosing;
+			this.KeyDown += frmDisplayScreenWithoutStats_KeyDown;
+			this.KeyUp += frmDisplayScreenWithoutStats_KeyUp;
+			this.Shown += frmDisplayScreenWithoutStats_Shown;
+			this.Activated += frmDisplayScreenWithoutStats_Activated;
+			this.Deactivate += frmDisplayScreenWithoutStats_Deactivate;
+			CodeResizingChanged += frmDisplayScreenWithoutStats_CodeResizingChanged;
+
+			m_oMainClockSourceSelector = new SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption>(m_oMainClockSourceSelector_ControllerChanged);
+			m_oMainClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oShotClockTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oLeftScoreHandler = new NumberHandler(true, false);
+			m_oLeftFoulsHandler = new NumberHandler(true, false);
+			m_oLeftTolHandler = new NumberHandler(true, false);
+			m_oRightScoreHandler = new NumberHandler(true, false);
+			m_oRightFoulsHandler = new NumberHandler(true, false);
+			m_oRightTolHandler = new NumberHandler(true, false);
+			m_oPeriodHandler = new NumberHandler(true, false);
+			m_oGamePossessionHandler = new PossessionHandler();
+			m_oTeam1SingleBonusWatcher = new SourceGenericWatcher<bool>();
+			m_oTeam1DoubleBonusWatcher = new SourceGenericWatcher<bool>();
+			m_oTeam2SingleBonusWatcher = new SourceGenericWatcher<bool>();
+			m_oTeam2DoubleBonusWatcher = new SourceGenericWatcher<bool>();
+			m_oCreatedByWatcher = new SourceGenericWatcher<string>();
+			m_oFileOptionAppliers = new FileOptionApplierList();
+			m_oKeyDebounce = new KeyDebounce();
 
 			// This call is required by the Windows Form Designer.
 			InitializeComponent();
+
+			m_oScoreboard = TheScoreboard;
+			m_oVideoPlayerController = m_oScoreboard.VideoPlayerController;
+
+			// The board is stretched within its panel of the stack, from the designed layout.
+			Control oStretched = pspMainScoreboard;
+			Microsoft.VisualBasic.Collection oExclusions = null;
+			m_oStretch = new GALRARIX.Stretch.Stretch(ref oStretched, ref oExclusions);
+			m_oStretch.RecordProps();
+			Control oThis = this;
+			m_oCover = new GALRARIX.Common.RedrawCover(ref oThis);
+
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, (Clock.ExternalController)null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, (Clock.ExternalController)null, "Time of Day", (IClockSource)null, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
+
+			GALRARIX.LED.LEDTime oLedTime = ledtMainClock;
+			m_oMainClockHandler.AddLEDTime(ref oLedTime);
+			ledtMainClock = oLedTime;
+
+			m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
+			m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
+			oLedTime = ledtShotClock;
+			m_oShotClockTimeHandler.AddLEDTime(ref oLedTime);
+			ledtShotClock = oLedTime;
+
+			m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+			GALRARIX.LED.LEDNumber oLedNumber = lednLeftScore;
+			m_oLeftScoreHandler.AddLEDNumber(ref oLedNumber);
+			lednLeftScore = oLedNumber;
+
+			m_oLeftFoulsHandler.Source = m_oScoreboard.Team1FoulsFormatted;
+			oLedNumber = lednLeftFouls;
+			m_oLeftFoulsHandler.AddLEDNumber(ref oLedNumber);
+			lednLeftFouls = oLedNumber;
+
+			m_oLeftTolHandler.Source = m_oScoreboard.Team1TolFormatted;
+			m_oLeftTolHandler.Controller = m_oScoreboard.Team1TolController;
+			oLedNumber = lednLeftTol;
+			m_oLeftTolHandler.AddLEDNumber(ref oLedNumber);
+			lednLeftTol = oLedNumber;
+
+			m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+			oLedNumber = lednRightScore;
+			m_oRightScoreHandler.AddLEDNumber(ref oLedNumber);
+			lednRightScore = oLedNumber;
+
+			m_oRightFoulsHandler.Source = m_oScoreboard.Team2FoulsFormatted;
+			oLedNumber = lednRightFouls;
+			m_oRightFoulsHandler.AddLEDNumber(ref oLedNumber);
+			lednRightFouls = oLedNumber;
+
+			m_oRightTolHandler.Source = m_oScoreboard.Team2TolFormatted;
+			m_oRightTolHandler.Controller = m_oScoreboard.Team2TolController;
+			oLedNumber = lednRightTol;
+			m_oRightTolHandler.AddLEDNumber(ref oLedNumber);
+			lednRightTol = oLedNumber;
+
+			m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+			m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
+			oLedNumber = lednPeriod;
+			m_oPeriodHandler.AddLEDNumber(ref oLedNumber);
+			lednPeriod = oLedNumber;
+
+			m_oGamePossessionHandler.Source = m_oScoreboard.GamePossession;
+
+			m_oTeam1SingleBonusWatcher.Source = m_oScoreboard.Team1SingleBonus;
+			m_oTeam1DoubleBonusWatcher.Source = m_oScoreboard.Team1DoubleBonus;
+			m_oTeam2SingleBonusWatcher.Source = m_oScoreboard.Team2SingleBonus;
+			m_oTeam2DoubleBonusWatcher.Source = m_oScoreboard.Team2DoubleBonus;
+			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
+
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureBackgroundPictureDisplayScreen, (sender, TheUseFilePath) => BackgroundImage = TheUseFilePath.Length == 0 ? null : Image.FromFile(TheUseFilePath)));
+
+			m_oAutoSizeTeamNames = new TextAutoSize(false, new Control[] { lblTeamNameLeft, lblTeamNameRight });
+			m_oAutoSizeBonusIndicators = new TextAutoSize(false, new Control[] { lblLeftSingleBonus, lblLeftDoubleBonus, lblRightSingleBonus, lblRightDoubleBonus });
+			m_oAutoSizeShotClockPeriodFoulsTimeoutsLeft = new TextAutoSize(false, new Control[] { lblShotClock, lblPeriod, lblLeftFouls, lblLeftTimeoutsLeft, lblRightTimeoutsLeft, lblRightFouls });
+
+			ApplyOptions();
+			UpdateMainClockBorder();
+
+			CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(new PreviewKeyDownEventHandler(UIHelper.ArrowKeys_PreviewKeyDown), this,
+				new Type[] { typeof(Form), typeof(Microsoft.VisualBasic.PowerPacks.Shape), typeof(TriangleShape) }, null);
 		}
 
 		#endregion

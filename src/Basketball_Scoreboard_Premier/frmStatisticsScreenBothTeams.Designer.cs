@@ -261,7 +261,7 @@ namespace Basketball_Scoreboard_Premier
 			this.DoubleBuffered = true;
 			KeyPreview = true;
 			this.Name = "frmStatisticsScreenBothTeams";
-			this.Text = "Control Screen - Basketball Scoreboard Premier";
+			this.Text = SCREEN_NAME;
 			((System.ComponentModel.ISupportInitialize)(spRightStatistics)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(spLeftStatistics)).EndInit();
 			this.ResumeLayout(false);

@@ -97,6 +97,46 @@ namespace Basketball_Scoreboard_Premier
         private bool m_IsFormActive;
         private GALRARIX.Common.KeyDebounce _m_oKeyDebounce;
 		#endregion
+
+		public frmStatisticsScreenBothTeams(BasketballScoreboardPremier TheScoreboard) : base()
+		{
+			this.Disposed += frmDisplayScreenWithoutStats_Disposed;
+			this.FormClosing += frmDisplayScreenWithoutStats_FormClosing;
+			this.FormClosed += frmStatisticsScreenBothTeams_FormClosed;
+			this.KeyDown += frmDisplayScreenWithoutStats_KeyDown;
+			this.KeyUp += frmDisplayScreenWithoutStats_KeyUp;
+			this.Deactivate += frmStatisticsScreenBothTeams_Deactivate;
+			this.Shown += frmStatisticsScreenBothTeams_Shown;
+			CodeResizingChanged += frmDisplayScreenWithoutStats_CodeResizingChanged;
+
+			m_oCreatedByWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
+			m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
+			m_oKeyDebounce = new GALRARIX.Common.KeyDebounce();
+
+			InitializeComponent();
+
+			m_oScoreboard = TheScoreboard;
+
+			Control oThis = this;
+			Microsoft.VisualBasic.Collection oExclusions = null;
+			m_oStretch = new GALRARIX.Stretch.Stretch(ref oThis, ref oExclusions);
+			m_oStretch.RecordProps();
+			oThis = this;
+			m_oCover = new GALRARIX.Common.RedrawCover(ref oThis);
+			// Hooked only now: the designer's sizing must not stretch before the layout is recorded.
+			this.SizeChanged += frmStatisticsScreenBothTeams_SizeChanged;
+
+			m_oTeam1PlayerStatisticsController = m_oScoreboard.Team1PlayerStatisticsController;
+			m_oTeam2PlayerStatisticsController = m_oScoreboard.Team2PlayerStatisticsController;
+			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureBackgroundPictureStatisticsScreenBothTeams, (sender, TheUseFilePath) => BackgroundImage = TheUseFilePath.Length == 0 ? null : Image.FromFile(TheUseFilePath)));
+
+			m_oAutoSizeTeamNames = new GALRARIX.Common.TextAutoSize(false, new Control[] { lblTeamNameLeft, lblTeamNameRight });
+
+			ApplyOptions();
+			UpdateTeam1Statistics();
+			UpdateTeam2Statistics();
+		}
 		
 		#region "Event handlers"
 
