@@ -14,6 +14,7 @@ namespace Basketball_Scoreboard_Premier
         }
 
         private Label lblReason = new Label();
+        private LinkLabel lnkAction = new LinkLabel();
         private ReasonEnum m_lReason;
 
         public StatisticsNoPlayers()
@@ -21,8 +22,27 @@ namespace Basketball_Scoreboard_Premier
             lblReason.Dock = DockStyle.Fill;
             lblReason.TextAlign = ContentAlignment.MiddleCenter;
             lblReason.BackColor = Color.Transparent;
+            lnkAction.Dock = DockStyle.Bottom;
+            lnkAction.Height = 40;
+            lnkAction.TextAlign = ContentAlignment.TopCenter;
+            lnkAction.BackColor = Color.Transparent;
+            lnkAction.LinkClicked += lnkAction_LinkClicked;
             Controls.Add(lblReason);
+            Controls.Add(lnkAction);
             Reason = ReasonEnum.NoPlayersInRoster;
+        }
+
+        ///<summary>Offers what gives the panel players: the team's roster in the options, or choosing the players on court.</summary>
+        private void lnkAction_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (m_lReason == ReasonEnum.NoPlayersOnCourt)
+            {
+                UIHelper.ChoosePlayersOnCourt(new GALRARIX.Common.FormWrapper(OwningForm), Scoreboard);
+            }
+            else
+            {
+                Scoreboard.ShowOptions(new GALRARIX.Common.FormWrapper(OwningForm), frmOptions.OptionsTabEnum.Teams);
+            }
         }
 
         public ReasonEnum Reason
@@ -32,6 +52,7 @@ namespace Basketball_Scoreboard_Premier
             {
                 m_lReason = value;
                 lblReason.Text = value == ReasonEnum.NoPlayersOnCourt ? "No players on court." : "No players in roster.";
+                lnkAction.Text = value == ReasonEnum.NoPlayersOnCourt ? "Choose players on court" : "Add players to the roster";
             }
         }
 
