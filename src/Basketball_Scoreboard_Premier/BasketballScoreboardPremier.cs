@@ -200,6 +200,7 @@ namespace Basketball_Scoreboard_Premier
         public override bool Launch()
         {
             StartFeatures();
+            OpenScreen(new frmControlScreen(this), ControlScreenTypeGroup);
             ShowScoreboard();
             return true;
         }
@@ -207,6 +208,12 @@ namespace Basketball_Scoreboard_Premier
         protected override void ForceClose()
         {
             StopFeatures();
+            // Each screen closes with IsClosing set, so its FormClosing neither asks nor cancels.
+            foreach (BaseScoreboardForm oScreen in m_oScreens.ToArray())
+            {
+                oScreen.ForceClose();
+            }
+            m_oScreens.Clear();
         }
 
         internal ScoreboardOptions Options
