@@ -24,6 +24,31 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
+        public void FeaturesSavedOnInTheOptionsFileStayOffWhileUnlicensed()
+        {
+            string sFile = ScoreboardOptions.GetOptionsFilePath();
+            string sSaved = System.IO.File.Exists(sFile) ? System.IO.File.ReadAllText(sFile) : null;
+            try
+            {
+                var oOptions = new ScoreboardOptions();
+                oOptions.ShowScoreBanner.Value = true;
+                oOptions.WebRemote.Enabled.Value = true;
+                oOptions.PictureTopLeftPicture.Value = "/tmp/top.png";
+                oOptions.Save();
+
+                var oScoreboard = new BasketballScoreboardPremier();
+                Assert.False(oScoreboard.Options.ShowScoreBanner.Value);
+                Assert.False(oScoreboard.Options.WebRemote.Enabled.Value);
+                Assert.Equal("", oScoreboard.Options.PictureTopLeftPicture.Value);
+            }
+            finally
+            {
+                if (sSaved == null) System.IO.File.Delete(sFile);
+                else System.IO.File.WriteAllText(sFile, sSaved);
+            }
+        }
+
+        [Fact]
         public void FeatureAskedForWhileUnlicensedIsRefusedWithAMessage()
         {
             var oScoreboard = new BasketballScoreboardPremier();

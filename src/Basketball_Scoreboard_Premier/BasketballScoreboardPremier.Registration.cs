@@ -41,6 +41,24 @@ namespace Basketball_Scoreboard_Premier
             return RegistrationMain.FeatureEnable(GetLicensedFeatureName(TheFeature), Owner);
         }
 
+        ///<summary>The options dialog's gates are the one way to switch a licensed feature on: options loaded from the file
+        /// cannot start one in a copy that is unlicensed.</summary>
+        private void KeepUnlicensedFeaturesOff()
+        {
+            if (RegistrationMain.IsLicensed) { return; }
+            m_oOptions.DataOutput.Enabled.Value = false;
+            m_oOptions.ShowScoreBanner.Value = false;
+            m_oOptions.WebRemote.Enabled.Value = false;
+            m_oOptions.VideosEnabled.Value = false;
+            m_oOptions.RelayControlEnabled.Value = false;
+            m_oOptions.PictureTopLeftPicture.Value = "";
+            m_oOptions.PictureTopRightPicture.Value = "";
+            foreach (GALRARIX.NetworkScoreboard.ProfileScreensOption.ProfileScreenOption oScreen in m_oOptions.Screens.Screens)
+            {
+                oScreen.PositionUsingCoordinates.Value = false;
+            }
+        }
+
         public void ShowPurchaseInfo(IWin32Window Owner)
         {
             List<string> oNames = new List<string>();

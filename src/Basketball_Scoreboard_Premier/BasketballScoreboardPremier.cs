@@ -135,6 +135,7 @@ namespace Basketball_Scoreboard_Premier
         {
             m_oOptions = new ScoreboardOptions();
             m_oOptions.Load();
+            KeepUnlicensedFeaturesOff();
 
             m_oNoticeLogger = new NoticeLog.NoticeLogger(100, NoticeLog.NoticeLogger.CreateLogFilePath());
             m_oNoticeLogger.Options = m_oOptions.NoticeLogger;
