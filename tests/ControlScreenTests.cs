@@ -21,9 +21,10 @@ namespace Basketball_Scoreboard_Premier.Tests
             public readonly BasketballScoreboardPremier Scoreboard = new BasketballScoreboardPremier();
             public readonly frmControlScreen Screen;
 
-            public Launched()
+            public Launched(bool ShowIntroScreen = false)
             {
                 Scoreboard.Options.ConfirmCloseScoreboard.Value = false;
+                Scoreboard.Options.ShowIntroScreenAtStartup.Value = ShowIntroScreen;
                 Scoreboard.Launch();
                 Screen = Application.OpenForms.OfType<frmControlScreen>().Last();
                 Application.DoEvents();
@@ -247,9 +248,24 @@ namespace Basketball_Scoreboard_Premier.Tests
             using (var o = new Launched())
             {
                 int iWidth = o.Screen.btnExit.Width;
+                int iLampLeft = o.Screen.shpRightDoubleBonus.Left;
                 o.Screen.Location = Point.Empty;
                 o.Screen.ClientSize = new Size(o.Screen.ClientSize.Width * 5 / 4, o.Screen.ClientSize.Height * 5 / 4);
                 Assert.InRange(o.Screen.btnExit.Width, iWidth * 5 / 4 - 2, iWidth * 5 / 4 + 2);
+                Assert.InRange(o.Screen.shpRightDoubleBonus.Left, iLampLeft * 5 / 4 - 2, iLampLeft * 5 / 4 + 2);
+            }
+        }
+
+        [Fact]
+        public void TheIntroScreenShowsAtStartOnlyWhileItsOptionIsOn()
+        {
+            using (var o = new Launched(true))
+            {
+                Assert.Contains(Application.OpenForms.OfType<frmIntroScreen>(), f => f.Owner == o.Screen && f.chkShowAtStartup.Checked);
+            }
+            using (var o = new Launched())
+            {
+                Assert.DoesNotContain(Application.OpenForms.OfType<frmIntroScreen>(), f => f.Owner == o.Screen);
             }
         }
 

@@ -201,8 +201,15 @@ namespace Basketball_Scoreboard_Premier
         public override bool Launch()
         {
             StartFeatures();
-            OpenScreen(new frmControlScreen(this), ControlScreenTypeGroup);
+            frmControlScreen oControlScreen = new frmControlScreen(this);
+            OpenScreen(oControlScreen, ControlScreenTypeGroup);
             ShowScoreboard();
+            if (Options.ShowIntroScreenAtStartup.Value)
+            {
+                frmIntroScreen oIntroScreen = new frmIntroScreen(this);
+                GALRARIX.Common.CommonFunctions.CenterFormInParentBounds(oIntroScreen, oControlScreen.Bounds);
+                oIntroScreen.Show(oControlScreen);
+            }
             return true;
         }
 

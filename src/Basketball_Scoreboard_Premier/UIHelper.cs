@@ -392,6 +392,7 @@ namespace Basketball_Scoreboard_Premier
                 KeyAction(o.KeyResetTeamFouls, () => ResetTeamFoulsWithConfirmation(sb)),
                 KeyAction(o.KeyShowCorrectionScreen, () => ShowCorrectionScreen(oOwner, sb)),
                 KeyAction(o.KeyChoosePlayersOnCourt, () => ChoosePlayersOnCourt(oOwner, sb)),
+                KeyAction(o.KeyShowScoreboard, () => { if (sb.CanShowScoreboard.Data) sb.ShowScoreboard(); }),
             };
             foreach (KeyValuePair<GALRARIX.OptionsModular.KeyOption, Action> oAction in aActions)
             {

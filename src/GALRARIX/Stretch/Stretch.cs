@@ -16,6 +16,8 @@ namespace GALRARIX.Stretch
         private Size m_oRecordedSize;
         private Dictionary<Control, Rectangle> m_oBounds = new Dictionary<Control, Rectangle>();
         private Dictionary<Control, float> m_oFontSizes = new Dictionary<Control, float>();
+        // Shapes are no controls: those of a stretched shape container are recorded and stretched alongside.
+        private Dictionary<Microsoft.VisualBasic.PowerPacks.SimpleShape, Rectangle> m_oShapeBounds = new Dictionary<Microsoft.VisualBasic.PowerPacks.SimpleShape, Rectangle>();
 
         public Stretch(ref Control TheContainer, ref Collection ExcludedControls)
         {
@@ -28,6 +30,7 @@ namespace GALRARIX.Stretch
         {
             m_oBounds.Clear();
             m_oFontSizes.Clear();
+            m_oShapeBounds.Clear();
             m_oRecordedSize = m_oContainer.ClientSize;
             RecordChildren(m_oContainer);
         }
@@ -47,6 +50,10 @@ namespace GALRARIX.Stretch
 
             m_oContainer.SuspendLayout();
             StretchChildren(m_oContainer, fRatioX, fRatioY, ExcludedControls);
+            foreach (KeyValuePair<Microsoft.VisualBasic.PowerPacks.SimpleShape, Rectangle> oShape in m_oShapeBounds)
+            {
+                oShape.Key.Bounds = ScaleEdges(oShape.Value, fRatioX, fRatioY);
+            }
             m_oContainer.ResumeLayout(true);
         }
 
@@ -60,11 +67,29 @@ namespace GALRARIX.Stretch
                 }
                 m_oBounds[oControl] = oControl.Bounds;
                 m_oFontSizes[oControl] = oControl.Font.Size;
+                if (oControl is Microsoft.VisualBasic.PowerPacks.ShapeContainer)
+                {
+                    foreach (Microsoft.VisualBasic.PowerPacks.Shape oShape in ((Microsoft.VisualBasic.PowerPacks.ShapeContainer)oControl).Shapes)
+                    {
+                        if (oShape is Microsoft.VisualBasic.PowerPacks.SimpleShape)
+                        {
+                            m_oShapeBounds[(Microsoft.VisualBasic.PowerPacks.SimpleShape)oShape] = ((Microsoft.VisualBasic.PowerPacks.SimpleShape)oShape).Bounds;
+                        }
+                    }
+                }
                 if (!(oControl is GALRARIX.CommonInterfaces.ISkipChildControls))
                 {
                     RecordChildren(oControl);
                 }
             }
+        }
+
+        ///<summary>The edges are scaled rather than the sizes, so controls that touched still touch.</summary>
+        private static Rectangle ScaleEdges(Rectangle TheBounds, float RatioX, float RatioY)
+        {
+            int iLeft = (int)Math.Round(TheBounds.Left * RatioX);
+            int iTop = (int)Math.Round(TheBounds.Top * RatioY);
+            return new Rectangle(iLeft, iTop, (int)Math.Round(TheBounds.Right * RatioX) - iLeft, (int)Math.Round(TheBounds.Bottom * RatioY) - iTop);
         }
 
         private void StretchChildren(Control TheParent, float RatioX, float RatioY, Collection ExcludedControls)
@@ -76,10 +101,7 @@ namespace GALRARIX.Stretch
                 {
                     continue;
                 }
-                // The edges are scaled rather than the sizes, so controls that touched still touch.
-                int iLeft = (int)Math.Round(oBounds.Left * RatioX);
-                int iTop = (int)Math.Round(oBounds.Top * RatioY);
-                oControl.Bounds = new Rectangle(iLeft, iTop, (int)Math.Round(oBounds.Right * RatioX) - iLeft, (int)Math.Round(oBounds.Bottom * RatioY) - iTop);
+                oControl.Bounds = ScaleEdges(oBounds, RatioX, RatioY);
 
                 float fFontSize = m_oFontSizes[oControl] * Math.Min(RatioX, RatioY);
                 Font oFont = oControl.Font;
