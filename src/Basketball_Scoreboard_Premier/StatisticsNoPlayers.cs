@@ -22,14 +22,21 @@ namespace Basketball_Scoreboard_Premier
             lblReason.Dock = DockStyle.Fill;
             lblReason.TextAlign = ContentAlignment.MiddleCenter;
             lblReason.BackColor = Color.Transparent;
-            lnkAction.Dock = DockStyle.Bottom;
-            lnkAction.Height = 40;
-            lnkAction.TextAlign = ContentAlignment.TopCenter;
+            // The link sits in the bottom 40 pixels, sized to its text and centred by Layout below (a link label centring its own
+            // text draws it cut off under Mono).
+            Padding = new Padding(0, 0, 0, 40);
+            lnkAction.AutoSize = true;
             lnkAction.BackColor = Color.Transparent;
             lnkAction.LinkClicked += lnkAction_LinkClicked;
             Controls.Add(lblReason);
             Controls.Add(lnkAction);
+            Layout += StatisticsNoPlayers_Layout;
             Reason = ReasonEnum.NoPlayersInRoster;
+        }
+
+        private void StatisticsNoPlayers_Layout(object sender, LayoutEventArgs e)
+        {
+            lnkAction.Location = new Point((ClientSize.Width - lnkAction.Width) / 2, ClientSize.Height - Padding.Bottom);
         }
 
         ///<summary>Offers what gives the panel players: the team's roster in the options, or choosing the players on court.</summary>
