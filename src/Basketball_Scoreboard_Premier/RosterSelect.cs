@@ -79,7 +79,9 @@ internal class RosterSelect : UserControl
             oGrid.AutoGenerateColumns = false;
             oGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "PlayerNumberProperty", HeaderText = "Number", Width = 70 });
             oGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "PlayerNameProperty", HeaderText = "Name", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
-            oGrid.AllowUserToAddRows = true;
+            // Players are added with the Add button: the grid's own new-player row fails under Mono (the cell left
+            // on Tab or click no longer belongs to the grid once the row is added, and the program's windows go).
+            oGrid.AllowUserToAddRows = false;
             oGrid.AllowUserToDeleteRows = true;
             oGrid.DataSource = oCopy.Players;
             oGrid.SetBounds(8, 8, 344, 340);
@@ -95,6 +97,10 @@ internal class RosterSelect : UserControl
             oCopy.Players.ListChanged += oUpdateNote;
             oUpdateNote(null, null);
 
+            Button oAdd = new Button { Text = "Add" };
+            oAdd.SetBounds(8, 388, 75, 23);
+            oAdd.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            oAdd.Click += (s, e) => { oCopy.Players.Add(new RosterPlayer()); oGrid.CurrentCell = oGrid.Rows[oGrid.Rows.Count - 1].Cells[0]; oGrid.BeginEdit(true); };
             Button oOk = new Button { Text = "OK", DialogResult = DialogResult.OK };
             oOk.SetBounds(196, 388, 75, 23);
             Button oCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
@@ -102,7 +108,7 @@ internal class RosterSelect : UserControl
             oOk.Anchor = oCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             oForm.AcceptButton = oOk;
             oForm.CancelButton = oCancel;
-            oForm.Controls.AddRange(new Control[] { oGrid, oNote, oOk, oCancel });
+            oForm.Controls.AddRange(new Control[] { oGrid, oNote, oAdd, oOk, oCancel });
 
             if (oForm.ShowDialog(FindForm()) == DialogResult.OK)
             {
