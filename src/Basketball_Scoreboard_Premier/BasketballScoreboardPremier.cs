@@ -136,6 +136,8 @@ namespace Basketball_Scoreboard_Premier
             m_oOptions = new ScoreboardOptions();
             m_oOptions.Load();
             KeepUnlicensedFeaturesOff();
+            // The screens' credit line: an unlicensed copy names the program there.
+            m_oCreatedBy.Data = RegistrationMain.IsLicensed ? "" : ProgramName;
 
             m_oNoticeLogger = new NoticeLog.NoticeLogger(100, NoticeLog.NoticeLogger.CreateLogFilePath());
             m_oNoticeLogger.Options = m_oOptions.NoticeLogger;
