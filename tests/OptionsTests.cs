@@ -147,5 +147,55 @@ namespace Basketball_Scoreboard_Premier.Tests
             Assert.Equal(SystemColors.Control, oLoaded.ColorBackground.Value);
             Assert.Equal(TimeSpan.FromSeconds(24), oLoaded.TimeShotClockLength1.Value);
         }
+    
+
+        private class OnOffBinding : GALRARIX.OptionsModularUI.RadioButtonBinding<bool, BooleanOption>
+        {
+            public OnOffBinding(BooleanOption TheOption, RadioButton On, RadioButton Off)
+                : base(TheOption, new[] { new GALRARIX.OptionsModularUI.ValueRadioButtonPair(true, On), new GALRARIX.OptionsModularUI.ValueRadioButtonPair(false, Off) }) { }
+            protected override bool DefaultComponentValue { get { return false; } }
+        }
+
+        [Fact]
+        public void RadioButtonBindingMovesTheValueBothWays()
+        {
+            var oOption = new BooleanOption(false);
+            using (var oPanel = new Panel())
+            {
+                var oOn = new RadioButton();
+                var oOff = new RadioButton();
+                oPanel.Controls.AddRange(new Control[] { oOn, oOff });
+                using (new OnOffBinding(oOption, oOn, oOff))
+                {
+                    Assert.True(oOff.Checked);
+                    oOn.Checked = true;
+                    Assert.True(oOption.Value);
+                    oOption.Value = false;
+                    Assert.True(oOff.Checked);
+                    Assert.False(oOn.Checked);
+                }
+            }
+        }
+
+        [Fact]
+        public void FileApplierPutsThePicturesFileOnItsPictureBoxAndFollowsAChange()
+        {
+            string sFile = TempFile();
+            File.WriteAllText(sFile, "");
+            var oOption = new PictureOption();
+            using (var oBox = new PictureBox())
+            {
+                oOption.Value = sFile;
+                var oApplier = new GALRARIX.OptionsModularUI.FileOptionApplier(oOption, oBox, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
+                Assert.Equal(sFile, oBox.ImageLocation);
+                oOption.Value = sFile + ".missing";
+                Assert.True(string.IsNullOrEmpty(oBox.ImageLocation));
+                oOption.Value = "";
+                oApplier.Dispose();
+                oOption.Value = sFile;
+                Assert.True(string.IsNullOrEmpty(oBox.ImageLocation));
+            }
+            File.Delete(sFile);
+        }
     }
 }
