@@ -8,15 +8,8 @@ namespace GALRARIX.NetworkScoreboardComponents
     /// </summary>
     public class NetworkActionSender
     {
-        private readonly ScoreboardItemContainer m_oContainer;
-        private readonly string m_sName;
-        private readonly object m_oCaller;
-
         public NetworkActionSender(ScoreboardItemContainer TheContainer, string TheName, object TheCaller)
         {
-            m_oContainer = TheContainer;
-            m_sName = TheName;
-            m_oCaller = TheCaller;
         }
 
         /// <summary>
