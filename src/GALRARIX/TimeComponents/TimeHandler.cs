@@ -52,7 +52,6 @@ namespace GALRARIX.TimeComponents
 
         private readonly TimeModeEnum m_lTimeMode;
         private readonly TimeChangeUnitEnum m_lTimeChangeUnit;
-        private readonly TimeChangeEntryModeEnum m_lTimeChangeEntryMode;
 
         private readonly List<LEDTime> m_oLEDTimes;
         private string m_sCurVal;
@@ -95,7 +94,6 @@ namespace GALRARIX.TimeComponents
         {
             m_lTimeMode = TimeMode;
             m_lTimeChangeUnit = TimeChangeUnit;
-            m_lTimeChangeEntryMode = TimeChangeEntryMode;
             m_oLEDTimes = new List<LEDTime>();
             m_sCurVal = "";
             ResetEntryState();
