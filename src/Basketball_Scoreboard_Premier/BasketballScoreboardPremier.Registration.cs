@@ -92,7 +92,7 @@ namespace Basketball_Scoreboard_Premier
         {
             string sPreviousVersionProgramName = ProgramName + " v2";
             string sOptionsFilePath = ScoreboardOptions.GetOptionsFilePath();
-            return OptionsUpgradePrompt.Prompt(UpgradeMode,
+            return OptionsUpgradePrompt.Prompt(
                 PreviousVersionOptionsFile.Find(Path.GetDirectoryName(Path.GetDirectoryName(sOptionsFilePath)), 2, Path.GetFileName(sOptionsFilePath), sPreviousVersionProgramName),
                 sPreviousVersionProgramName, ProgramName, Owner);
         }

@@ -13,7 +13,7 @@ namespace GALRARIX.Common.Upgrading
 
         ///<summary>With no previous options found, says so (the user asked for the import) and returns null. Otherwise asks
         /// whether to import them and returns the upgrader if the user agrees, null if not.</summary>
-        public static IOptionsUpgrader Prompt(UpgradeModeEnum UpgradeMode, IOptionsUpgrader FoundUpgrader, string PreviousVersionProgramName, string ProgramName, IWin32Window Owner)
+        public static IOptionsUpgrader Prompt(IOptionsUpgrader FoundUpgrader, string PreviousVersionProgramName, string ProgramName, IWin32Window Owner)
         {
             if (FoundUpgrader == null)
             {
