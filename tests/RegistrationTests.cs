@@ -83,6 +83,31 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
+        public void FeatureWrittenWithoutTheGatesStaysOffWhenTheDialogIsApplied()
+        {
+            string sFile = ScoreboardOptions.GetOptionsFilePath();
+            string sSaved = System.IO.File.Exists(sFile) ? System.IO.File.ReadAllText(sFile) : null;
+            try
+            {
+                var oScoreboard = new BasketballScoreboardPremier();
+                oScoreboard.ShowOptions(null);
+                frmOptions oForm = Application.OpenForms.OfType<frmOptions>().Single();
+                // As the import from version 2 writes the options: with the dialog's gates held back.
+                var oLoading = typeof(frmOptions).GetField("m_Loading", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                oLoading.SetValue(oForm, true);
+                oForm.Options.ShowScoreBanner.Value = true;
+                oLoading.SetValue(oForm, false);
+                typeof(frmOptions).GetMethod("btnOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(oForm, new object[] { oForm, System.EventArgs.Empty });
+                Assert.False(oScoreboard.Options.ShowScoreBanner.Value);
+            }
+            finally
+            {
+                if (sSaved == null) System.IO.File.Delete(sFile);
+                else System.IO.File.WriteAllText(sFile, sSaved);
+            }
+        }
+
+        [Fact]
         public void RegisteredScreenShowsTheNoticeUntilRemoved()
         {
             var oScoreboard = new BasketballScoreboardPremier();

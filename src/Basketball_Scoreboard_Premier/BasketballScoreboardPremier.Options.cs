@@ -44,6 +44,7 @@ namespace Basketball_Scoreboard_Premier
 
         private void ApplyEditedOptions(ScoreboardOptions EditedOptions)
         {
+            KeepUnlicensedFeaturesOff(EditedOptions);
             Options.CopyFrom(EditedOptions);
             Options.Save();
             ApplyOptions();

@@ -41,19 +41,20 @@ namespace Basketball_Scoreboard_Premier
             return RegistrationMain.FeatureEnable(GetLicensedFeatureName(TheFeature), Owner);
         }
 
-        ///<summary>The options dialog's gates are the one way to switch a licensed feature on: options loaded from the file
-        /// cannot start one in a copy that is unlicensed.</summary>
-        private void KeepUnlicensedFeaturesOff()
+        ///<summary>The options dialog's gates are the one way to switch a licensed feature on: options loaded from the file,
+        /// or imported from version 2 in the dialog (which asks no licence while it writes them), cannot start one in a copy
+        /// that is unlicensed.</summary>
+        private void KeepUnlicensedFeaturesOff(ScoreboardOptions TheOptions)
         {
             if (RegistrationMain.IsLicensed) { return; }
-            m_oOptions.DataOutput.Enabled.Value = false;
-            m_oOptions.ShowScoreBanner.Value = false;
-            m_oOptions.WebRemote.Enabled.Value = false;
-            m_oOptions.VideosEnabled.Value = false;
-            m_oOptions.RelayControlEnabled.Value = false;
-            m_oOptions.PictureTopLeftPicture.Value = "";
-            m_oOptions.PictureTopRightPicture.Value = "";
-            foreach (GALRARIX.NetworkScoreboard.ProfileScreensOption.ProfileScreenOption oScreen in m_oOptions.Screens.Screens)
+            TheOptions.DataOutput.Enabled.Value = false;
+            TheOptions.ShowScoreBanner.Value = false;
+            TheOptions.WebRemote.Enabled.Value = false;
+            TheOptions.VideosEnabled.Value = false;
+            TheOptions.RelayControlEnabled.Value = false;
+            TheOptions.PictureTopLeftPicture.Value = "";
+            TheOptions.PictureTopRightPicture.Value = "";
+            foreach (GALRARIX.NetworkScoreboard.ProfileScreensOption.ProfileScreenOption oScreen in TheOptions.Screens.Screens)
             {
                 oScreen.PositionUsingCoordinates.Value = false;
             }

@@ -135,7 +135,7 @@ namespace Basketball_Scoreboard_Premier
         {
             m_oOptions = new ScoreboardOptions();
             m_oOptions.Load();
-            KeepUnlicensedFeaturesOff();
+            KeepUnlicensedFeaturesOff(m_oOptions);
             // The screens' credit line: an unlicensed copy names the program there.
             m_oCreatedBy.Data = RegistrationMain.IsLicensed ? "" : ProgramName;
 
