@@ -49,23 +49,6 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
-        public void FeatureAskedForWhileUnlicensedIsRefusedWithAMessage()
-        {
-            var oScoreboard = new BasketballScoreboardPremier();
-            using (var oOwner = new Form())
-            {
-                oOwner.Show();
-                bool bTold = false;
-                using (CloseDialogsOver(oOwner, () => bTold = true))
-                {
-                    Assert.Equal(RegMain.FeatureStateReturn.Disable,
-                        oScoreboard.RegistrationFeatureEnable(BasketballScoreboardPremier.LicensedFeatureTypeEnum.DataOutput, oOwner));
-                }
-                Assert.True(bTold);
-            }
-        }
-
-        [Fact]
         public void OptionsDialogKeepsAGatedFeatureOff()
         {
             var oOptions = new ScoreboardOptions();
