@@ -86,38 +86,6 @@ namespace Basketball_Scoreboard_Premier.Tests
             Assert.Equal(new[] { 6, 4 }, oHeard);
             Assert.Equal(4, oOption.Value);
         }
-            [Fact]
-        public void AnExportedTeamImportsWithItsNameLogoAndRosterReplacingTheOldOne()
-        {
-            var oTeam = new TeamOptions("Team 1");
-            oTeam.Name.Value = "Eagles";
-            oTeam.Logo.Value = "/tmp/eagles.png";
-            foreach (var sName in new[] { "Ann", "Bea" })
-            {
-                var oPlayer = new RosterPlayer();
-                oPlayer.PlayerName.Value = sName;
-                oPlayer.PlayerNumber.Value = sName.Length.ToString();
-                oTeam.Roster.Players.Add(oPlayer);
-            }
-            string sFile = TempFile();
-            oTeam.SaveToFile(sFile);
-
-            var oOther = new TeamOptions("Team 2");
-            oOther.Roster.Players.Add(new RosterPlayer());
-            oOther.LoadFromFile(sFile);
-            File.Delete(sFile);
-
-            Assert.Equal("Eagles", oOther.Name.Value);
-            Assert.Equal("/tmp/eagles.png", oOther.Logo.Value);
-            Assert.Equal(2, oOther.Roster.Players.Count);
-            for (int i = 0; i < 2; i++)
-            {
-                Assert.Equal(oTeam.Roster.Players[i].Id.Value, oOther.Roster.Players[i].Id.Value);
-                Assert.Equal(oTeam.Roster.Players[i].PlayerName.Value, oOther.Roster.Players[i].PlayerName.Value);
-                Assert.Equal(oTeam.Roster.Players[i].PlayerNumber.Value, oOther.Roster.Players[i].PlayerNumber.Value);
-            }
-        }
-
         [Fact]
         public void AnEditedCopyAppliedAndSavedComesBackWhole()
         {

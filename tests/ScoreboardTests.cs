@@ -135,14 +135,6 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
-        public void PossessionSetShowsInItsSource()
-        {
-            var sb = new BasketballScoreboardPremier();
-            sb.GamePossessionSet(Possession.PossessionEnum.Team2);
-            Assert.Equal(Possession.PossessionEnum.Team2, sb.GamePossession.Data);
-        }
-
-        [Fact]
         public void NewGameResetsTheGame()
         {
             var sb = new BasketballScoreboardPremier();

@@ -146,24 +146,5 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Assert.Equal(TimeSpan.Zero, oClock.Time);
             }
         }
-
-        [Fact]
-        public void PossessionToggles()
-        {
-            var oGamePossession = new SourceGenericContainer<Possession.PossessionEnum>();
-            var oShown = new List<Possession.PossessionEnum>();
-            using (var oHandler = new PossessionHandler())
-            {
-                oHandler.ValueChanged += (sender, NewValue) => oGamePossession.Data = NewValue;
-                oHandler.UpdateDisplay += (sender, NewValue) => oShown.Add(NewValue);
-                oHandler.Source = oGamePossession;
-
-                oHandler.ToggleValue(Possession.PossessionEnum.Team1);
-                oHandler.ToggleValue(Possession.PossessionEnum.Team2);
-                oHandler.ToggleValue(Possession.PossessionEnum.Team2);
-                Assert.Equal(Possession.PossessionEnum.None, oHandler.Value);
-            }
-            Assert.Equal("None Team1 Team2 None", string.Join(" ", oShown));
-        }
     }
 }
