@@ -30,9 +30,9 @@ namespace GALRARIX.OptionsModularUI
             m_oRemove.Text = "Remove";
             m_oRemove.Click += (s, e) => { if (m_oList.SelectedIndex >= 0) m_oOptions.Videos.RemoveAt(m_oList.SelectedIndex); };
             m_oUp.Text = "Up";
-            m_oUp.Click += (s, e) => Move(-1);
+            m_oUp.Click += (s, e) => MoveSelected(-1);
             m_oDown.Text = "Down";
-            m_oDown.Click += (s, e) => Move(1);
+            m_oDown.Click += (s, e) => MoveSelected(1);
             foreach (Button oButton in new[] { m_oAdd, m_oRemove, m_oUp, m_oDown })
                 oButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             Controls.AddRange(new Control[] { m_oLabel, m_oList, m_oAdd, m_oRemove, m_oUp, m_oDown });
@@ -83,7 +83,7 @@ namespace GALRARIX.OptionsModularUI
             }
         }
 
-        private void Move(int iBy)
+        private void MoveSelected(int iBy)
         {
             int i = m_oList.SelectedIndex;
             if (i < 0 || i + iBy < 0 || i + iBy >= m_oOptions.Videos.Count) return;
