@@ -6,7 +6,7 @@ namespace GALRARIX.Registration
     public class LicenceServer
     {
         ///<summary>Asks the server whether the program is licensed on this computer. Always false.</summary>
-        public bool ConfirmLicence(string ProgramName)
+        public bool ConfirmLicence()
         {
             return false;
         }

@@ -21,7 +21,7 @@ namespace GALRARIX.Registration
         public RegMain(string ProgramName)
         {
             m_sProgramName = ProgramName;
-            m_bLicensed = new LicenceServer().ConfirmLicence(ProgramName);
+            m_bLicensed = new LicenceServer().ConfirmLicence();
             m_oUnlicensedNoticeContainers = new UnlicensedNoticeContainerList(this);
         }
 
