@@ -8,13 +8,12 @@ using GALRARIX.ScoreboardComponentsGeneric;
 
 namespace GALRARIX.ScoreBanner
 {
-    ///<summary>What one team shows on the score banner: its name, score, sets won and the file of its logo ("" none);
+    ///<summary>What one team shows on the score banner: its name, score and the file of its logo ("" none);
     /// an item the program does not have stays null.</summary>
     public class ScoreBannerTeam
     {
         public ISourceGeneric<string> Name { get; set; }
         public ISourceGeneric<string> Score { get; set; }
-        public ISourceGeneric<string> SetsWon { get; set; }
         public ISourceGeneric<string> LogoFile { get; set; }
     }
 
@@ -144,7 +143,7 @@ namespace GALRARIX.ScoreBanner
             {
                 oLabel.BackColor = m_oOptions.ColorScoreBackground.Value;
                 oLabel.ForeColor = m_oOptions.ColorScore.Value;
-                Follow(TheItem == ScoreBannerOption.TeamItemsEnum.TeamScore ? TheTeam.Score : TheTeam.SetsWon, s => oLabel.Text = s);
+                Follow(TheTeam.Score, s => oLabel.Text = s);
             }
             SetItemFont(oLabel);
             return oLabel;
