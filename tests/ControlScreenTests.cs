@@ -186,6 +186,38 @@ namespace Basketball_Scoreboard_Premier.Tests
             }
         }
 
+        [Fact]
+        public void TheVideoPanelPlaysTheChosenQueuedVideoOnTheDisplayScreenAndStops()
+        {
+            using (var o = new Launched())
+            {
+                // Videos are a licensed feature, switched on here in code.
+                o.Scoreboard.Options.VideosEnabled.Value = true;
+                foreach (string sFile in new[] { "intro.mp4", "ad.mp4" })
+                {
+                    var oVideo = new GALRARIX.OptionsModular.VideoPlayerOption.VideoFile();
+                    oVideo.File.Value = sFile;
+                    o.Scoreboard.Options.VideoPlayer.Videos.Add(oVideo);
+                }
+                o.Scoreboard.ApplyOptions();
+                ListBox oList = o.Screen.vpcVideoPlayerControl.Controls.OfType<ListBox>().Single();
+                Button oPlay = o.Screen.vpcVideoPlayerControl.Controls.OfType<Button>().Single();
+                Assert.Equal(new object[] { "intro.mp4", "ad.mp4" }, oList.Items.Cast<object>());
+
+                oList.SelectedIndex = 1;
+                oPlay.PerformClick();
+                frmDisplayScreenWithStats oDisplay = Application.OpenForms.OfType<frmDisplayScreenWithStats>().Last();
+                Assert.Equal("ad.mp4", oDisplay.mpVideo.URL);
+                Assert.Same(oDisplay.pspMainVideo, oDisplay.psMain.CurrentPanel);
+                oPlay.PerformClick();
+                Assert.Same(oDisplay.pspMainScoreboard, oDisplay.psMain.CurrentPanel);
+
+                o.Scoreboard.Options.VideoPlayer.Videos.Clear();
+                o.Scoreboard.ApplyOptions();
+                Assert.False(oPlay.Enabled);
+            }
+        }
+
         // Possession, options, statistics, keys, window
 
         [Fact]

@@ -126,6 +126,8 @@ namespace Basketball_Scoreboard_Premier
             ctlLeftNoPlayers.OwningForm = this;
             ctlRightNoPlayers.Scoreboard = m_oScoreboard;
             ctlRightNoPlayers.OwningForm = this;
+            vpcVideoPlayerControl.VideoPlayerController = m_oScoreboard.VideoPlayerController;
+            vpcVideoPlayerControl.VideoPlayerOptions = m_oScoreboard.Options.VideoPlayer;
 
             m_oTeam1SingleBonusWatcher.Source = m_oScoreboard.Team1SingleBonus;
             m_oTeam1DoubleBonusWatcher.Source = m_oScoreboard.Team1DoubleBonus;
