@@ -34,12 +34,14 @@ namespace Basketball_Scoreboard_Premier.Tests
                 oOptions.ShowScoreBanner.Value = true;
                 oOptions.WebRemote.Enabled.Value = true;
                 oOptions.PictureTopLeftPicture.Value = "/tmp/top.png";
+                oOptions.Screens.GetScreen(BasketballScoreboardPremier.ControlScreenTypeGroup).Enabled.Value = true;
                 oOptions.Save();
 
                 var oScoreboard = new BasketballScoreboardPremier();
                 Assert.False(oScoreboard.Options.ShowScoreBanner.Value);
                 Assert.False(oScoreboard.Options.WebRemote.Enabled.Value);
                 Assert.Equal("", oScoreboard.Options.PictureTopLeftPicture.Value);
+                Assert.False(oScoreboard.Options.Screens.GetScreen(BasketballScoreboardPremier.ControlScreenTypeGroup).Enabled.Value);
             }
             finally
             {
@@ -62,6 +64,26 @@ namespace Basketball_Scoreboard_Premier.Tests
                 }
                 Assert.True(bTold);
                 Assert.False(oOptions.VideosEnabled.Value);
+            }
+        }
+
+        [Fact]
+        public void TheControlScreenRowStartsOffAndTickingItIsRefused()
+        {
+            var oOptions = new ScoreboardOptions();
+            using (var oDialog = new frmOptions { Options = oOptions, NonSavedOptions = new NonSavedOptions(), Scoreboard = new BasketballScoreboardPremier() })
+            {
+                oDialog.Show();
+                CheckBox oRow = oDialog.pssScreens.Controls.OfType<CheckBox>().Single(c => c.Text == "Control screen");
+                Assert.False(oRow.Checked);
+                bool bTold = false;
+                using (CloseDialogsOver(oDialog, () => bTold = true))
+                {
+                    oRow.Checked = true;
+                }
+                Assert.True(bTold);
+                Assert.False(oRow.Checked);
+                Assert.False(oOptions.Screens.GetScreen(BasketballScoreboardPremier.ControlScreenTypeGroup).Enabled.Value);
             }
         }
 

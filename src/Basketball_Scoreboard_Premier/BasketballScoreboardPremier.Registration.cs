@@ -58,6 +58,7 @@ namespace Basketball_Scoreboard_Premier
             {
                 oScreen.PositionUsingCoordinates.Value = false;
             }
+            TheOptions.Screens.GetScreen(ControlScreenTypeGroup).Enabled.Value = false;
         }
 
         public void ShowPurchaseInfo(IWin32Window Owner)

@@ -6,7 +6,7 @@ namespace Basketball_Scoreboard_Premier
     /// Options.Screens (GetScreen(group).Enabled) and placed with Options.Screens.PlaceScreen(screen, group).</summary>
     public partial class BasketballScoreboardPremier
     {
-        public static readonly ProfileScreenTypeGroup ControlScreenTypeGroup = new ProfileScreenTypeGroup("ControlScreen", "Control screen", true);
+        public static readonly ProfileScreenTypeGroup ControlScreenTypeGroup = new ProfileScreenTypeGroup("ControlScreen", "Control screen", false);
         public static readonly ProfileScreenTypeGroup DisplayScreenTypeGroup = new ProfileScreenTypeGroup("DisplayScreen", "Display screen", true);
         public static readonly ProfileScreenTypeGroup ShotClockScreenTypeGroup = new ProfileScreenTypeGroup("ShotClockScreen", "Shot clock screen", false);
         public static readonly ProfileScreenTypeGroup StatisticsScreenBothTeamsTypeGroup = new ProfileScreenTypeGroup("StatisticsScreenBothTeams", "Statistics screen (both teams)", false);
