@@ -143,6 +143,88 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
+        public void ShotClockScreenCountsWithTheShotClockAndFramesItsExpiryWhenChosen()
+        {
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.Screens.GetScreen(BasketballScoreboardPremier.ShotClockScreenTypeGroup).Enabled.Value = true;
+            sb.Options.ShotClockScreenExpirationBorderShotClockExpires.Value = false;
+            try
+            {
+                sb.ShowScoreboard();
+                frmShotClockScreen oScreen = OpenScreens<frmShotClockScreen>(sb).Single();
+                sb.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(12));
+                Assert.Equal("1 2", oScreen.ledtShotClock.Text);
+
+                sb.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(0.3));
+                sb.ShotClockTimeController.StartRunning();
+                WaitFor(() => !sb.ShotClockTime.Running);
+                Assert.Equal(System.Drawing.Color.Transparent, oScreen.pnlExpirationBorder.BackColor);
+                sb.Options.ShotClockScreenExpirationBorderShotClockExpires.Value = true;
+                sb.ApplyOptions();
+                Assert.Equal(sb.Options.ColorShotClockExpirationBorder.Value, oScreen.pnlExpirationBorder.BackColor);
+
+                sb.ShotClockTimeReset1();
+                Assert.Equal(System.Drawing.Color.Transparent, oScreen.pnlExpirationBorder.BackColor);
+
+                sb.Options.Screens.GetScreen(BasketballScoreboardPremier.ShotClockScreenTypeGroup).Enabled.Value = false;
+                sb.ApplyOptions();
+                WaitFor(() => OpenScreens<frmShotClockScreen>(sb).Length == 0);
+                Assert.Empty(OpenScreens<frmShotClockScreen>(sb));
+            }
+            finally { CloseAll(); }
+        }
+
+        [Fact]
+        public void EachTeamsStatisticsScreenShowsItsOwnPlayers()
+        {
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.StatisticsPanelsDisplay.Value = ScoreboardOptions.StatisticsPanelsDisplayEnum.AllPlayers;
+            sb.Options.Team2.Name.Value = "Owls";
+            RosterPlayer oPlayer = new RosterPlayer();
+            oPlayer.PlayerNumber.Value = "9";
+            sb.Options.Team2.Roster.Players.Add(oPlayer);
+            sb.Options.Screens.GetScreen(BasketballScoreboardPremier.StatisticsScreenTeam1TypeGroup).Enabled.Value = true;
+            sb.Options.Screens.GetScreen(BasketballScoreboardPremier.StatisticsScreenTeam2TypeGroup).Enabled.Value = true;
+            sb.ApplyOptions();
+            try
+            {
+                sb.ShowScoreboard();
+                frmStatisticsScreenOneTeam[] oScreens = OpenScreens<frmStatisticsScreenOneTeam>(sb);
+                frmStatisticsScreenOneTeam oTeam2Screen = oScreens.Single(f => f.lblTeamName.Text == "Owls");
+                frmStatisticsScreenOneTeam oTeam1Screen = oScreens.Single(f => f != oTeam2Screen);
+                sb.Team2ScoreController.ApplyAction(true, true, TeamAction.Change, 3, oPlayer.Id.Value);
+                sb.Team2FoulsController.ApplyAction(true, true, TeamAction.Change, 1, oPlayer.Id.Value);
+                Assert.Equal("9", oTeam2Screen.spStatistics.Statistics[0].PlayerNumber);
+                Assert.Equal("3", oTeam2Screen.spStatistics.Statistics[0].Points);
+                Assert.Equal("1", oTeam2Screen.spStatistics.Statistics[0].Fouls);
+                Assert.DoesNotContain(oTeam1Screen.spStatistics.Statistics, o => o.PlayerNumber == "9");
+            }
+            finally { CloseAll(); }
+        }
+
+        [Fact]
+        public void AnOpenScreenPlacedByCoordinatesMovesToNewOnes()
+        {
+            var sb = new BasketballScoreboardPremier();
+            sb.Options.TrackPlayerPointsAndFouls.Value = false;
+            var oSetup = sb.Options.Screens.GetScreen(BasketballScoreboardPremier.DisplayScreenTypeGroup);
+            oSetup.Enabled.Value = true;
+            // Positioning screens by coordinates is a licensed feature, switched on here in code.
+            oSetup.PositionUsingCoordinates.Value = true;
+            oSetup.Bounds = new System.Drawing.Rectangle(10, 20, 640, 480);
+            try
+            {
+                sb.ShowScoreboard();
+                frmDisplayScreenWithoutStats oScreen = OpenScreens<frmDisplayScreenWithoutStats>(sb).Single();
+                Assert.Equal(oSetup.Bounds, oScreen.Bounds);
+                oSetup.Bounds = new System.Drawing.Rectangle(50, 60, 700, 500);
+                sb.ApplyOptions();
+                Assert.Equal(oSetup.Bounds, oScreen.Bounds);
+            }
+            finally { CloseAll(); }
+        }
+
+        [Fact]
         public void ShowScoreboardOpensTheScreensTheOptionsChoose()
         {
             var sb = new BasketballScoreboardPremier();
