@@ -65,11 +65,6 @@ namespace GALRARIX.Common
             }
         }
 
-        public PlayStateEnum PlayState
-        {
-            get { return m_lPlayState; }
-        }
-
         public void Play()
         {
             if (m_sURL.Length == 0) { return; }

@@ -190,11 +190,6 @@ namespace Microsoft.VisualBasic.PowerPacks
             m_oOwner.Invalidate();
         }
 
-        public bool Contains(Shape TheShape)
-        {
-            return m_oList.Contains(TheShape);
-        }
-
         public IEnumerator<Shape> GetEnumerator()
         {
             return m_oList.GetEnumerator();

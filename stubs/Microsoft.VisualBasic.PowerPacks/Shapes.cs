@@ -135,8 +135,6 @@ namespace Microsoft.VisualBasic.PowerPacks
 
         public int Left { get { return m_oBounds.Left; } }
         public int Top { get { return m_oBounds.Top; } }
-        public int Width { get { return m_oBounds.Width; } }
-        public int Height { get { return m_oBounds.Height; } }
 
         /// <summary>Used when FillStyle is Solid.</summary>
         public Color FillColor

@@ -36,11 +36,6 @@ namespace GALRARIX.Common
             set { m_oRenderer.CurrentPosition = value; }
         }
 
-        public bool IsPlaying
-        {
-            get { return m_oRenderer.PlayState == MediaRenderer.PlayStateEnum.Playing; }
-        }
-
         public void Play()
         {
             m_oRenderer.Play();
