@@ -133,7 +133,7 @@ namespace Basketball_Scoreboard_Premier.Tests
             using (var oLed = new TypedLEDTime())
             using (var oHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit))
             {
-                var oFormatted = new StringContainer("10:00");
+                var oFormatted = new StringContainer { Data = "10:00" };
                 oHandler.Source = oFormatted;
                 oHandler.Controller = new Clock.ExternalController(oClock);
                 LEDTime oLedTime = oLed;

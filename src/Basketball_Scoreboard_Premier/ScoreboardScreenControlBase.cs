@@ -16,11 +16,6 @@ namespace Basketball_Scoreboard_Premier
         private bool m_bIsFormActive;
         private bool m_bCodeResizing;
 
-        ///<summary>For the designer only.</summary>
-        public ScoreboardScreenControlBase()
-        {
-        }
-
         public ScoreboardScreenControlBase(BasketballScoreboardPremier TheScoreboard)
         {
             m_oBaseScoreboard = TheScoreboard;

@@ -176,11 +176,6 @@ namespace Basketball_Scoreboard_Premier
                 return m_oStatistics.ExportPlayersWithStatistics();
             }
 
-            public long PlayersOnCourtMax
-            {
-                get { return m_oStatistics.PlayersOnCourtMax; }
-            }
-
             /// <summary>
             /// The part of ChangeAmount the player's points can take (0 to 99).
             /// </summary>

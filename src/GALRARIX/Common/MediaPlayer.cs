@@ -2,12 +2,10 @@ using System.Windows.Forms;
 
 namespace GALRARIX.Common
 {
-    ///<summary>Plays one video file at a time on the area it fills, through the media renderer. MediaStarted and MediaEnded tell when a
-    /// file starts and when it has played to its end (with LoopMedia it starts again instead of ending).</summary>
+    ///<summary>Plays one video file at a time on the area it fills, through the media renderer. MediaEnded tells when a
+    /// file has played to its end (with LoopMedia it starts again instead of ending).</summary>
     public class MediaPlayer : UserControl
     {
-        public delegate void MediaStartedEventHandler(MediaPlayer sender);
-        public event MediaStartedEventHandler MediaStarted;
         public delegate void MediaEndedEventHandler(MediaPlayer sender);
         public event MediaEndedEventHandler MediaEnded;
 
@@ -50,9 +48,6 @@ namespace GALRARIX.Common
         {
             switch (NewState)
             {
-                case MediaRenderer.PlayStateEnum.Playing:
-                    MediaStarted?.Invoke(this);
-                    break;
                 case MediaRenderer.PlayStateEnum.Ended:
                     if (LoopMedia)
                     {

@@ -16,13 +16,6 @@ namespace GALRARIX.NumberComponents
         public event INumberSource.ValueChangedEventHandler ValueChanged;
 
         /// <summary>
-        /// A number from 0 with no upper limit
-        /// </summary>
-        public NumberContainer() : this(0, long.MaxValue)
-        {
-        }
-
-        /// <summary>
         /// Starts at MinValue, not empty
         /// </summary>
         public NumberContainer(long MinValue, long MaxValue)

@@ -16,10 +16,6 @@ namespace GALRARIX.OptionsModular
         public readonly StringOption Message;
         public readonly PictureOption Picture = new PictureOption();
 
-        public ContentDisplayOption() : this("")
-        {
-        }
-
         public ContentDisplayOption(string TheDefaultMessage) : base()
         {
             Message = new StringOption(TheDefaultMessage);

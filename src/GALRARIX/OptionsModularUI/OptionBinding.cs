@@ -33,8 +33,6 @@ namespace GALRARIX.OptionsModularUI
             AttachControlChanged(m_oControlChanged);
         }
 
-        public BaseOptionValue<T> Option { get { return m_oOption; } }
-
         private void OptionChanged(BaseOptionValue<T> sender, T NewValue)
         {
             if (m_bUpdating) return;

@@ -38,8 +38,6 @@ namespace GALRARIX.OptionsModularUI
 
         protected abstract TValue DefaultComponentValue { get; }
 
-        public TOption Option { get { return m_oOption; } }
-
         private void OptionChanged(BaseOptionValue<TValue> sender, TValue NewValue)
         {
             if (m_bUpdating) return;

@@ -6,8 +6,5 @@ namespace GALRARIX.Scoreboard
     /// </summary>
     public class ScoreboardItemContainer
     {
-        public ScoreboardItemContainer()
-        {
-        }
     }
 }

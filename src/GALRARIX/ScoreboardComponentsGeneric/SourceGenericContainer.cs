@@ -12,10 +12,6 @@ namespace GALRARIX.ScoreboardComponentsGeneric
 
         public event ISourceGeneric<T>.DataChangedEventHandler DataChanged;
 
-        public SourceGenericContainer()
-        {
-        }
-
         public SourceGenericContainer(T InitialData)
         {
             m_oData = InitialData;

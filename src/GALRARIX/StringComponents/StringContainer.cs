@@ -8,9 +8,5 @@ namespace GALRARIX.StringComponents
         public StringContainer() : base("")
         {
         }
-
-        public StringContainer(string InitialData) : base(InitialData)
-        {
-        }
     }
 }

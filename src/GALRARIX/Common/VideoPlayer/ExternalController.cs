@@ -41,12 +41,6 @@ namespace GALRARIX.Common.VideoPlayer
             get { return m_bIsPlaying; }
         }
 
-        ///<summary>The file that plays now ("" when nothing plays).</summary>
-        public string CurrentVideo
-        {
-            get { return m_bIsPlaying ? m_oMediaPlayer.URL : ""; }
-        }
-
         ///<summary>Plays the options' videos from the one at StartIndex to the last. False when there is no player or no video to play.</summary>
         public bool Play(int StartIndex)
         {
