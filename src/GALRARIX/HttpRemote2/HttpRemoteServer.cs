@@ -9,7 +9,7 @@ using System.Threading;
 namespace GALRARIX.HttpRemote2
 {
     ///<summary>The web remote's small HTTP server: a GET of /&lt;token&gt; answers with the current text of the content the
-    /// program registered under that token (JSON when it looks like JSON); / lists the tokens. The contents are asked
+    /// program registered under that token (JSON when it looks like JSON). The contents are asked
     /// for on the thread that started the server (the screens' thread), so they read the game as it stands.</summary>
     public class HttpRemoteServer : IDisposable
     {
@@ -108,8 +108,7 @@ namespace GALRARIX.HttpRemote2
                     ITokenContent oContent = null;
                     lock (m_oTokenContents)
                     {
-                        if (sToken == "") sBody = string.Join("\r\n", m_oTokenContents.Keys);
-                        else if (!m_oTokenContents.TryGetValue(sToken, out oContent)) sBody = null;
+                        if (!m_oTokenContents.TryGetValue(sToken, out oContent)) sBody = null;
                         else sBody = "";
                     }
                     if (oContent != null)
@@ -125,7 +124,7 @@ namespace GALRARIX.HttpRemote2
                     }
                 }
                 byte[] aBody = Encoding.UTF8.GetBytes(sBody);
-                byte[] aHead = Encoding.ASCII.GetBytes("HTTP/1.0 " + sStatus + "\r\nContent-Type: " + sType + "\r\nContent-Length: " + aBody.Length + "\r\nAccess-Control-Allow-Origin: *\r\nConnection: close\r\n\r\n");
+                byte[] aHead = Encoding.ASCII.GetBytes("HTTP/1.0 " + sStatus + "\r\nContent-Type: " + sType + "\r\nContent-Length: " + aBody.Length + "\r\nConnection: close\r\n\r\n");
                 oStream.Write(aHead, 0, aHead.Length);
                 oStream.Write(aBody, 0, aBody.Length);
             }
