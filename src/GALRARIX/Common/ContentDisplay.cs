@@ -8,7 +8,7 @@ namespace GALRARIX.Common
 {
     ///<summary>The top of the board: shows what Options says, the message text (MessageFont, ForeColor, centred; on one line, or broken
     /// into lines when AllowMessageWordWrap) or the banner picture (fitted into the control, centred). It follows changes of the options.
-    /// With no Options, or a picture that cannot be read, it shows nothing or the message respectively.</summary>
+    /// With no Options, or no picture file, it shows nothing or the message respectively.</summary>
     public class ContentDisplay : Control
     {
         private ContentDisplayOption m_oOptions;
@@ -82,16 +82,10 @@ namespace GALRARIX.Common
             {
                 return;
             }
-            try
+            using (FileStream oStream = File.OpenRead(m_oOptions.Picture.Value))
+            using (Image oImage = Image.FromStream(oStream))
             {
-                using (FileStream oStream = File.OpenRead(m_oOptions.Picture.Value))
-                using (Image oImage = Image.FromStream(oStream))
-                {
-                    m_oPicture = new Bitmap(oImage);
-                }
-            } catch (ArgumentException)
-            {
-                // Not a picture: the message is shown instead.
+                m_oPicture = new Bitmap(oImage);
             }
         }
 

@@ -57,13 +57,9 @@ namespace GALRARIX.Options
             if (oOld != null) oOld.Dispose();
             if (m_sPicture != "" && File.Exists(m_sPicture))
             {
-                try
-                {
-                    // A copy, so the file is not kept open.
-                    using (Image oFile = Image.FromFile(m_sPicture))
-                        m_oPreview.Image = new Bitmap(oFile);
-                }
-                catch (System.Exception) { }
+                // A copy, so the file is not kept open.
+                using (Image oFile = Image.FromFile(m_sPicture))
+                    m_oPreview.Image = new Bitmap(oFile);
             }
         }
 
