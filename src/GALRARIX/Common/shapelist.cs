@@ -440,12 +440,9 @@ namespace GALRARIX.Common
 
 		private void ShapeList_Layout(object sender, LayoutEventArgs e)
 		{
-			// The size seen at layout time in ResizeShapes mode becomes the requested size that
-			// mode returns to; in ResizeControl mode the size is the forced one, not a request.
-			if (m_lSizeMode == SizeModeEnum.ResizeShapes)
-			{
-				m_oRequestedSize = Size;
-			}
+			// The size seen at layout time becomes the requested size that ResizeShapes mode
+			// returns to.
+			m_oRequestedSize = Size;
 			UpdateSize();
 		}
 
