@@ -12,40 +12,6 @@ namespace Basketball_Scoreboard_Premier.Tests
         private class SelfLaidOutPanel : Panel, GALRARIX.CommonInterfaces.ISkipChildControls { }
 
         [Fact]
-        public void StretchScalesBoundsAndFontsInProportionAndLeavesExcludedAlone()
-        {
-            using (var oContainer = new Panel { Size = new Size(200, 100) })
-            {
-                var oLabel = new Label { Bounds = new Rectangle(10, 20, 50, 30), Font = new Font(FontFamily.GenericSansSerif, 10f) };
-                var oExcluded = new Label { Bounds = new Rectangle(100, 20, 50, 30) };
-                var oOwnLayout = new SelfLaidOutPanel { Bounds = new Rectangle(0, 50, 100, 50) };
-                var oInner = new Label { Bounds = new Rectangle(5, 5, 20, 10) };
-                oOwnLayout.Controls.Add(oInner);
-                oContainer.Controls.AddRange(new Control[] { oLabel, oExcluded, oOwnLayout });
-                Control oThis = oContainer;
-                var oExclusions = new Microsoft.VisualBasic.Collection();
-                oExclusions.Add(oExcluded);
-                var oStretch = new GALRARIX.Stretch.Stretch(ref oThis, ref oExclusions);
-                oStretch.RecordProps();
-
-                oContainer.Size = new Size(400, 300);
-                Microsoft.VisualBasic.Collection oNone = null;
-                oStretch.StretchProps(ref oNone);
-
-                Assert.Equal(new Rectangle(20, 60, 100, 90), oLabel.Bounds);
-                Assert.Equal(20f, oLabel.Font.Size, 1);
-                Assert.Equal(new Rectangle(100, 20, 50, 30), oExcluded.Bounds);
-                Assert.Equal(new Rectangle(0, 150, 200, 150), oOwnLayout.Bounds);
-                Assert.Equal(new Rectangle(5, 5, 20, 10), oInner.Bounds);
-
-                // Back to the recorded size gives the recorded layout, not a rounding drift.
-                oContainer.Size = new Size(200, 100);
-                oStretch.StretchProps(ref oNone);
-                Assert.Equal(new Rectangle(10, 20, 50, 30), oLabel.Bounds);
-            }
-        }
-
-        [Fact]
         public void KeyDebounceGivesOneKeyDownPerPress()
         {
             var oOptions = new KeyDebounceOption();

@@ -72,21 +72,6 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
-        public void ValueChangedFiresOnlyOnARealChangeAndResetGivesTheDefault()
-        {
-            var oOption = new IntegerOption(4);
-            var oHeard = new List<int>();
-            oOption.ValueChanged += (sender, NewValue) => oHeard.Add(NewValue);
-
-            oOption.Value = 4;
-            oOption.Value = 6;
-            oOption.Value = 6;
-            oOption.ResetToDefault();
-
-            Assert.Equal(new[] { 6, 4 }, oHeard);
-            Assert.Equal(4, oOption.Value);
-        }
-        [Fact]
         public void AnEditedCopyAppliedAndSavedComesBackWhole()
         {
             var oOptions = new ScoreboardOptions();

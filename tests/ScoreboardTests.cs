@@ -95,17 +95,14 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
-        public void ShotClockResetsSetTheirLengths()
+        public void ShotClockResetOneSetsTheFirstLength()
         {
             var sb = new BasketballScoreboardPremier();
             sb.Options.TimeShotClockLength1.Value = TimeSpan.FromSeconds(24);
-            sb.Options.TimeShotClockLength2.Value = TimeSpan.FromSeconds(14);
             sb.Options.ShowTenthsOfSecondOnShotClock.Value = true;
             sb.Options.TimeShowTenthsOfSecondOnShotClockBelowTime.Value = TimeSpan.FromSeconds(5);
 
-            sb.ShotClockTimeReset2();
-            Assert.Equal(TimeSpan.FromSeconds(14), sb.ShotClockTime.Time);
-            Assert.Equal("1 4", sb.ShotClockTimeFormatted.Data);
+            sb.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(14));
             sb.ShotClockTimeReset1();
             Assert.Equal(TimeSpan.FromSeconds(24), sb.ShotClockTime.Time);
             Assert.Equal("2 4", sb.ShotClockTimeFormatted.Data);

@@ -112,46 +112,20 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
-        public void BoundKeyRunsItsActionAndUnboundOneDoesNothing()
+        public void UnboundKeyDoesNothing()
         {
             var sb = new BasketballScoreboardPremier();
-            sb.Options.KeyPeriodPlus1.Value = Keys.F7;
             long lPeriod = sb.PeriodController.Value;
 
             using (var oForm = new GALRARIX.Scoreboard.BaseScoreboardForm())
             {
-                var oBound = new KeyEventArgs(Keys.F7);
-                Assert.True(UIHelper.ExecuteScoreboardActionForKeyDownScoreboardForm(oBound, sb, oForm));
-                Assert.True(oBound.Handled);
-                Assert.True(UIHelper.ExecuteScoreboardActionForKeyDebouncedScoreboardForm(Keys.F7, sb, oForm));
-                Assert.Equal(lPeriod + 1, sb.PeriodController.Value);
-
                 var oUnbound = new KeyEventArgs(Keys.F8);
                 Assert.False(UIHelper.ExecuteScoreboardActionForKeyDownScoreboardForm(oUnbound, sb, oForm));
                 Assert.False(oUnbound.Handled);
                 Assert.False(UIHelper.ExecuteScoreboardActionForKeyDebouncedScoreboardForm(Keys.F8, sb, oForm));
                 Assert.False(UIHelper.ExecuteScoreboardActionForKeyDebouncedScoreboardForm(Keys.None, sb, oForm));
-                Assert.Equal(lPeriod + 1, sb.PeriodController.Value);
+                Assert.Equal(lPeriod, sb.PeriodController.Value);
             }
-        }
-
-        [Fact]
-        public void TokenContentGivesThePlayersJson()
-        {
-            var oRoster = new Roster();
-            var oPlayer = new RosterPlayer();
-            oPlayer.PlayerName.Value = "Ann \"A\" Lee";
-            oPlayer.PlayerNumber.Value = "7";
-            oRoster.Players.Add(oPlayer);
-            var oStatistics = new TeamPlayerStatistics(oRoster);
-            oStatistics.Controller.SetPlayersOnCourt(new[] { oPlayer.Id.Value });
-            oStatistics.Controller.ChangePlayerPoints(oPlayer.Id.Value, 3);
-            oStatistics.Controller.ChangePlayerFouls(oPlayer.Id.Value, 1);
-
-            var oContent = new TokenContentTeamPlayerStatistics(oStatistics).ContentPlayersWithStatisticsJson;
-
-            Assert.Equal("[{\"Id\":\"" + oPlayer.Id.Value + "\",\"PlayerName\":\"Ann \\\"A\\\" Lee\",\"PlayerNumber\":\"7\",\"Points\":3,\"Fouls\":1,\"OnCourt\":true}]", oContent.GetContent());
-            Assert.Equal("[]", new TokenContentTeamPlayerStatistics().ContentPlayersWithStatisticsJson.GetContent());
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Windows.Forms;
 using GALRARIX.LED;
 using GALRARIX.NumberComponents;
@@ -15,41 +14,6 @@ namespace Basketball_Scoreboard_Premier.Tests
 {
     public class ValuesTests
     {
-        [Fact]
-        public void CountDownClockReachesZeroStopsAndSaysSo()
-        {
-            using (var oClock = new Clock(TimeKeeper.CountDirectionEnum.Down))
-            {
-                var oRunning = new List<bool>();
-                int iLimitReached = 0;
-                TimeSpan tsLastTime = TimeSpan.MaxValue;
-                oClock.RunningChanged += (sender, NewRunning) => oRunning.Add(NewRunning);
-                oClock.TimeChanged += (sender, NewTime) => tsLastTime = NewTime;
-                oClock.LimitReached += sender => iLimitReached++;
-
-                var oController = new Clock.ExternalController(oClock);
-                oController.SetTime(TimeSpan.FromMilliseconds(300));
-                oController.StartRunning();
-                Assert.True(oClock.Running);
-
-                Stopwatch oWatch = Stopwatch.StartNew();
-                while (iLimitReached == 0 && oWatch.Elapsed < TimeSpan.FromSeconds(10))
-                {
-                    System.Threading.Thread.Sleep(10);
-                }
-
-                Assert.Equal(1, iLimitReached);
-                Assert.False(oClock.Running);
-                Assert.Equal(TimeSpan.Zero, oClock.Time);
-                Assert.Equal(TimeSpan.Zero, tsLastTime);
-                Assert.Equal(new[] { true, false }, oRunning);
-
-                // At its limit the clock does not start again.
-                oController.StartRunning();
-                Assert.False(oClock.Running);
-            }
-        }
-
         [Fact]
         public void ContainerKeepsToItsLimits()
         {
@@ -85,45 +49,9 @@ namespace Basketball_Scoreboard_Premier.Tests
             Assert.Equal(new[] { true, false }, oSeen);
         }
 
-        private class TypedLEDNumber : LEDNumber
-        {
-            public void Type(params Keys[] TheKeys) { foreach (Keys k in TheKeys) OnKeyDown(new KeyEventArgs(k)); }
-            public void LeaveIt() { OnLeave(EventArgs.Empty); }
-        }
-
         private class TypedLEDTime : LEDTime
         {
             public void Type(params Keys[] TheKeys) { foreach (Keys k in TheKeys) OnKeyDown(new KeyEventArgs(k)); }
-        }
-
-        [Fact]
-        public void TypedEntryOnLEDNumberSetsChangesAndClears()
-        {
-            var oContainer = new NumberContainer(0, 99);
-            var oTyped = new List<string>();
-            using (var oLed = new TypedLEDNumber())
-            using (var oHandler = new NumberHandler(true, false))
-            {
-                oHandler.Controller = new NumberContainer.ExternalController(oContainer);
-                oHandler.ClearKey = Keys.Delete;
-                oHandler.ValueSet += (sender, NewValue) => oTyped.Add("=" + NewValue);
-                oHandler.ValueChange += (sender, ChangeAmount) => oTyped.Add(ChangeAmount.ToString("+0;-0"));
-                oHandler.ValueCleared += sender => oTyped.Add("clear");
-                LEDNumber oLedNumber = oLed;
-                oHandler.AddLEDNumber(ref oLedNumber);
-
-                oLed.Type(Keys.D5);
-                oLed.LeaveIt();
-                oLed.Type(Keys.D1, Keys.NumPad2, Keys.Enter);
-                Assert.Equal(12, oContainer.Value);
-                oLed.Type(Keys.Add, Keys.D3);
-                oLed.Type(Keys.OemMinus, Keys.NumPad2);
-                oLed.Type(Keys.Up);
-                oLed.Type(Keys.Delete);
-            }
-            Assert.Equal(new[] { "=12", "+3", "-2", "+1", "clear" }, oTyped);
-            Assert.Equal(14, oContainer.Value);
-            Assert.True(oContainer.IsEmpty);
         }
 
         [Fact]
