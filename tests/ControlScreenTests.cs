@@ -106,6 +106,17 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
+        public void PastTheRegularPeriodsThePeriodLightsTheOvertimeLetter()
+        {
+            using (var o = new Launched())
+            {
+                for (long i = 0; i < o.Scoreboard.Options.NumberOfRegularPeriodsInGame.Value; i++) o.Screen.btnPeriodPlus1.PerformClick();
+                Assert.Equal("o", o.Screen.lednPeriod.Text);
+                Assert.Equal("o", LibraryControlsTests.ReadDisplay(o.Screen.lednPeriod));
+            }
+        }
+
+        [Fact]
         public void SevenLeftFoulsLightTheBonusLampTheScoreboardGives()
         {
             using (var o = new Launched())

@@ -25,13 +25,13 @@ namespace Basketball_Scoreboard_Premier.Tests
             return TheBitmap.GetPixel((int) X, (int) Y).ToArgb() == Lit.ToArgb();
         }
 
-        /// <summary>Reads the digits back from the drawn pixels: each slot's seven segment middles.</summary>
-        private static string ReadDisplay(LEDDisplay TheDisplay)
+        /// <summary>Reads the digits back from the drawn pixels (lit in orange): each slot's seven segment middles.</summary>
+        internal static string ReadDisplay(LEDDisplay TheDisplay)
         {
             var oDigits = new Dictionary<int, char>
             {
                 {0x3F, '0'}, {0x06, '1'}, {0x5B, '2'}, {0x4F, '3'}, {0x66, '4'},
-                {0x6D, '5'}, {0x7D, '6'}, {0x07, '7'}, {0x7F, '8'}, {0x6F, '9'}, {0, ' '},
+                {0x6D, '5'}, {0x7D, '6'}, {0x07, '7'}, {0x7F, '8'}, {0x6F, '9'}, {0x5C, 'o'}, {0, ' '},
             };
             string sRead = "";
             using (Bitmap oBitmap = Render(TheDisplay))

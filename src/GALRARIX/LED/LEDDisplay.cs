@@ -34,6 +34,10 @@ namespace GALRARIX.LED
         {
             {'0', 0x3F}, {'1', 0x06}, {'2', 0x5B}, {'3', 0x4F}, {'4', 0x66},
             {'5', 0x6D}, {'6', 0x7D}, {'7', 0x07}, {'8', 0x7F}, {'9', 0x6F}, {'-', 0x40},
+            // the letters the overtime period indicator offers
+            {'A', 0x77}, {'b', 0x7C}, {'C', 0x39}, {'c', 0x58}, {'d', 0x5E}, {'E', 0x79}, {'F', 0x71},
+            {'g', 0x6F}, {'H', 0x76}, {'h', 0x74}, {'I', 0x30}, {'i', 0x10}, {'J', 0x1E}, {'L', 0x38},
+            {'o', 0x5C}, {'P', 0x73}, {'S', 0x6D}, {'U', 0x3E}, {'u', 0x1C}, {'y', 0x6E},
         };
 
         private LEDTypeEnum m_lDigitType = LEDTypeEnum.Segments;
