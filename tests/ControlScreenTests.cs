@@ -197,6 +197,18 @@ namespace Basketball_Scoreboard_Premier.Tests
             }
         }
 
+        [Fact]
+        public void ATypedTimeIsKeptToTheLargestItsClockShows()
+        {
+            using (var o = new Launched())
+            {
+                foreach (Keys lKey in new[] { Keys.D9, Keys.D9, Keys.D9, Keys.D9, Keys.Enter }) RaiseKey(o.Screen.ledtMainClock, lKey);
+                Assert.Equal("99:59", o.Screen.ledtMainClock.Text);
+                foreach (Keys lKey in new[] { Keys.D1, Keys.D5, Keys.D0, Keys.Enter }) RaiseKey(o.Screen.ledtShotClock, lKey);
+                Assert.Equal("9 9", o.Screen.ledtShotClock.Text);
+            }
+        }
+
         // Possession, options, statistics, keys, window
 
         [Fact]

@@ -227,16 +227,17 @@ namespace GALRARIX.TimeComponents
                     break;
 
                 case Keys.Enter:
-                    CommitEntry();
+                    CommitEntry((LEDTime)sender);
                     e.Handled = true;
                     break;
             }
         }
 
         /// <summary>
-        /// Nothing typed commits nothing; the entry starts afresh either way.
+        /// Nothing typed commits nothing; the entry starts afresh either way. A time set is kept to
+        /// the largest the LED typed on shows.
         /// </summary>
-        private void CommitEntry()
+        private void CommitEntry(LEDTime TheTime)
         {
             string sTyped = m_sTyped;
             int iChangeSign = m_iChangeSign;
@@ -246,7 +247,7 @@ namespace GALRARIX.TimeComponents
 
             if (iChangeSign == 0)
             {
-                m_oController.SetTime(TypedTime(lTyped));
+                m_oController.SetTime(TypedTime(Math.Min(lTyped, LargestShown(TheTime))));
             }
             else if (m_lTimeChangeUnit == TimeChangeUnitEnum.Minutes)
             {
@@ -265,6 +266,25 @@ namespace GALRARIX.TimeComponents
                 return TimeSpan.FromMinutes(Typed / 100) + TimeSpan.FromSeconds(Typed % 100);
             }
             return TimeSpan.FromSeconds(Typed);
+        }
+
+        /// <summary>
+        /// The LED's largest time as typed: its parts' largest digits, seconds of a minute at most 59
+        /// ({99, 99} is 9959, 99:59; the shot clock's {9, 9} is 99 seconds).
+        /// </summary>
+        private long LargestShown(LEDTime TheTime)
+        {
+            string sLargest = "";
+            foreach (long lPart in TheTime.Parts)
+            {
+                sLargest += lPart.ToString();
+            }
+            long lLargest = long.Parse(sLargest);
+            if (m_lTimeMode == TimeModeEnum.MinutesSeconds)
+            {
+                lLargest = lLargest / 100 * 100 + Math.Min(lLargest % 100, 59);
+            }
+            return lLargest;
         }
 
         private void ResetEntryState()
