@@ -43,8 +43,8 @@ namespace Basketball_Scoreboard_Premier
         /// </summary>
         public event OptionsChangedEventHandler OptionsChanged;
 
-        private const long TEAM_SCORE_MAX = 199;
-        private const long TEAM_FOULS_MAX = 19;
+        internal const long TEAM_SCORE_MAX = 199;
+        internal const long TEAM_FOULS_MAX = 19;
 
         private ScoreboardOptions m_oOptions;
         private NoticeLog.NoticeLogger m_oNoticeLogger;

@@ -200,7 +200,7 @@ namespace Basketball_Scoreboard_Premier
         public static void ShowCorrectionScreen(GALRARIX.Common.FormWrapper TheOwner, BasketballScoreboardPremier TheScoreboard)
         {
             ScoreboardOptions oOptions = TheScoreboard.Options;
-            using (frmCorrectionScreen oDialog = new frmCorrectionScreen(oOptions.Team1.Name.Value, oOptions.Team2.Name.Value, oOptions.TextScore.Value, oOptions.TextFouls.Value, GetTimeoutsText(oOptions), oOptions.TextPeriod.Value, oOptions.TextPeriodTime.Value, oOptions.TextShotClock.Value, oOptions.UseShotClock.Value))
+            using (frmCorrectionScreen oDialog = new frmCorrectionScreen(oOptions.Team1.Name.Value, oOptions.Team2.Name.Value, oOptions.TextScore.Value, oOptions.TextFouls.Value, GetTimeoutsText(oOptions), oOptions.TextPeriod.Value, oOptions.TextPeriodTime.Value, oOptions.TextShotClock.Value, oOptions.UseShotClock.Value, TheScoreboard.Team1TolController.MaxValue, TheScoreboard.PeriodController.MaxValue))
             {
                 oDialog.Team1Score = GetNumber(TheScoreboard.Team1ScoreFormatted);
                 oDialog.Team1Fouls = GetNumber(TheScoreboard.Team1FoulsFormatted);

@@ -24,23 +24,23 @@ namespace Basketball_Scoreboard_Premier
         private Button btnOk;
         private Button btnCancel;
 
-        public frmCorrectionScreen(string Team1Name, string Team2Name, string ScoreText, string FoulsText, string TimeoutsText, string PeriodText, string PeriodTimeText, string ShotClockText, bool UseShotClock)
+        public frmCorrectionScreen(string Team1Name, string Team2Name, string ScoreText, string FoulsText, string TimeoutsText, string PeriodText, string PeriodTimeText, string ShotClockText, bool UseShotClock, long TimeoutsMax, long PeriodMax)
         {
             Controls.Add(CreateLabel(Team1Name, 170, 9, ContentAlignment.MiddleCenter));
             Controls.Add(CreateLabel(Team2Name, 290, 9, ContentAlignment.MiddleCenter));
 
             Controls.Add(CreateLabel(ScoreText, 12, 40, ContentAlignment.MiddleLeft));
-            nudTeam1Score = CreateNumber(170, 40, 999, 0);
-            nudTeam2Score = CreateNumber(290, 40, 999, 0);
+            nudTeam1Score = CreateNumber(170, 40, BasketballScoreboardPremier.TEAM_SCORE_MAX, 0);
+            nudTeam2Score = CreateNumber(290, 40, BasketballScoreboardPremier.TEAM_SCORE_MAX, 0);
             Controls.Add(CreateLabel(FoulsText, 12, 72, ContentAlignment.MiddleLeft));
-            nudTeam1Fouls = CreateNumber(170, 72, 99, 0);
-            nudTeam2Fouls = CreateNumber(290, 72, 99, 0);
+            nudTeam1Fouls = CreateNumber(170, 72, BasketballScoreboardPremier.TEAM_FOULS_MAX, 0);
+            nudTeam2Fouls = CreateNumber(290, 72, BasketballScoreboardPremier.TEAM_FOULS_MAX, 0);
             Controls.Add(CreateLabel(TimeoutsText, 12, 104, ContentAlignment.MiddleLeft));
-            nudTeam1Timeouts = CreateNumber(170, 104, 99, 0);
-            nudTeam2Timeouts = CreateNumber(290, 104, 99, 0);
+            nudTeam1Timeouts = CreateNumber(170, 104, TimeoutsMax, 0);
+            nudTeam2Timeouts = CreateNumber(290, 104, TimeoutsMax, 0);
 
             Controls.Add(CreateLabel(PeriodText, 12, 148, ContentAlignment.MiddleLeft));
-            nudPeriod = CreateNumber(170, 148, 99, 0);
+            nudPeriod = CreateNumber(170, 148, PeriodMax, 0);
             Controls.Add(CreateLabel(PeriodTimeText + " (min:sec)", 12, 180, ContentAlignment.MiddleLeft));
             nudPeriodTimeMinutes = CreateNumber(170, 180, 99, 0);
             nudPeriodTimeSeconds = CreateNumber(290, 180, 59.9m, 1);

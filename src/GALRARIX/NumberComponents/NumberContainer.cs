@@ -178,6 +178,17 @@ namespace GALRARIX.NumberComponents
                 }
             }
 
+            /// <summary>
+            /// The largest value the container holds, e.g. for a correction box
+            /// </summary>
+            public long MaxValue
+            {
+                get
+                {
+                    return m_oContainer.MaxValue;
+                }
+            }
+
             public void SetValue(long NewValue)
             {
                 m_oContainer.Value = NewValue;
