@@ -129,10 +129,11 @@ namespace Basketball_Scoreboard_Premier.Tests
                 sb.Options.DataOutput.OutputFile.Value = sFile;
                 sb.Options.DataOutput.Enabled.Value = true;
                 sb.Team2ScoreController.ApplyAction(true, false, TeamAction.Change, 3, null);
+                sb.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(24));
                 string[] aLines = File.ReadAllLines(sFile);
                 Assert.Contains("Team2Score=3", aLines);
                 Assert.Contains("Team1Name=" + sb.Options.Team1.Name.Value, aLines);
-                Assert.Contains("ShotClock=" + sb.ShotClockTimeFormatted.Data, aLines);
+                Assert.Contains("ShotClock=24", aLines);
             }
             finally
             {

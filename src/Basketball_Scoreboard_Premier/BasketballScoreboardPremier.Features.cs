@@ -58,7 +58,7 @@ namespace Basketball_Scoreboard_Premier
             m_oDataOutputWriter.AddValue("Team2Timeouts", m_oTeam2TolFormatted);
             m_oDataOutputWriter.AddValue("Period", m_oPeriodFormatted);
             m_oDataOutputWriter.AddValue("PeriodTime", m_oPeriodTimeFormatted);
-            m_oDataOutputWriter.AddValue("ShotClock", m_oShotClockTimeFormatted);
+            m_oDataOutputWriter.AddValue("ShotClock", m_oShotClockTimeNumber);
 
             m_oWebRemoteServer.RegisterTokenContent("Team1PlayersWithStatistics", new TokenContentTeamPlayerStatistics(m_oTeam1PlayerStatistics).ContentPlayersWithStatisticsJson);
             m_oWebRemoteServer.RegisterTokenContent("Team2PlayersWithStatistics", new TokenContentTeamPlayerStatistics(m_oTeam2PlayerStatistics).ContentPlayersWithStatisticsJson);

@@ -94,6 +94,7 @@ namespace Basketball_Scoreboard_Premier
         private StringContainer m_oPeriodTimeFormatted = new StringContainer();
         private StringContainer m_oTimeoutTimeFormatted = new StringContainer();
         private StringContainer m_oShotClockTimeFormatted = new StringContainer();
+        private StringContainer m_oShotClockTimeNumber = new StringContainer();
         private StringContainer m_oTimeOfDay = new StringContainer();
         private System.Windows.Forms.Timer m_oTimeOfDayTimer;
 
@@ -552,7 +553,7 @@ namespace Basketball_Scoreboard_Premier
 
         /// <summary>
         /// For the shot clock's digits (digit, separator, digit): "2 4", "9", and with tenths below
-        /// the threshold "4.9".
+        /// the threshold "4.9"; and for the data output its number ("24", "9", "4.9").
         /// </summary>
         private void UpdateShotClockTimeFormatted()
         {
@@ -561,9 +562,11 @@ namespace Basketball_Scoreboard_Premier
             {
                 long lTenths = (long)Math.Floor(tsTime.TotalSeconds * 10);
                 m_oShotClockTimeFormatted.Data = (lTenths / 10).ToString() + "." + (lTenths % 10).ToString();
+                m_oShotClockTimeNumber.Data = m_oShotClockTimeFormatted.Data;
                 return;
             }
             long lSeconds = (long)Math.Ceiling(tsTime.TotalSeconds);
+            m_oShotClockTimeNumber.Data = lSeconds.ToString();
             if (lSeconds >= 10)
             {
                 m_oShotClockTimeFormatted.Data = (lSeconds / 10 % 10).ToString() + " " + (lSeconds % 10).ToString();
