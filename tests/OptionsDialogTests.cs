@@ -53,7 +53,7 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
-        public void ExportedTeamImportsAsTheSameTeam()
+        public void ExportedTeamImportsAsTheSameTeamAndAnotherXmlFileIsRefused()
         {
             string sFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".team");
             var oOptions = new ScoreboardOptions();
@@ -80,6 +80,11 @@ namespace Basketball_Scoreboard_Premier.Tests
                     Assert.Equal("7", oOptions.Team1.Roster.Players[0].PlayerNumber.Value);
                     Assert.Same(oOptions.Team1.Roster, oForm.rsTeamRosterTeam1.Roster);
                     Assert.Equal("Team 2", oOptions.Team2.Name.Value);
+
+                    File.WriteAllText(sFile, "<Screens><Name>Not a team</Name></Screens>");
+                    Click(oForm, "btnTeam1Import_Click");
+                    Assert.Equal("Eagles", oOptions.Team1.Name.Value);
+                    Assert.Contains("is not a team settings file", oForm.LastMessage);
                 }
             }
             finally

@@ -277,6 +277,9 @@ namespace Basketball_Scoreboard_Premier
             m_sTeamExportImportPath = Path.GetDirectoryName(sFilePath);
             try
             {
+                // a well-formed file of another kind (its root not the team's) is no team file either
+                if (System.Xml.Linq.XDocument.Load(sFilePath).Root.Name != TheTeam.GetType().Name)
+                    throw new System.Xml.XmlException("The root is not a team's.");
                 TheTeam.LoadFromFile(sFilePath);
             }
             catch (System.Xml.XmlException)
