@@ -114,6 +114,50 @@ namespace Basketball_Scoreboard_Premier.Tests
             }
         }
 
+        [Fact]
+        public void AVersion2OptionsFileThatIsNotXmlIsToldAndTheLicenceGatesStayInForce()
+        {
+            // the newest version 2 folder, beside any real one, which it leaves alone
+            string sVersion2 = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(ScoreboardOptions.GetOptionsFilePath())), "2.999.0.0");
+            Directory.CreateDirectory(sVersion2);
+            File.WriteAllText(Path.Combine(sVersion2, Path.GetFileName(ScoreboardOptions.GetOptionsFilePath())), "not XML");
+            var oOptions = new ScoreboardOptions();
+            try
+            {
+                using (var oForm = OpenDialog(oOptions))
+                using (AnswerYesOver(oForm))
+                {
+                    Click(oForm, "btnUpgradeOptions_Click");
+                    Assert.Contains("could not be read", oForm.LastMessage);
+
+                    // the gate asks (and, unlicensed, refuses) again
+                    oOptions.VideosEnabled.Value = true;
+                    Assert.False(oOptions.VideosEnabled.Value);
+                }
+            }
+            finally
+            {
+                Directory.Delete(sVersion2, true);
+            }
+        }
+
+        // Answers the message boxes shown over the dialog: Yes where they ask, else closes them.
+        private static Timer AnswerYesOver(Form Owner)
+        {
+            var oTimer = new Timer { Interval = 200 };
+            oTimer.Tick += (s, e) =>
+            {
+                foreach (Form oBox in Application.OpenForms.Cast<Form>().Where(f => f != Owner).ToList())
+                {
+                    Button oYes = oBox.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (oYes != null) oYes.PerformClick();
+                    else oBox.Close();
+                }
+            };
+            oTimer.Start();
+            return oTimer;
+        }
+
         private static frmOptions OpenForm()
         {
             Application.DoEvents();

@@ -44,7 +44,7 @@ namespace Basketball_Scoreboard_Premier
         ///<summary>The options dialog's gates are the one way to switch a licensed feature on: options loaded from the file,
         /// or imported from version 2 in the dialog (which asks no licence while it writes them), cannot start one in a copy
         /// that is unlicensed.</summary>
-        private void KeepUnlicensedFeaturesOff(ScoreboardOptions TheOptions)
+        internal void KeepUnlicensedFeaturesOff(ScoreboardOptions TheOptions)
         {
             if (RegistrationMain.IsLicensed) { return; }
             TheOptions.DataOutput.Enabled.Value = false;

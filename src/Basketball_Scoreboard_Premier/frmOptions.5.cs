@@ -513,7 +513,18 @@ namespace Basketball_Scoreboard_Premier
             // m_Loading suppresses licence prompts while the previous version's values are written
             // into the options.
             m_Loading = true;
-            oImporter.InsertPreviousVersionOptions(m_oOptions, m_oScoreboard, this);
+            try
+            {
+                oImporter.InsertPreviousVersionOptions(m_oOptions, m_oScoreboard, this);
+            }
+            catch (System.Xml.XmlException)
+            {
+                m_Loading = false;
+                ShowMessage("The options file of " + oImporter.PreviousVersionProgramName + " could not be read, so nothing was imported.");
+                return;
+            }
+            // The licensed features the import switched on stay off in the dialog too, as Apply keeps them.
+            m_oScoreboard.KeepUnlicensedFeaturesOff(m_oOptions);
             RefreshAfterImport();
             m_Loading = false;
 
