@@ -543,6 +543,8 @@ namespace Basketball_Scoreboard_Premier
             // the newly imported values.
             ctlScoreBannerDisplaySettings.Options = ctlScoreBannerDisplaySettings.Options;
             vpsVideoPlayer.Options = vpsVideoPlayer.Options;
+            pssScreens.Options = pssScreens.Options;
+            dosDataOutput.Options = dosDataOutput.Options;
             if (m_oWebRemoteSelectManager != null)
                 m_oWebRemoteSelectManager.LoadOptionsToSelect();
         }
