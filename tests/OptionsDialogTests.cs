@@ -106,7 +106,7 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Assert.True(oForm.Visible);
                 Assert.Equal(DialogResult.None, oForm.DialogResult);
                 Assert.Same(oForm.tabKeys, oForm.tcTabs.SelectedTab);
-                Assert.Contains("\"A\"", oForm.LastMessage);
+                Assert.Contains("\"A\" is set for both \"Team 1: Score +1\" and \"Team 2: Score +1\"", oForm.LastMessage);
 
                 oForm.ksTeam2ScorePlus1.KeyCode = Keys.B;
                 Click(oForm, "btnOk_Click");

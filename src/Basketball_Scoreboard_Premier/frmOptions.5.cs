@@ -95,8 +95,13 @@ namespace Basketball_Scoreboard_Premier
 
         private class KeySetting : BindingSetting<KeyOption, KeySelect>
         {
-            public KeySetting(KeyOption TheOption, KeySelect TheControl)
-                : base(TheOption, TheControl) { }
+            private Label m_oGroup;
+
+            public KeySetting(KeyOption TheOption, KeySelect TheControl, Label TheGroup)
+                : base(TheOption, TheControl) { m_oGroup = TheGroup; }
+
+            /// <summary>The action under its team or group heading on the Keys tab: "Team 1: Score +1".</summary>
+            public string ActionName { get { return m_oGroup.Text + ": " + Control.KeyLabel.TrimEnd(':'); } }
         }
 
         /// <summary>

@@ -102,25 +102,25 @@ namespace Basketball_Scoreboard_Premier
 
             // Keys
             m_oKeysSettings = new KeySetting[] {
-                new KeySetting(o.KeyTeam1ScorePlus1, ksTeam1ScorePlus1), new KeySetting(o.KeyTeam1ScorePlus2, ksTeam1ScorePlus2),
-                new KeySetting(o.KeyTeam1ScorePlus3, ksTeam1ScorePlus3), new KeySetting(o.KeyTeam1ScoreMinus1, ksTeam1ScoreMinus1),
-                new KeySetting(o.KeyTeam1FoulsPlus1, ksTeam1FoulsPlus1), new KeySetting(o.KeyTeam1FoulsMinus1, ksTeam1FoulsMinus1),
-                new KeySetting(o.KeyTeam1TimeoutsPlus1, ksTeam1TimeoutsPlus1), new KeySetting(o.KeyTeam1TimeoutsMinus1, ksTeam1TimeoutsMinus1),
-                new KeySetting(o.KeyTeam2ScorePlus1, ksTeam2ScorePlus1), new KeySetting(o.KeyTeam2ScorePlus2, ksTeam2ScorePlus2),
-                new KeySetting(o.KeyTeam2ScorePlus3, ksTeam2ScorePlus3), new KeySetting(o.KeyTeam2ScoreMinus1, ksTeam2ScoreMinus1),
-                new KeySetting(o.KeyTeam2FoulsPlus1, ksTeam2FoulsPlus1), new KeySetting(o.KeyTeam2FoulsMinus1, ksTeam2FoulsMinus1),
-                new KeySetting(o.KeyTeam2TimeoutsPlus1, ksTeam2TimeoutsPlus1), new KeySetting(o.KeyTeam2TimeoutsMinus1, ksTeam2TimeoutsMinus1),
-                new KeySetting(o.KeyPeriodClockStart, ksPeriodClockStart), new KeySetting(o.KeyPeriodClockStop, ksPeriodClockStop),
-                new KeySetting(o.KeyPeriodClockReset, ksPeriodClockReset), new KeySetting(o.KeyTimeout1, ksTimeout1),
-                new KeySetting(o.KeyTimeout2, ksTimeout2), new KeySetting(o.KeyShowGameClockTimeOfDay, ksShowGameClockTimeOfDay),
-                new KeySetting(o.KeyResetShotClock1, ksResetShotClock1), new KeySetting(o.KeyResetShotClock2, ksResetShotClock2),
-                new KeySetting(o.KeyStartShotClock, ksStartShotClock), new KeySetting(o.KeyStopShotClock, ksStopShotClock),
-                new KeySetting(o.KeyPeriodPlus1, ksPeriodPlus1), new KeySetting(o.KeyPeriodMinus1, ksPeriodMinus1),
-                new KeySetting(o.KeyPossessionTeam1, ksPossessionTeam1), new KeySetting(o.KeyPossessionTeam2, ksPossessionTeam2),
-                new KeySetting(o.KeyPossessionNone, ksPossessionNone), new KeySetting(o.KeyClearValue, ksClearValue),
-                new KeySetting(o.KeyNewGame, ksNewGame), new KeySetting(o.KeyResetTeamFouls, ksResetTeamFouls),
-                new KeySetting(o.KeyBuzzerSound, ksBuzzerSound), new KeySetting(o.KeyShowScoreboard, ksShowScoreboard),
-                new KeySetting(o.KeyShowCorrectionScreen, ksShowCorrectionScreen), new KeySetting(o.KeyChoosePlayersOnCourt, ksChoosePlayersOnCourt) };
+                new KeySetting(o.KeyTeam1ScorePlus1, ksTeam1ScorePlus1, lblKeysTeam1), new KeySetting(o.KeyTeam1ScorePlus2, ksTeam1ScorePlus2, lblKeysTeam1),
+                new KeySetting(o.KeyTeam1ScorePlus3, ksTeam1ScorePlus3, lblKeysTeam1), new KeySetting(o.KeyTeam1ScoreMinus1, ksTeam1ScoreMinus1, lblKeysTeam1),
+                new KeySetting(o.KeyTeam1FoulsPlus1, ksTeam1FoulsPlus1, lblKeysTeam1), new KeySetting(o.KeyTeam1FoulsMinus1, ksTeam1FoulsMinus1, lblKeysTeam1),
+                new KeySetting(o.KeyTeam1TimeoutsPlus1, ksTeam1TimeoutsPlus1, lblKeysTeam1), new KeySetting(o.KeyTeam1TimeoutsMinus1, ksTeam1TimeoutsMinus1, lblKeysTeam1),
+                new KeySetting(o.KeyTeam2ScorePlus1, ksTeam2ScorePlus1, lblKeysTeam2), new KeySetting(o.KeyTeam2ScorePlus2, ksTeam2ScorePlus2, lblKeysTeam2),
+                new KeySetting(o.KeyTeam2ScorePlus3, ksTeam2ScorePlus3, lblKeysTeam2), new KeySetting(o.KeyTeam2ScoreMinus1, ksTeam2ScoreMinus1, lblKeysTeam2),
+                new KeySetting(o.KeyTeam2FoulsPlus1, ksTeam2FoulsPlus1, lblKeysTeam2), new KeySetting(o.KeyTeam2FoulsMinus1, ksTeam2FoulsMinus1, lblKeysTeam2),
+                new KeySetting(o.KeyTeam2TimeoutsPlus1, ksTeam2TimeoutsPlus1, lblKeysTeam2), new KeySetting(o.KeyTeam2TimeoutsMinus1, ksTeam2TimeoutsMinus1, lblKeysTeam2),
+                new KeySetting(o.KeyPeriodClockStart, ksPeriodClockStart, lblKeysClock), new KeySetting(o.KeyPeriodClockStop, ksPeriodClockStop, lblKeysClock),
+                new KeySetting(o.KeyPeriodClockReset, ksPeriodClockReset, lblKeysClock), new KeySetting(o.KeyTimeout1, ksTimeout1, lblKeysClock),
+                new KeySetting(o.KeyTimeout2, ksTimeout2, lblKeysClock), new KeySetting(o.KeyShowGameClockTimeOfDay, ksShowGameClockTimeOfDay, lblKeysClock),
+                new KeySetting(o.KeyResetShotClock1, ksResetShotClock1, lblKeysShotClock), new KeySetting(o.KeyResetShotClock2, ksResetShotClock2, lblKeysShotClock),
+                new KeySetting(o.KeyStartShotClock, ksStartShotClock, lblKeysShotClock), new KeySetting(o.KeyStopShotClock, ksStopShotClock, lblKeysShotClock),
+                new KeySetting(o.KeyPeriodPlus1, ksPeriodPlus1, lblKeysPeriod), new KeySetting(o.KeyPeriodMinus1, ksPeriodMinus1, lblKeysPeriod),
+                new KeySetting(o.KeyPossessionTeam1, ksPossessionTeam1, lblKeysPossession), new KeySetting(o.KeyPossessionTeam2, ksPossessionTeam2, lblKeysPossession),
+                new KeySetting(o.KeyPossessionNone, ksPossessionNone, lblKeysPossession), new KeySetting(o.KeyClearValue, ksClearValue, lblKeysOther),
+                new KeySetting(o.KeyNewGame, ksNewGame, lblKeysOther), new KeySetting(o.KeyResetTeamFouls, ksResetTeamFouls, lblKeysOther),
+                new KeySetting(o.KeyBuzzerSound, ksBuzzerSound, lblKeysOther), new KeySetting(o.KeyShowScoreboard, ksShowScoreboard, lblKeysOther),
+                new KeySetting(o.KeyShowCorrectionScreen, ksShowCorrectionScreen, lblKeysOther), new KeySetting(o.KeyChoosePlayersOnCourt, ksChoosePlayersOnCourt, lblKeysOther) };
             foreach (KeySetting oSetting in m_oKeysSettings)
                 m_oKeyBindings.Add(oSetting.Option, oSetting.Control);
 
@@ -234,8 +234,7 @@ namespace Basketball_Scoreboard_Premier
                         tcTabs.SelectTab(tabKeys);
                         m_oKeysSettings[j].Control.Focus();
                         ShowMessage("The key \"" + new KeysConverter().ConvertToString(m_oKeysSettings[i].Option.Value) + "\" is set for both \""
-                            + m_oKeysSettings[i].Control.KeyLabel.TrimEnd(':') + "\" and \"" + m_oKeysSettings[j].Control.KeyLabel.TrimEnd(':')
-                            + "\". Each key can run only one action.");
+                            + m_oKeysSettings[i].ActionName + "\" and \"" + m_oKeysSettings[j].ActionName + "\". Each key can run only one action.");
                         return false;
                     }
                 }
