@@ -250,5 +250,26 @@ namespace Basketball_Scoreboard_Premier.Tests
             sb.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(8.2));
             Assert.Equal("9", sb.ShotClockTimeFormatted.Data);
         }
+
+        [Fact]
+        public void ASoundFileThatHasGoneIsNotedAndPlaysNothing()
+        {
+            var sb = new BasketballScoreboardPremier();
+            string sGone = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".wav");
+            sb.Options.SoundBuzzer.Value = sGone;
+            sb.Options.SoundShotClockExpiration.Value = sGone;
+
+            sb.SoundBuzzerStart();
+            sb.ShotClockTimeController.SetTime(TimeSpan.FromMilliseconds(100));
+            sb.ShotClockTimeController.StartRunning();
+            WaitFor(() => !sb.ShotClockTime.Running);
+            // a player that loads the file on a worker thread would end the program meanwhile
+            System.Threading.Thread.Sleep(500);
+            sb.SoundBuzzerStop();
+
+            string sNotices = sb.NoticeLogger.GetNoticesForDisplay();
+            Assert.Contains("The buzzer sound could not be played", sNotices);
+            Assert.Contains("The sound " + sGone + " could not be played", sNotices);
+        }
     }
 }

@@ -627,6 +627,8 @@ namespace Basketball_Scoreboard_Premier
             if (m_oBuzzerPlayer == null) return;
             try
             {
+                // loaded here, so a file that has gone is noted, not met on the player's own thread
+                m_oBuzzerPlayer.Load();
                 m_oBuzzerPlayer.PlayLooping();
             }
             catch (Exception ex)
@@ -653,6 +655,7 @@ namespace Basketball_Scoreboard_Premier
             if (oPlayer == null) return;
             try
             {
+                oPlayer.Load();
                 oPlayer.Play();
             }
             catch (Exception ex)
