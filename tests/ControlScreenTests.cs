@@ -106,6 +106,17 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
+        public void PastTheRegularPeriodsThePeriodLightsTheOvertimeLetter()
+        {
+            using (var o = new Launched())
+            {
+                for (long i = 0; i < o.Scoreboard.Options.NumberOfRegularPeriodsInGame.Value; i++) o.Screen.btnPeriodPlus1.PerformClick();
+                Assert.Equal("o", o.Screen.lednPeriod.Text);
+                Assert.Equal("o", LibraryControlsTests.ReadDisplay(o.Screen.lednPeriod));
+            }
+        }
+
+        [Fact]
         public void SevenLeftFoulsLightTheBonusLampTheScoreboardGives()
         {
             using (var o = new Launched())
@@ -215,6 +226,18 @@ namespace Basketball_Scoreboard_Premier.Tests
                 o.Scoreboard.Options.VideoPlayer.Videos.Clear();
                 o.Scoreboard.ApplyOptions();
                 Assert.False(oPlay.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ATypedTimeIsKeptToTheLargestItsClockShows()
+        {
+            using (var o = new Launched())
+            {
+                foreach (Keys lKey in new[] { Keys.D9, Keys.D9, Keys.D9, Keys.D9, Keys.Enter }) RaiseKey(o.Screen.ledtMainClock, lKey);
+                Assert.Equal("99:59", o.Screen.ledtMainClock.Text);
+                foreach (Keys lKey in new[] { Keys.D1, Keys.D5, Keys.D0, Keys.Enter }) RaiseKey(o.Screen.ledtShotClock, lKey);
+                Assert.Equal("9 9", o.Screen.ledtShotClock.Text);
             }
         }
 

@@ -53,7 +53,7 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
-        public void ExportedTeamImportsAsTheSameTeam()
+        public void ExportedTeamImportsAsTheSameTeamAndAnotherXmlFileIsRefused()
         {
             string sFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".team");
             var oOptions = new ScoreboardOptions();
@@ -80,6 +80,11 @@ namespace Basketball_Scoreboard_Premier.Tests
                     Assert.Equal("7", oOptions.Team1.Roster.Players[0].PlayerNumber.Value);
                     Assert.Same(oOptions.Team1.Roster, oForm.rsTeamRosterTeam1.Roster);
                     Assert.Equal("Team 2", oOptions.Team2.Name.Value);
+
+                    File.WriteAllText(sFile, "<Screens><Name>Not a team</Name></Screens>");
+                    Click(oForm, "btnTeam1Import_Click");
+                    Assert.Equal("Eagles", oOptions.Team1.Name.Value);
+                    Assert.Contains("is not a team settings file", oForm.LastMessage);
                 }
             }
             finally
@@ -101,12 +106,56 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Assert.True(oForm.Visible);
                 Assert.Equal(DialogResult.None, oForm.DialogResult);
                 Assert.Same(oForm.tabKeys, oForm.tcTabs.SelectedTab);
-                Assert.Contains("\"A\"", oForm.LastMessage);
+                Assert.Contains("\"A\" is set for both \"Team 1: Score +1\" and \"Team 2: Score +1\"", oForm.LastMessage);
 
                 oForm.ksTeam2ScorePlus1.KeyCode = Keys.B;
                 Click(oForm, "btnOk_Click");
                 Assert.False(oForm.Visible);
             }
+        }
+
+        [Fact]
+        public void AVersion2OptionsFileThatIsNotXmlIsToldAndTheLicenceGatesStayInForce()
+        {
+            // the newest version 2 folder, beside any real one, which it leaves alone
+            string sVersion2 = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(ScoreboardOptions.GetOptionsFilePath())), "2.999.0.0");
+            Directory.CreateDirectory(sVersion2);
+            File.WriteAllText(Path.Combine(sVersion2, Path.GetFileName(ScoreboardOptions.GetOptionsFilePath())), "not XML");
+            var oOptions = new ScoreboardOptions();
+            try
+            {
+                using (var oForm = OpenDialog(oOptions))
+                using (AnswerYesOver(oForm))
+                {
+                    Click(oForm, "btnUpgradeOptions_Click");
+                    Assert.Contains("could not be read", oForm.LastMessage);
+
+                    // the gate asks (and, unlicensed, refuses) again
+                    oOptions.VideosEnabled.Value = true;
+                    Assert.False(oOptions.VideosEnabled.Value);
+                }
+            }
+            finally
+            {
+                Directory.Delete(sVersion2, true);
+            }
+        }
+
+        // Answers the message boxes shown over the dialog: Yes where they ask, else closes them.
+        private static Timer AnswerYesOver(Form Owner)
+        {
+            var oTimer = new Timer { Interval = 200 };
+            oTimer.Tick += (s, e) =>
+            {
+                foreach (Form oBox in Application.OpenForms.Cast<Form>().Where(f => f != Owner).ToList())
+                {
+                    Button oYes = oBox.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (oYes != null) oYes.PerformClick();
+                    else oBox.Close();
+                }
+            };
+            oTimer.Start();
+            return oTimer;
         }
 
         private static frmOptions OpenForm()

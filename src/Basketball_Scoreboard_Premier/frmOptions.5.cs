@@ -95,8 +95,13 @@ namespace Basketball_Scoreboard_Premier
 
         private class KeySetting : BindingSetting<KeyOption, KeySelect>
         {
-            public KeySetting(KeyOption TheOption, KeySelect TheControl)
-                : base(TheOption, TheControl) { }
+            private Label m_oGroup;
+
+            public KeySetting(KeyOption TheOption, KeySelect TheControl, Label TheGroup)
+                : base(TheOption, TheControl) { m_oGroup = TheGroup; }
+
+            /// <summary>The action under its team or group heading on the Keys tab: "Team 1: Score +1".</summary>
+            public string ActionName { get { return m_oGroup.Text + ": " + Control.KeyLabel.TrimEnd(':'); } }
         }
 
         /// <summary>
@@ -513,7 +518,18 @@ namespace Basketball_Scoreboard_Premier
             // m_Loading suppresses licence prompts while the previous version's values are written
             // into the options.
             m_Loading = true;
-            oImporter.InsertPreviousVersionOptions(m_oOptions, m_oScoreboard, this);
+            try
+            {
+                oImporter.InsertPreviousVersionOptions(m_oOptions, m_oScoreboard, this);
+            }
+            catch (System.Xml.XmlException)
+            {
+                m_Loading = false;
+                ShowMessage("The options file of " + oImporter.PreviousVersionProgramName + " could not be read, so nothing was imported.");
+                return;
+            }
+            // The licensed features the import switched on stay off in the dialog too, as Apply keeps them.
+            m_oScoreboard.KeepUnlicensedFeaturesOff(m_oOptions);
             RefreshAfterImport();
             m_Loading = false;
 
@@ -532,6 +548,8 @@ namespace Basketball_Scoreboard_Premier
             // the newly imported values.
             ctlScoreBannerDisplaySettings.Options = ctlScoreBannerDisplaySettings.Options;
             vpsVideoPlayer.Options = vpsVideoPlayer.Options;
+            pssScreens.Options = pssScreens.Options;
+            dosDataOutput.Options = dosDataOutput.Options;
             if (m_oWebRemoteSelectManager != null)
                 m_oWebRemoteSelectManager.LoadOptionsToSelect();
         }
