@@ -39,10 +39,11 @@ namespace Basketball_Scoreboard_Premier
         /// players with their statistics.</summary>
         private void AttachFeatures()
         {
-            Follow(m_oOptions.Team1.Name, m_oTeam1Name);
-            Follow(m_oOptions.Team2.Name, m_oTeam2Name);
-            Follow(m_oOptions.Team1.Logo, m_oTeam1LogoFile);
-            Follow(m_oOptions.Team2.Logo, m_oTeam2LogoFile);
+            UpdateTeamNamesAndLogos();
+            m_oOptions.Team1.Name.ValueChanged += TeamNameOrLogo_ValueChanged;
+            m_oOptions.Team2.Name.ValueChanged += TeamNameOrLogo_ValueChanged;
+            m_oOptions.Team1.Logo.ValueChanged += TeamNameOrLogo_ValueChanged;
+            m_oOptions.Team2.Logo.ValueChanged += TeamNameOrLogo_ValueChanged;
 
             m_oPeriodTime.LimitReached += PeriodTime_LimitReached;
             m_oShotClockTime.LimitReached += ShotClockTime_LimitReached;
@@ -89,10 +90,17 @@ namespace Basketball_Scoreboard_Premier
             if (m_oScoreBannerScreen != null) m_oScoreBannerScreen.Close();
         }
 
-        private static void Follow(BaseOptionValue<string> TheOption, StringContainer TheText)
+        private void TeamNameOrLogo_ValueChanged(BaseOptionValue<string> sender, string NewValue)
         {
-            TheText.Data = TheOption.Value;
-            TheOption.ValueChanged += (sender, NewValue) => TheText.Data = NewValue;
+            UpdateTeamNamesAndLogos();
+        }
+
+        private void UpdateTeamNamesAndLogos()
+        {
+            m_oTeam1Name.Data = m_oOptions.Team1.Name.Value;
+            m_oTeam2Name.Data = m_oOptions.Team2.Name.Value;
+            m_oTeam1LogoFile.Data = m_oOptions.Team1.Logo.Value;
+            m_oTeam2LogoFile.Data = m_oOptions.Team2.Logo.Value;
         }
 
         private void PeriodTime_LimitReached(IClockSource sender)
@@ -114,6 +122,11 @@ namespace Basketball_Scoreboard_Premier
             UpdateScoreBanner();
         }
 
+        private void m_oScoreBannerScreen_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            m_oScoreBannerScreen = null;
+        }
+
         ///<summary>Opens the score banner while ShowScoreBanner is on and closes it when it goes off.</summary>
         private void UpdateScoreBanner()
         {
@@ -122,7 +135,7 @@ namespace Basketball_Scoreboard_Premier
                 m_oScoreBannerScreen = new ScoreBannerScreen(m_oOptions.ScoreBanner, m_oScoreBannerConfig,
                     new ScoreBannerTeam { Name = m_oTeam1Name, Score = m_oTeam1ScoreFormatted, LogoFile = m_oTeam1LogoFile },
                     new ScoreBannerTeam { Name = m_oTeam2Name, Score = m_oTeam2ScoreFormatted, LogoFile = m_oTeam2LogoFile });
-                m_oScoreBannerScreen.FormClosed += (sender, e) => m_oScoreBannerScreen = null;
+                m_oScoreBannerScreen.FormClosed += m_oScoreBannerScreen_FormClosed;
                 m_oScoreBannerScreen.Show();
             }
             else if (!m_oOptions.ShowScoreBanner.Value && m_oScoreBannerScreen != null)

@@ -63,13 +63,15 @@ namespace Basketball_Scoreboard_Premier
         private StringContainer m_oTeam1TolFormatted = new StringContainer();
         private StringContainer m_oTeam2TolFormatted = new StringContainer();
         private StringContainer m_oPeriodFormatted = new StringContainer();
+        ///<summary>The text each score, fouls and timeouts number is shown by.</summary>
+        private readonly System.Collections.Generic.Dictionary<INumberSource, StringContainer> m_oNumbersFormatted = new System.Collections.Generic.Dictionary<INumberSource, StringContainer>();
         private NumberContainer.ExternalController m_oTeam1TolController;
         private NumberContainer.ExternalController m_oTeam2TolController;
         private NumberContainer.ExternalController m_oPeriodController;
         /// <summary>
         /// The mode the timeouts numbers are counted in now; the options may have moved on.
         /// </summary>
-        private ScoreboardOptions.TimeoutsDisplayModeEnum m_eTimeoutsDisplayMode;
+        private ScoreboardOptions.TimeoutsDisplayModeEnum m_lTimeoutsDisplayMode;
         /// <summary>
         /// The lengths the clocks were set up with, to follow a change of them before the clock is used
         /// </summary>
@@ -102,7 +104,7 @@ namespace Basketball_Scoreboard_Premier
         /// <summary>
         /// The source the main clock goes back to when a timeout ends
         /// </summary>
-        private MainClockSourceEnum m_eMainClockSourceBeforeTimeout = MainClockSourceEnum.PeriodTime;
+        private MainClockSourceEnum m_lMainClockSourceBeforeTimeout = MainClockSourceEnum.PeriodTime;
         private SourceGenericContainer<TimeoutTypeEnum> m_oTimeoutType = new SourceGenericContainer<TimeoutTypeEnum>(TimeoutTypeEnum.None);
         private SourceGenericContainer<bool> m_oCanStartMainClock = new SourceGenericContainer<bool>(false);
         private SourceGenericContainer<bool> m_oCanStopMainClock = new SourceGenericContainer<bool>(false);
@@ -150,13 +152,13 @@ namespace Basketball_Scoreboard_Premier
             m_oTeam1Tol = CreateNumber(0, m_oOptions.TimeoutsPerGame.Value, m_oTeam1TolFormatted);
             m_oTeam2Tol = CreateNumber(0, m_oOptions.TimeoutsPerGame.Value, m_oTeam2TolFormatted);
             m_oPeriod = new NumberContainer(1, m_oOptions.NumberOfRegularPeriodsInGame.Value + 1);
-            m_oPeriod.ValueChanged += (sender, e) => UpdatePeriodFormatted();
-            m_oTeam1Fouls.ValueChanged += (sender, e) => UpdateBonus();
-            m_oTeam2Fouls.ValueChanged += (sender, e) => UpdateBonus();
+            m_oPeriod.ValueChanged += m_oPeriod_ValueChanged;
+            m_oTeam1Fouls.ValueChanged += m_oTeamFouls_ValueChanged;
+            m_oTeam2Fouls.ValueChanged += m_oTeamFouls_ValueChanged;
             m_oTeam1TolController = new NumberContainer.ExternalController(m_oTeam1Tol);
             m_oTeam2TolController = new NumberContainer.ExternalController(m_oTeam2Tol);
             m_oPeriodController = new NumberContainer.ExternalController(m_oPeriod);
-            m_eTimeoutsDisplayMode = m_oOptions.TimeoutsDisplayMode.Value;
+            m_lTimeoutsDisplayMode = m_oOptions.TimeoutsDisplayMode.Value;
 
             m_oTeam1PlayerStatistics = new TeamPlayerStatistics(m_oOptions.Team1.Roster);
             m_oTeam2PlayerStatistics = new TeamPlayerStatistics(m_oOptions.Team2.Roster);
@@ -175,19 +177,19 @@ namespace Basketball_Scoreboard_Premier
             m_oShotClockTimeController = new Clock.ExternalController(m_oShotClock);
 
             m_oPeriodClock.RunningChanged += m_oPeriodClock_RunningChanged;
-            m_oPeriodClock.TimeChanged += (sender, NewTime) => { UpdatePeriodTimeFormatted(); UpdateCanStates(); };
+            m_oPeriodClock.TimeChanged += m_oPeriodClock_TimeChanged;
             m_oPeriodClock.LimitReached += m_oPeriodClock_LimitReached;
-            m_oTimeoutClock.TimeChanged += (sender, NewTime) => m_oTimeoutTimeFormatted.Data = FormatMinutesSeconds(NewTime, true);
+            m_oTimeoutClock.TimeChanged += m_oTimeoutClock_TimeChanged;
             m_oTimeoutClock.LimitReached += m_oTimeoutClock_LimitReached;
-            m_oShotClock.RunningChanged += (sender, NewRunning) => UpdateCanStates();
-            m_oShotClock.TimeChanged += (sender, NewTime) => { UpdateShotClockTimeFormatted(); UpdateCanStates(); };
+            m_oShotClock.RunningChanged += m_oShotClock_RunningChanged;
+            m_oShotClock.TimeChanged += m_oShotClock_TimeChanged;
             m_oShotClock.LimitReached += m_oShotClock_LimitReached;
-            m_oMainClockSource.DataChanged += (sender, NewData) => UpdateCanStates();
-            m_oTimeoutType.DataChanged += (sender, NewData) => UpdateCanStates();
+            m_oMainClockSource.DataChanged += m_oMainClockSource_DataChanged;
+            m_oTimeoutType.DataChanged += m_oTimeoutType_DataChanged;
 
             m_oTimeOfDayTimer = new System.Windows.Forms.Timer();
             m_oTimeOfDayTimer.Interval = 1000;
-            m_oTimeOfDayTimer.Tick += (sender, e) => UpdateTimeOfDay();
+            m_oTimeOfDayTimer.Tick += m_oTimeOfDayTimer_Tick;
             UpdateTimeOfDay();
             m_oTimeOfDayTimer.Start();
 
@@ -254,11 +256,11 @@ namespace Basketball_Scoreboard_Premier
             m_oTeam2Tol.MaxValue = lTimeoutsPerGame;
             // Switching between timeouts left and taken turns the numbers over, so each team keeps
             // its timeouts.
-            if (m_eTimeoutsDisplayMode != m_oOptions.TimeoutsDisplayMode.Value)
+            if (m_lTimeoutsDisplayMode != m_oOptions.TimeoutsDisplayMode.Value)
             {
                 m_oTeam1Tol.Value = lTimeoutsPerGame - m_oTeam1Tol.Value;
                 m_oTeam2Tol.Value = lTimeoutsPerGame - m_oTeam2Tol.Value;
-                m_eTimeoutsDisplayMode = m_oOptions.TimeoutsDisplayMode.Value;
+                m_lTimeoutsDisplayMode = m_oOptions.TimeoutsDisplayMode.Value;
             }
 
             m_oPeriod.MaxValue = m_oOptions.NumberOfRegularPeriodsInGame.Value + 1;
@@ -297,14 +299,25 @@ namespace Basketball_Scoreboard_Premier
             UpdateCanStates();
         }
 
-        // ---------- Scores, fouls, timeouts left, period ----------
+        #region Scores, fouls, timeouts left, period
 
         private NumberContainer CreateNumber(long MinValue, long MaxValue, StringContainer TheFormatted)
         {
             NumberContainer oNumber = new NumberContainer(MinValue, MaxValue);
-            oNumber.ValueChanged += (sender, e) => TheFormatted.Data = FormatNumber(sender);
+            m_oNumbersFormatted.Add(oNumber, TheFormatted);
+            oNumber.ValueChanged += Number_ValueChanged;
             TheFormatted.Data = FormatNumber(oNumber);
             return oNumber;
+        }
+
+        private void Number_ValueChanged(INumberSource sender, NumberContainer.ValueChangedEventArgs e)
+        {
+            m_oNumbersFormatted[sender].Data = FormatNumber(sender);
+        }
+
+        private void m_oPeriod_ValueChanged(INumberSource sender, NumberContainer.ValueChangedEventArgs e)
+        {
+            UpdatePeriodFormatted();
         }
 
         private static string FormatNumber(INumberSource TheNumber)
@@ -356,8 +369,9 @@ namespace Basketball_Scoreboard_Premier
             m_oTeam1Fouls.Value = 0;
             m_oTeam2Fouls.Value = 0;
         }
+        #endregion
 
-        // ---------- Bonus ----------
+        #region Bonus
 
         /// <summary>
         /// A team is in the bonus when the other team's fouls reach the threshold (0 = no bonus).
@@ -371,6 +385,11 @@ namespace Basketball_Scoreboard_Premier
             m_oTeam2DoubleBonus.Data = ReachesThreshold(m_oTeam1Fouls, m_oOptions.FoulsForDoubleBonus.Value);
         }
 
+        private void m_oTeamFouls_ValueChanged(INumberSource sender, NumberContainer.ValueChangedEventArgs e)
+        {
+            UpdateBonus();
+        }
+
         private static bool ReachesThreshold(NumberContainer TheFouls, long Threshold)
         {
             return Threshold > 0 && !TheFouls.IsEmpty && TheFouls.Value >= Threshold;
@@ -380,8 +399,9 @@ namespace Basketball_Scoreboard_Premier
         public ISourceGeneric<bool> Team1DoubleBonus { get { return m_oTeam1DoubleBonus; } }
         public ISourceGeneric<bool> Team2SingleBonus { get { return m_oTeam2SingleBonus; } }
         public ISourceGeneric<bool> Team2DoubleBonus { get { return m_oTeam2DoubleBonus; } }
+        #endregion
 
-        // ---------- Possession ----------
+        #region Possession
 
         public ISourceGeneric<Possession.PossessionEnum> GamePossession { get { return m_oGamePossession; } }
 
@@ -389,8 +409,9 @@ namespace Basketball_Scoreboard_Premier
         {
             m_oGamePossession.Data = NewPossession;
         }
+        #endregion
 
-        // ---------- Period clock ----------
+        #region Period clock
 
         public ClockReadOnly PeriodTime { get { return m_oPeriodTime; } }
         public Clock.ExternalController PeriodTimeController { get { return m_oPeriodTimeController; } }
@@ -430,6 +451,12 @@ namespace Basketball_Scoreboard_Premier
         /// <summary>
         /// With the option on, the shot clock runs and stops with the period clock.
         /// </summary>
+        private void m_oPeriodClock_TimeChanged(IClockSource sender, TimeSpan NewTime)
+        {
+            UpdatePeriodTimeFormatted();
+            UpdateCanStates();
+        }
+
         private void m_oPeriodClock_RunningChanged(IClockSource sender, bool NewRunning)
         {
             if (m_oOptions.UseShotClock.Value && m_oOptions.StartShotClockWhenPeriodClockStarts.Value)
@@ -451,8 +478,9 @@ namespace Basketball_Scoreboard_Premier
             m_oShotClock.Stop();
             PlaySound(m_oOptions.SoundEndOfPeriod);
         }
+        #endregion
 
-        // ---------- Timeouts ----------
+        #region Timeouts
 
         public ClockReadOnly TimeoutTime { get { return m_oTimeoutTime; } }
         public IStringSource TimeoutTimeFormatted { get { return m_oTimeoutTimeFormatted; } }
@@ -487,7 +515,7 @@ namespace Basketball_Scoreboard_Premier
             m_oShotClock.Stop();
             if (m_oTimeoutType.Data == TimeoutTypeEnum.None)
             {
-                m_eMainClockSourceBeforeTimeout = m_oMainClockSource.Data;
+                m_lMainClockSourceBeforeTimeout = m_oMainClockSource.Data;
             }
             m_oTimeoutClock.Stop();
             m_oTimeoutClock.Time = TheLength;
@@ -500,7 +528,12 @@ namespace Basketball_Scoreboard_Premier
         {
             m_oTimeoutClock.Stop();
             m_oTimeoutType.Data = TimeoutTypeEnum.None;
-            m_oMainClockSource.Data = m_eMainClockSourceBeforeTimeout;
+            m_oMainClockSource.Data = m_lMainClockSourceBeforeTimeout;
+        }
+
+        private void m_oTimeoutClock_TimeChanged(IClockSource sender, TimeSpan NewTime)
+        {
+            m_oTimeoutTimeFormatted.Data = FormatMinutesSeconds(NewTime, true);
         }
 
         private void m_oTimeoutClock_LimitReached(IClockSource sender)
@@ -508,11 +541,17 @@ namespace Basketball_Scoreboard_Premier
             PlaySound(m_oOptions.SoundEndOfTimeout);
             EndTimeout();
         }
+        #endregion
 
-        // ---------- Time of day and the main clock source ----------
+        #region Time of day and the main clock source
 
         public IStringSource TimeOfDay { get { return m_oTimeOfDay; } }
         public ISourceGeneric<MainClockSourceEnum> MainClockSource { get { return m_oMainClockSource; } }
+
+        private void m_oTimeOfDayTimer_Tick(object sender, EventArgs e)
+        {
+            UpdateTimeOfDay();
+        }
 
         private void UpdateTimeOfDay()
         {
@@ -534,8 +573,9 @@ namespace Basketball_Scoreboard_Premier
                 m_oMainClockSource.Data = MainClockSourceEnum.TimeOfDay;
             }
         }
+        #endregion
 
-        // ---------- Shot clock ----------
+        #region Shot clock
 
         public ClockReadOnly ShotClockTime { get { return m_oShotClockTime; } }
         public Clock.ExternalController ShotClockTimeController { get { return m_oShotClockTimeController; } }
@@ -577,6 +617,17 @@ namespace Basketball_Scoreboard_Premier
             }
         }
 
+        private void m_oShotClock_RunningChanged(IClockSource sender, bool NewRunning)
+        {
+            UpdateCanStates();
+        }
+
+        private void m_oShotClock_TimeChanged(IClockSource sender, TimeSpan NewTime)
+        {
+            UpdateShotClockTimeFormatted();
+            UpdateCanStates();
+        }
+
         private void m_oShotClock_LimitReached(IClockSource sender)
         {
             PlaySound(m_oOptions.SoundShotClockExpiration);
@@ -585,8 +636,9 @@ namespace Basketball_Scoreboard_Premier
                 m_oPeriodClock.Stop();
             }
         }
+        #endregion
 
-        // ---------- What the operator can do now ----------
+        #region What the operator can do now
 
         public ISourceGeneric<bool> CanStartMainClock { get { return m_oCanStartMainClock; } }
         public ISourceGeneric<bool> CanStopMainClock { get { return m_oCanStopMainClock; } }
@@ -596,6 +648,16 @@ namespace Basketball_Scoreboard_Premier
         public ISourceGeneric<bool> CanStopShotClock { get { return m_oCanStopShotClock; } }
         public ISourceGeneric<bool> CanResetShotClock { get { return m_oCanResetShotClock; } }
         public ISourceGeneric<bool> CanShowScoreboard { get { return m_oCanShowScoreboard; } }
+
+        private void m_oMainClockSource_DataChanged(ISourceGeneric<MainClockSourceEnum> sender, MainClockSourceEnum NewData)
+        {
+            UpdateCanStates();
+        }
+
+        private void m_oTimeoutType_DataChanged(ISourceGeneric<TimeoutTypeEnum> sender, TimeoutTypeEnum NewData)
+        {
+            UpdateCanStates();
+        }
 
         /// <summary>
         /// The main clock buttons act on the period time only while the main clock shows it.
@@ -614,8 +676,9 @@ namespace Basketball_Scoreboard_Premier
             m_oCanStopShotClock.Data = bUseShotClock && m_oShotClock.Running;
             m_oCanResetShotClock.Data = bUseShotClock;
         }
+        #endregion
 
-        // ---------- Buzzer and sounds ----------
+        #region Buzzer and sounds
 
         /// <summary>
         /// The buzzer sounds, over and over, until SoundBuzzerStop.
@@ -669,8 +732,9 @@ namespace Basketball_Scoreboard_Premier
             if (string.IsNullOrEmpty(TheSound.Value)) return null;
             return new System.Media.SoundPlayer(TheSound.Value);
         }
+        #endregion
 
-        // ---------- Game ----------
+        #region Game
 
         /// <summary>
         /// Everything back to the start of a game: no score or fouls, all timeouts, period 1,
@@ -687,7 +751,7 @@ namespace Basketball_Scoreboard_Premier
             m_oTeam1Score.Value = 0;
             m_oTeam2Score.Value = 0;
             ResetTeamFouls();
-            long lTimeouts = m_eTimeoutsDisplayMode == ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft ? m_oOptions.TimeoutsPerGame.Value : 0;
+            long lTimeouts = m_lTimeoutsDisplayMode == ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft ? m_oOptions.TimeoutsPerGame.Value : 0;
             m_oTeam1Tol.Value = lTimeouts;
             m_oTeam2Tol.Value = lTimeouts;
             m_oPeriod.Value = 1;
@@ -700,8 +764,9 @@ namespace Basketball_Scoreboard_Premier
             m_oTeam1PlayerStatistics.Clear();
             m_oTeam2PlayerStatistics.Clear();
         }
+        #endregion
 
-        // ---------- Other ----------
+        #region Other
 
         public ISourceGeneric<string> CreatedBy { get { return m_oCreatedBy; } }
 
@@ -713,5 +778,7 @@ namespace Basketball_Scoreboard_Premier
             m_oWeakReferences.RemoveAll(oReference => !oReference.IsAlive);
             m_oWeakReferences.Add(new WeakReference(TheObject));
         }
+
+        #endregion
     }
 }
