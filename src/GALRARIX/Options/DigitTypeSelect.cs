@@ -17,7 +17,7 @@ namespace GALRARIX.Options
         private Label m_oSample = new Label();
         private long m_lBoxWidth = 120;
         private long m_lDigitSize = 45;
-        private LEDTypeEnum m_eSetting = LEDTypeEnum.Segments;
+        private LEDTypeEnum m_lSetting = LEDTypeEnum.Segments;
 
         public DigitTypeSelect()
         {
@@ -47,13 +47,13 @@ namespace GALRARIX.Options
                 m_oBox.Items.Clear();
                 foreach (LEDTypeEnum eType in value)
                     m_oBox.Items.Add(eType);
-                m_oBox.SelectedItem = m_eSetting;
+                m_oBox.SelectedItem = m_lSetting;
             }
         }
 
         public LEDTypeEnum DigitTypeSetting
         {
-            get { return m_eSetting; }
+            get { return m_lSetting; }
             set { m_oBox.SelectedItem = value; SetSetting(value); }
         }
 
@@ -65,15 +65,15 @@ namespace GALRARIX.Options
 
         private void SetSetting(LEDTypeEnum eSetting)
         {
-            if (m_eSetting == eSetting) return;
-            m_eSetting = eSetting;
+            if (m_lSetting == eSetting) return;
+            m_lSetting = eSetting;
             ShowSample();
             DigitTypeSettingChanged?.Invoke(this, eSetting);
         }
 
         private void ShowSample()
         {
-            bool bThick = m_eSetting.ToString().Contains("Thick");
+            bool bThick = m_lSetting.ToString().Contains("Thick");
             m_oSample.Font = new Font(FontFamily.GenericMonospace, Math.Max(6, m_lDigitSize / 2f), bThick ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
             PerformLayout();
         }

@@ -15,7 +15,7 @@ namespace GALRARIX.Options
         private Label m_oLabel = new Label();
         private TextBox m_oBox = new TextBox();
         private Button m_oRemove = new Button();
-        private Keys m_eKeyCode = Keys.None;
+        private Keys m_lKeyCode = Keys.None;
         private long m_lLabelWidth = 90;
         private long m_lBoxWidth = 100;
         private Color m_oBackColorActive = Color.Yellow;
@@ -50,11 +50,11 @@ namespace GALRARIX.Options
 
         public Keys KeyCode
         {
-            get { return m_eKeyCode; }
+            get { return m_lKeyCode; }
             set
             {
-                if (m_eKeyCode == value) return;
-                m_eKeyCode = value;
+                if (m_lKeyCode == value) return;
+                m_lKeyCode = value;
                 ShowKey();
                 KeyCodeChanged?.Invoke(this, value);
             }
@@ -71,7 +71,7 @@ namespace GALRARIX.Options
 
         private void ShowKey()
         {
-            m_oBox.Text = m_eKeyCode == Keys.None ? "" : new KeysConverter().ConvertToString(m_eKeyCode);
+            m_oBox.Text = m_lKeyCode == Keys.None ? "" : new KeysConverter().ConvertToString(m_lKeyCode);
         }
 
         protected override void OnLayout(LayoutEventArgs e)

@@ -20,7 +20,7 @@ namespace GALRARIX.PossessionComponents
         public event UpdateDisplayEventHandler UpdateDisplay;
         public delegate void UpdateDisplayEventHandler(PossessionHandler sender, Possession.PossessionEnum NewValue);
 
-        private Possession.PossessionEnum m_eValue;
+        private Possession.PossessionEnum m_lValue;
 
         private ISourceGeneric<Possession.PossessionEnum> _m_oSource;
         private ISourceGeneric<Possession.PossessionEnum> m_oSource
@@ -47,7 +47,7 @@ namespace GALRARIX.PossessionComponents
 
         public PossessionHandler()
         {
-            m_eValue = Possession.PossessionEnum.None;
+            m_lValue = Possession.PossessionEnum.None;
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace GALRARIX.PossessionComponents
         {
             get
             {
-                return m_eValue;
+                return m_lValue;
             }
         }
 
@@ -85,7 +85,7 @@ namespace GALRARIX.PossessionComponents
         /// </summary>
         public void ToggleValue(Possession.PossessionEnum TheTeam)
         {
-            if (m_eValue == TheTeam)
+            if (m_lValue == TheTeam)
             {
                 UpdateValue(Possession.PossessionEnum.None);
             }
@@ -110,7 +110,7 @@ namespace GALRARIX.PossessionComponents
 
         private void OnUpdateDisplay(Possession.PossessionEnum NewValue)
         {
-            m_eValue = NewValue;
+            m_lValue = NewValue;
             if (UpdateDisplay != null) UpdateDisplay(this, NewValue);
         }
 

@@ -21,7 +21,7 @@ namespace GALRARIX.ScoreBanner
         private ScoreBannerOption m_oOptions;
         private ColorSelect[] m_oSelects = new ColorSelect[] { new ColorSelect(), new ColorSelect(), new ColorSelect(), new ColorSelect() };
         private OptionBinding<Color>[] m_oBindings = new OptionBinding<Color>[0];
-        private MainLayoutEnum m_eMainLayout = MainLayoutEnum.FourColumns;
+        private MainLayoutEnum m_lMainLayout = MainLayoutEnum.FourColumns;
 
         public ColorSettings()
         {
@@ -58,10 +58,10 @@ namespace GALRARIX.ScoreBanner
 
         public MainLayoutEnum MainLayout
         {
-            get { return m_eMainLayout; }
+            get { return m_lMainLayout; }
             set
             {
-                m_eMainLayout = value;
+                m_lMainLayout = value;
                 LayoutSelects();
             }
         }

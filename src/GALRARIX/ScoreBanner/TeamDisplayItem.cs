@@ -4,12 +4,12 @@ namespace GALRARIX.ScoreBanner
     public class TeamDisplayItem
     {
         private string m_sDisplayText;
-        private ScoreBannerOption.TeamItemsEnum m_eTeamItem;
+        private ScoreBannerOption.TeamItemsEnum m_lTeamItem;
 
         public TeamDisplayItem(string DisplayText, ScoreBannerOption.TeamItemsEnum TeamItem)
         {
             m_sDisplayText = DisplayText;
-            m_eTeamItem = TeamItem;
+            m_lTeamItem = TeamItem;
         }
 
         public string DisplayText
@@ -19,7 +19,7 @@ namespace GALRARIX.ScoreBanner
 
         public ScoreBannerOption.TeamItemsEnum TeamItem
         {
-            get { return m_eTeamItem; }
+            get { return m_lTeamItem; }
         }
 
         public int SortOrder { get; set; }

@@ -19,7 +19,7 @@ namespace GALRARIX.TimeComponents
         /// </summary>
         private const int TICK_INTERVAL_MS = 50;
 
-        private TimeKeeper.CountDirectionEnum m_eCountDirection;
+        private TimeKeeper.CountDirectionEnum m_lCountDirection;
         private TimeSpan m_tsLimit;
         /// <summary>
         /// The time when the clock was last set or started
@@ -49,7 +49,7 @@ namespace GALRARIX.TimeComponents
         /// </summary>
         public Clock(TimeKeeper.CountDirectionEnum CountDirection)
         {
-            m_eCountDirection = CountDirection;
+            m_lCountDirection = CountDirection;
             m_tsLimit = DefaultLimit(CountDirection);
             m_tsStartTime = TimeSpan.Zero;
             m_oStopwatch = new Stopwatch();
@@ -61,14 +61,14 @@ namespace GALRARIX.TimeComponents
         {
             get
             {
-                return m_eCountDirection;
+                return m_lCountDirection;
             }
             set
             {
                 // The time reached so far is kept and counting goes on from it the new way; the
                 // limit goes back to the default for that way, as the old one no longer fits.
                 Rebase();
-                m_eCountDirection = value;
+                m_lCountDirection = value;
                 m_tsLimit = DefaultLimit(value);
                 CheckLimit();
             }
@@ -107,7 +107,7 @@ namespace GALRARIX.TimeComponents
         {
             get
             {
-                if (m_eCountDirection == TimeKeeper.CountDirectionEnum.Down)
+                if (m_lCountDirection == TimeKeeper.CountDirectionEnum.Down)
                 {
                     return PushIntoLimit(m_tsStartTime - m_oStopwatch.Elapsed);
                 }
@@ -184,7 +184,7 @@ namespace GALRARIX.TimeComponents
 
         private TimeSpan PushIntoLimit(TimeSpan TheTime)
         {
-            if (m_eCountDirection == TimeKeeper.CountDirectionEnum.Down)
+            if (m_lCountDirection == TimeKeeper.CountDirectionEnum.Down)
             {
                 return TheTime < m_tsLimit ? m_tsLimit : TheTime;
             }
@@ -193,7 +193,7 @@ namespace GALRARIX.TimeComponents
 
         private bool IsAtLimit(TimeSpan TheTime)
         {
-            if (m_eCountDirection == TimeKeeper.CountDirectionEnum.Down)
+            if (m_lCountDirection == TimeKeeper.CountDirectionEnum.Down)
             {
                 return TheTime <= m_tsLimit;
             }
