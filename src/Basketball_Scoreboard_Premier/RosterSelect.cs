@@ -12,13 +12,16 @@ internal class RosterSelect : UserControl
     private Button m_oEdit = new Button();
     private Roster m_oRoster;
     private int m_iMaxPlayersOnCourt = 0;
+    private Roster m_oCopy;
+    private DataGridView m_oGrid;
+    private Label m_oNote;
 
     public RosterSelect()
     {
         m_oEdit.AutoSize = true;
         m_oEdit.AutoSizeMode = AutoSizeMode.GrowAndShrink;
         m_oEdit.Location = new Point(0, 0);
-        m_oEdit.Click += (s, e) => EditRoster();
+        m_oEdit.Click += m_oEdit_Click;
         Controls.Add(m_oEdit);
         ShowCount();
     }
@@ -47,6 +50,11 @@ internal class RosterSelect : UserControl
             if (m_oRoster != null) m_oRoster.Players.ListChanged += Players_ListChanged;
             ShowCount();
         }
+    }
+
+    private void m_oEdit_Click(object sender, EventArgs e)
+    {
+        EditRoster();
     }
 
     private void Players_ListChanged(object sender, ListChangedEventArgs e)
@@ -92,15 +100,16 @@ internal class RosterSelect : UserControl
             oNote.SetBounds(8, 352, 344, 30);
             oNote.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             oNote.ForeColor = Color.Red;
-            ListChangedEventHandler oUpdateNote = (s, e) => oNote.Text = oCopy.Players.Count < m_iMaxPlayersOnCourt
-                ? "The game has " + m_iMaxPlayersOnCourt + " players on court: enter at least " + m_iMaxPlayersOnCourt + " players." : "";
-            oCopy.Players.ListChanged += oUpdateNote;
-            oUpdateNote(null, null);
+            m_oCopy = oCopy;
+            m_oGrid = oGrid;
+            m_oNote = oNote;
+            oCopy.Players.ListChanged += CopyPlayers_ListChanged;
+            CopyPlayers_ListChanged(null, null);
 
             Button oAdd = new Button { Text = "Add" };
             oAdd.SetBounds(8, 388, 75, 23);
             oAdd.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            oAdd.Click += (s, e) => { oCopy.Players.Add(new RosterPlayer()); oGrid.CurrentCell = oGrid.Rows[oGrid.Rows.Count - 1].Cells[0]; oGrid.BeginEdit(true); };
+            oAdd.Click += oAdd_Click;
             Button oOk = new Button { Text = "OK", DialogResult = DialogResult.OK };
             oOk.SetBounds(196, 388, 75, 23);
             Button oCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
@@ -116,5 +125,18 @@ internal class RosterSelect : UserControl
                 m_oRoster.CopyFrom(oCopy);
             }
         }
+    }
+
+    private void CopyPlayers_ListChanged(object sender, ListChangedEventArgs e)
+    {
+        m_oNote.Text = m_oCopy.Players.Count < m_iMaxPlayersOnCourt
+            ? "The game has " + m_iMaxPlayersOnCourt + " players on court: enter at least " + m_iMaxPlayersOnCourt + " players." : "";
+    }
+
+    private void oAdd_Click(object sender, EventArgs e)
+    {
+        m_oCopy.Players.Add(new RosterPlayer());
+        m_oGrid.CurrentCell = m_oGrid.Rows[m_oGrid.Rows.Count - 1].Cells[0];
+        m_oGrid.BeginEdit(true);
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,17 +26,27 @@ namespace NoticeLog
             m_oLevel.DropDownStyle = ComboBoxStyle.DropDownList;
             m_oLevel.Items.AddRange(new object[] { "Errors", "Errors and warnings" });
             m_oLevel.SetBounds(55, 0, 130, 21);
-            m_oLevel.SelectedIndexChanged += (s, e) => { if (!m_bLoading && m_oOptions != null) m_oOptions.LogLevel.Value = (NoticeLoggerOption.LogLevelEnum)m_oLevel.SelectedIndex; };
+            m_oLevel.SelectedIndexChanged += m_oLevel_SelectedIndexChanged;
             m_oToFile.Text = "Log notices to file";
             m_oToFile.AutoSize = true;
             m_oToFile.Location = new Point(200, 2);
-            m_oToFile.CheckedChanged += (s, e) => { if (!m_bLoading && m_oOptions != null) m_oOptions.LogNoticesToFile.Value = m_oToFile.Checked; };
+            m_oToFile.CheckedChanged += m_oToFile_CheckedChanged;
             m_oNotices.Multiline = true;
             m_oNotices.ReadOnly = true;
             m_oNotices.ScrollBars = ScrollBars.Vertical;
             m_oNotices.Location = new Point(0, 26);
             m_oNotices.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Controls.AddRange(new Control[] { m_oLevelLabel, m_oLevel, m_oToFile, m_oNotices });
+        }
+
+        private void m_oLevel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!m_bLoading && m_oOptions != null) m_oOptions.LogLevel.Value = (NoticeLoggerOption.LogLevelEnum)m_oLevel.SelectedIndex;
+        }
+
+        private void m_oToFile_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!m_bLoading && m_oOptions != null) m_oOptions.LogNoticesToFile.Value = m_oToFile.Checked;
         }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -12,6 +12,9 @@ namespace GALRARIX.Common
     /// that implements ISkipChildControls (it looks after its own).</summary>
     public static class CommonFunctions
     {
+        ///<summary>The picture PrintControl is printing, drawn by oDocument_PrintPage.</summary>
+        private static Bitmap m_oPrintPicture;
+
         ///<summary>Sets PropertyName to Value on every control of ControlType (or derived from it) under Container.</summary>
         public static void SetProperty(ref Control Container, ref Type ControlType, ref string PropertyName, ref object Value, ref Collection ExcludedControls)
         {
@@ -97,14 +100,8 @@ namespace GALRARIX.Common
             {
                 TheControl.DrawToBitmap(oPicture, new Rectangle(Point.Empty, oPicture.Size));
                 oDocument.DocumentName = TheControl.Text;
-                oDocument.PrintPage += (sender, e) =>
-                {
-                    Rectangle oPage = e.MarginBounds;
-                    // The picture is in screen pixels and the page in hundredths of an inch.
-                    float fScale = Math.Min(1f, Math.Min(oPage.Width / (oPicture.Width * 100f / 96f), oPage.Height / (oPicture.Height * 100f / 96f)));
-                    e.Graphics.DrawImage(oPicture, oPage.Left, oPage.Top, oPicture.Width * 100f / 96f * fScale, oPicture.Height * 100f / 96f * fScale);
-                    e.HasMorePages = false;
-                };
+                m_oPrintPicture = oPicture;
+                oDocument.PrintPage += oDocument_PrintPage;
                 if (PromptForPrinter)
                 {
                     using (PrintDialog oDialog = new PrintDialog())
@@ -119,6 +116,16 @@ namespace GALRARIX.Common
                 }
                 oDocument.Print();
             }
+        }
+
+        private static void oDocument_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Bitmap oPicture = m_oPrintPicture;
+            Rectangle oPage = e.MarginBounds;
+            // The picture is in screen pixels and the page in hundredths of an inch.
+            float fScale = Math.Min(1f, Math.Min(oPage.Width / (oPicture.Width * 100f / 96f), oPage.Height / (oPicture.Height * 100f / 96f)));
+            e.Graphics.DrawImage(oPicture, oPage.Left, oPage.Top, oPicture.Width * 100f / 96f * fScale, oPicture.Height * 100f / 96f * fScale);
+            e.HasMorePages = false;
         }
 
         ///<summary>Every control under Container, parents before their children; excluded controls and what they hold are left out, and the

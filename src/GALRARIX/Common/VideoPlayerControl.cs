@@ -34,7 +34,7 @@ namespace GALRARIX.Common
             lnkConfigure.Text = "Configure...";
             lnkConfigure.AutoSize = true;
             lnkConfigure.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            lnkConfigure.LinkClicked += (s, e) => ConfigureClicked?.Invoke(this, EventArgs.Empty);
+            lnkConfigure.LinkClicked += lnkConfigure_LinkClicked;
             Controls.AddRange(new Control[] { lblVideos, lstVideos, btnPlay, lnkConfigure });
             UpdateVideoQueues();
         }
@@ -109,6 +109,11 @@ namespace GALRARIX.Common
             {
                 MessageBox.Show(FindForm(), "Show the scoreboard to play the videos on it.", "Videos", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+        }
+
+        private void lnkConfigure_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ConfigureClicked?.Invoke(this, EventArgs.Empty);
         }
 
         private void m_oVideoPlayerController_PlaybackStarted(VideoPlayer.ExternalController sender)

@@ -30,15 +30,15 @@ namespace GALRARIX.HttpRemote2
             m_oAddressLabel.Text = "Address (empty: all of this computer's):";
             m_oAddressLabel.SetBounds(0, 3, 220, 18);
             m_oAddress.SetBounds(222, 0, 120, 20);
-            m_oAddress.TextChanged += (s, e) => { if (!m_bLoading && m_oOptions != null && IsAddress(m_oAddress.Text)) m_oOptions.Address.Value = m_oAddress.Text.Trim(); };
+            m_oAddress.TextChanged += m_oAddress_TextChanged;
             m_oPortLabel.Text = "Port:";
             m_oPortLabel.SetBounds(0, 29, 220, 18);
             m_oPort.Minimum = 1;
             m_oPort.Maximum = 65535;
             m_oPort.SetBounds(222, 26, 70, 20);
-            m_oPort.ValueChanged += (s, e) => { if (!m_bLoading && m_oOptions != null) m_oOptions.Port.Value = (int)m_oPort.Value; };
+            m_oPort.ValueChanged += m_oPort_ValueChanged;
             m_oStartStop.SetBounds(0, 54, 120, 25);
-            m_oStartStop.Click += (s, e) => StartStopClicked?.Invoke(this);
+            m_oStartStop.Click += m_oStartStop_Click;
             m_oState.SetBounds(126, 59, 320, 18);
             Controls.AddRange(new Control[] { m_oAddressLabel, m_oAddress, m_oPortLabel, m_oPort, m_oStartStop, m_oState });
             ShowState();
@@ -68,6 +68,21 @@ namespace GALRARIX.HttpRemote2
                 m_oPort.Value = Math.Max(m_oPort.Minimum, Math.Min(m_oPort.Maximum, m_oOptions.Port.Value));
                 m_bLoading = false;
             }
+        }
+
+        private void m_oAddress_TextChanged(object sender, EventArgs e)
+        {
+            if (!m_bLoading && m_oOptions != null && IsAddress(m_oAddress.Text)) m_oOptions.Address.Value = m_oAddress.Text.Trim();
+        }
+
+        private void m_oPort_ValueChanged(object sender, EventArgs e)
+        {
+            if (!m_bLoading && m_oOptions != null) m_oOptions.Port.Value = (int)m_oPort.Value;
+        }
+
+        private void m_oStartStop_Click(object sender, EventArgs e)
+        {
+            StartStopClicked?.Invoke(this);
         }
 
         private void ShowState()
@@ -105,11 +120,7 @@ namespace GALRARIX.HttpRemote2
             m_oOptions = TheOptions;
             m_oSelect.StartStopClicked += m_oSelect_StartStopClicked;
             m_oServer.RunningChanged += m_oServer_RunningChanged;
-            m_oSelect.Disposed += (s, e) =>
-            {
-                m_oSelect.StartStopClicked -= m_oSelect_StartStopClicked;
-                m_oServer.RunningChanged -= m_oServer_RunningChanged;
-            };
+            m_oSelect.Disposed += m_oSelect_Disposed;
             LoadOptionsToSelect();
         }
 
@@ -141,6 +152,12 @@ namespace GALRARIX.HttpRemote2
                 m_oServer.Stop();
             }
             m_oOptions.Enabled.Value = m_oServer.Running;
+        }
+
+        private void m_oSelect_Disposed(object sender, EventArgs e)
+        {
+            m_oSelect.StartStopClicked -= m_oSelect_StartStopClicked;
+            m_oServer.RunningChanged -= m_oServer_RunningChanged;
         }
 
         private void m_oServer_RunningChanged(HttpRemoteServer sender, bool NewRunning)

@@ -74,8 +74,13 @@ namespace GALRARIX.NetworkScoreboard
             m_oScreenSetupLink.Text = "The computer's screens...";
             m_oScreenSetupLink.AutoSize = true;
             m_oScreenSetupLink.Visible = false;
-            m_oScreenSetupLink.LinkClicked += (s, e) => MessageBox.Show(this, DescribeScreens(), "Screens", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            m_oScreenSetupLink.LinkClicked += m_oScreenSetupLink_LinkClicked;
             Controls.Add(m_oScreenSetupLink);
+        }
+
+        private void m_oScreenSetupLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MessageBox.Show(this, DescribeScreens(), "Screens", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         ///<summary>Shows a link that lists the computer's screens with their bounds, to help choose coordinates.</summary>
@@ -139,21 +144,26 @@ namespace GALRARIX.NetworkScoreboard
                 oRow.TypeGroup = oGroup;
                 oRow.Enabled.Text = oGroup.DisplayText;
                 oRow.Enabled.SetBounds(0, y, 190, 22);
-                oRow.Enabled.CheckedChanged += (s, e) => Enabled_CheckedChanged(oRow);
+                // Each of the row's controls keeps the row in its Tag, for the handlers.
+                oRow.Enabled.Tag = oRow;
+                oRow.Enabled.CheckedChanged += Enabled_CheckedChanged;
                 oRow.PositionUsingCoordinates.Text = "At:";
                 oRow.PositionUsingCoordinates.SetBounds(192, y, 44, 22);
-                oRow.PositionUsingCoordinates.CheckedChanged += (s, e) => PositionUsingCoordinates_CheckedChanged(oRow);
+                oRow.PositionUsingCoordinates.Tag = oRow;
+                oRow.PositionUsingCoordinates.CheckedChanged += PositionUsingCoordinates_CheckedChanged;
                 for (int i = 0; i < 4; i++)
                 {
                     NumericUpDown oBox = oRow.Bounds[i];
                     oBox.Minimum = i < 2 ? -30000 : 1;
                     oBox.Maximum = 30000;
                     oBox.SetBounds(238 + i * 62, y, 58, 22);
-                    oBox.ValueChanged += (s, e) => Bounds_ValueChanged(oRow);
+                    oBox.Tag = oRow;
+                    oBox.ValueChanged += Bounds_ValueChanged;
                 }
                 oRow.Wizard.Text = "Size/Position...";
                 oRow.Wizard.SetBounds(490, y - 1, 100, 24);
-                oRow.Wizard.Click += (s, e) => ShowSizePositionWizard(oRow);
+                oRow.Wizard.Tag = oRow;
+                oRow.Wizard.Click += Wizard_Click;
                 Controls.Add(oRow.Enabled);
                 Controls.Add(oRow.PositionUsingCoordinates);
                 Controls.AddRange(oRow.Bounds);
@@ -191,44 +201,52 @@ namespace GALRARIX.NetworkScoreboard
             TheRow.Wizard.Enabled = TheRow.Enabled.Checked && TheRow.PositionUsingCoordinates.Checked;
         }
 
-        private void Enabled_CheckedChanged(ScreenRow TheRow)
+        private void Enabled_CheckedChanged(object sender, EventArgs e)
         {
             if (m_bLoading || m_oOptions == null) return;
+            ScreenRow oRow = (ScreenRow)((Control)sender).Tag;
             bool bCancel = false;
-            ProfileScreenTypeGroupEnabledChanging?.Invoke(this, TheRow.TypeGroup, TheRow.Enabled.Checked, ref bCancel);
+            ProfileScreenTypeGroupEnabledChanging?.Invoke(this, oRow.TypeGroup, oRow.Enabled.Checked, ref bCancel);
             if (bCancel)
             {
                 LoadOptions();
                 return;
             }
-            m_oOptions.GetScreen(TheRow.TypeGroup).Enabled.Value = TheRow.Enabled.Checked;
-            UpdateRowEnabled(TheRow);
-            OnProfileScreenChanged(TheRow.Enabled.Checked ? ProfileScreenChangeTypeEnum.Add : ProfileScreenChangeTypeEnum.Remove, TheRow);
+            m_oOptions.GetScreen(oRow.TypeGroup).Enabled.Value = oRow.Enabled.Checked;
+            UpdateRowEnabled(oRow);
+            OnProfileScreenChanged(oRow.Enabled.Checked ? ProfileScreenChangeTypeEnum.Add : ProfileScreenChangeTypeEnum.Remove, oRow);
         }
 
-        private void PositionUsingCoordinates_CheckedChanged(ScreenRow TheRow)
+        private void PositionUsingCoordinates_CheckedChanged(object sender, EventArgs e)
         {
             if (m_bLoading || m_oOptions == null) return;
-            if (TheRow.PositionUsingCoordinates.Checked)
+            ScreenRow oRow = (ScreenRow)((Control)sender).Tag;
+            if (oRow.PositionUsingCoordinates.Checked)
             {
-                PositionUsingCoordinatesSelectingEventArgs e = new PositionUsingCoordinatesSelectingEventArgs(TheRow.TypeGroup);
-                PositionUsingCoordinatesSelecting?.Invoke(this, e);
-                if (e.Cancel)
+                PositionUsingCoordinatesSelectingEventArgs oArgs = new PositionUsingCoordinatesSelectingEventArgs(oRow.TypeGroup);
+                PositionUsingCoordinatesSelecting?.Invoke(this, oArgs);
+                if (oArgs.Cancel)
                 {
                     LoadOptions();
                     return;
                 }
             }
-            m_oOptions.GetScreen(TheRow.TypeGroup).PositionUsingCoordinates.Value = TheRow.PositionUsingCoordinates.Checked;
-            UpdateRowEnabled(TheRow);
-            OnProfileScreenChanged(ProfileScreenChangeTypeEnum.Edit, TheRow);
+            m_oOptions.GetScreen(oRow.TypeGroup).PositionUsingCoordinates.Value = oRow.PositionUsingCoordinates.Checked;
+            UpdateRowEnabled(oRow);
+            OnProfileScreenChanged(ProfileScreenChangeTypeEnum.Edit, oRow);
         }
 
-        private void Bounds_ValueChanged(ScreenRow TheRow)
+        private void Bounds_ValueChanged(object sender, EventArgs e)
         {
             if (m_bLoading || m_oOptions == null) return;
-            m_oOptions.GetScreen(TheRow.TypeGroup).Bounds = new Rectangle((int)TheRow.Bounds[0].Value, (int)TheRow.Bounds[1].Value, (int)TheRow.Bounds[2].Value, (int)TheRow.Bounds[3].Value);
-            OnProfileScreenChanged(ProfileScreenChangeTypeEnum.Edit, TheRow);
+            ScreenRow oRow = (ScreenRow)((Control)sender).Tag;
+            m_oOptions.GetScreen(oRow.TypeGroup).Bounds = new Rectangle((int)oRow.Bounds[0].Value, (int)oRow.Bounds[1].Value, (int)oRow.Bounds[2].Value, (int)oRow.Bounds[3].Value);
+            OnProfileScreenChanged(ProfileScreenChangeTypeEnum.Edit, oRow);
+        }
+
+        private void Wizard_Click(object sender, EventArgs e)
+        {
+            ShowSizePositionWizard((ScreenRow)((Control)sender).Tag);
         }
 
         private void OnProfileScreenChanged(ProfileScreenChangeTypeEnum TheChangeType, ScreenRow TheRow)

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GALRARIX.Timing;
@@ -22,7 +23,7 @@ namespace GALRARIX.Options
             m_oBox.DropDownStyle = ComboBoxStyle.DropDownList;
             m_oBox.Items.AddRange(new object[] { TimeKeeper.CountDirectionEnum.Down, TimeKeeper.CountDirectionEnum.Up });
             m_oBox.SelectedIndex = 0;
-            m_oBox.SelectedIndexChanged += (s, e) => ClockDirectionSettingChanged?.Invoke(this, ClockDirectionSetting);
+            m_oBox.SelectedIndexChanged += m_oBox_SelectedIndexChanged;
             Controls.AddRange(new Control[] { m_oLabel, m_oBox });
         }
 
@@ -34,6 +35,11 @@ namespace GALRARIX.Options
         {
             get { return (TimeKeeper.CountDirectionEnum)m_oBox.SelectedItem; }
             set { m_oBox.SelectedItem = value; }
+        }
+
+        private void m_oBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ClockDirectionSettingChanged?.Invoke(this, ClockDirectionSetting);
         }
 
         protected override void OnLayout(LayoutEventArgs e)

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -19,9 +20,9 @@ namespace GALRARIX.Options
             m_oLabel.AutoSize = false;
             m_oLabel.TextAlign = ContentAlignment.BottomLeft;
             m_oSwatch.BorderStyle = BorderStyle.FixedSingle;
-            m_oSwatch.Click += (s, e) => ChooseColor();
+            m_oSwatch.Click += m_oSwatch_Click;
             m_oChange.Text = "Change";
-            m_oChange.Click += (s, e) => ChooseColor();
+            m_oChange.Click += m_oChange_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oSwatch, m_oChange });
         }
 
@@ -38,6 +39,16 @@ namespace GALRARIX.Options
                 m_oSwatch.BackColor = value.IsEmpty ? SystemColors.Control : value;
                 SelectedColorChanged?.Invoke(this, value);
             }
+        }
+
+        private void m_oSwatch_Click(object sender, EventArgs e)
+        {
+            ChooseColor();
+        }
+
+        private void m_oChange_Click(object sender, EventArgs e)
+        {
+            ChooseColor();
         }
 
         private void ChooseColor()

@@ -27,13 +27,13 @@ namespace GALRARIX.Options
             m_oBox.ReadOnly = true;
             m_oBox.BackColor = SystemColors.Window;
             m_oBox.Cursor = Cursors.Hand;
-            m_oBox.PreviewKeyDown += (s, e) => e.IsInputKey = true;
+            m_oBox.PreviewKeyDown += m_oBox_PreviewKeyDown;
             m_oBox.KeyDown += Box_KeyDown;
-            m_oBox.Enter += (s, e) => m_oBox.BackColor = m_oBackColorActive;
-            m_oBox.Leave += (s, e) => m_oBox.BackColor = SystemColors.Window;
+            m_oBox.Enter += m_oBox_Enter;
+            m_oBox.Leave += m_oBox_Leave;
             m_oRemove.Text = "X";
             m_oRemove.FlatStyle = FlatStyle.Flat;
-            m_oRemove.Click += (s, e) => KeyCode = Keys.None;
+            m_oRemove.Click += m_oRemove_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oBox, m_oRemove });
             ShowKey();
         }
@@ -58,6 +58,26 @@ namespace GALRARIX.Options
                 ShowKey();
                 KeyCodeChanged?.Invoke(this, value);
             }
+        }
+
+        private void m_oBox_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            e.IsInputKey = true;
+        }
+
+        private void m_oBox_Enter(object sender, EventArgs e)
+        {
+            m_oBox.BackColor = m_oBackColorActive;
+        }
+
+        private void m_oBox_Leave(object sender, EventArgs e)
+        {
+            m_oBox.BackColor = SystemColors.Window;
+        }
+
+        private void m_oRemove_Click(object sender, EventArgs e)
+        {
+            KeyCode = Keys.None;
         }
 
         private void Box_KeyDown(object sender, KeyEventArgs e)

@@ -22,11 +22,22 @@ namespace GALRARIX.Options
 
         public NumberSelect()
         {
-            m_oBox.ValueChanged += (s, e) => { m_bIsEmpty = false; ValueChanged?.Invoke(this, m_oBox.Value); };
+            m_oBox.ValueChanged += m_oBox_ValueChanged;
             m_oClear.Text = "Clear";
             m_oClear.Visible = false;
-            m_oClear.Click += (s, e) => IsEmpty = true;
+            m_oClear.Click += m_oClear_Click;
             Controls.AddRange(new Control[] { m_oBox, m_oClear });
+        }
+
+        private void m_oBox_ValueChanged(object sender, EventArgs e)
+        {
+            m_bIsEmpty = false;
+            ValueChanged?.Invoke(this, m_oBox.Value);
+        }
+
+        private void m_oClear_Click(object sender, EventArgs e)
+        {
+            IsEmpty = true;
         }
 
         public void BeginInit() { ((ISupportInitialize)m_oBox).BeginInit(); }

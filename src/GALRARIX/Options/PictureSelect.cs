@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -24,9 +25,9 @@ namespace GALRARIX.Options
             m_oPreview.BorderStyle = BorderStyle.FixedSingle;
             m_oPreview.SizeMode = PictureBoxSizeMode.Zoom;
             m_oChange.Text = "Change";
-            m_oChange.Click += (s, e) => ChoosePicture();
+            m_oChange.Click += m_oChange_Click;
             m_oClear.Text = "Clear";
-            m_oClear.Click += (s, e) => Picture = "";
+            m_oClear.Click += m_oClear_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oPreview, m_oChange, m_oClear });
         }
 
@@ -48,6 +49,16 @@ namespace GALRARIX.Options
                 ShowPicture();
                 PictureChanged?.Invoke(this, value);
             }
+        }
+
+        private void m_oChange_Click(object sender, EventArgs e)
+        {
+            ChoosePicture();
+        }
+
+        private void m_oClear_Click(object sender, EventArgs e)
+        {
+            Picture = "";
         }
 
         private void ShowPicture()

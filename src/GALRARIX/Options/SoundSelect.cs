@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -25,11 +26,11 @@ namespace GALRARIX.Options
             m_oLabel.TextAlign = ContentAlignment.BottomLeft;
             m_oFileName.ReadOnly = true;
             m_oChange.Text = "Change";
-            m_oChange.Click += (s, e) => ChooseSound();
+            m_oChange.Click += m_oChange_Click;
             m_oClear.Text = "Clear";
-            m_oClear.Click += (s, e) => Sound = "";
+            m_oClear.Click += m_oClear_Click;
             m_oDefault.Text = "Default";
-            m_oDefault.Click += (s, e) => Sound = DefaultSound;
+            m_oDefault.Click += m_oDefault_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oFileName, m_oChange, m_oClear, m_oDefault });
         }
 
@@ -54,6 +55,21 @@ namespace GALRARIX.Options
                 m_oFileName.Text = Path.GetFileName(value);
                 SoundChanged?.Invoke(this, value);
             }
+        }
+
+        private void m_oChange_Click(object sender, EventArgs e)
+        {
+            ChooseSound();
+        }
+
+        private void m_oClear_Click(object sender, EventArgs e)
+        {
+            Sound = "";
+        }
+
+        private void m_oDefault_Click(object sender, EventArgs e)
+        {
+            Sound = DefaultSound;
         }
 
         private void ChooseSound()

@@ -17,7 +17,7 @@ namespace GALRARIX.Options
         {
             m_oLabel.AutoSize = false;
             m_oLabel.TextAlign = ContentAlignment.MiddleLeft;
-            m_oBox.TextChanged += (s, e) => OnTextChanged(EventArgs.Empty);
+            m_oBox.TextChanged += m_oBox_TextChanged;
             Controls.AddRange(new Control[] { m_oLabel, m_oBox });
         }
 
@@ -36,6 +36,11 @@ namespace GALRARIX.Options
         {
             get { return m_oBox.Text; }
             set { m_oBox.Text = value ?? ""; }
+        }
+
+        private void m_oBox_TextChanged(object sender, EventArgs e)
+        {
+            OnTextChanged(EventArgs.Empty);
         }
 
         protected override void OnLayout(LayoutEventArgs e)

@@ -39,7 +39,7 @@ namespace GALRARIX.Options
             m_oSeconds.Maximum = 59;
             m_oClear.Text = "Clear";
             m_oClear.Visible = false;
-            m_oClear.Click += (s, e) => IsEmpty = true;
+            m_oClear.Click += m_oClear_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oHours, m_oMinutes, m_oSeconds, m_oClear });
         }
 
@@ -98,6 +98,11 @@ namespace GALRARIX.Options
         }
 
         ///<summary>Puts the time into the shown boxes, each taking what the boxes before it do not show, within its limits.</summary>
+        private void m_oClear_Click(object sender, EventArgs e)
+        {
+            IsEmpty = true;
+        }
+
         private void ShowTime()
         {
             if (m_bInitializing) return;

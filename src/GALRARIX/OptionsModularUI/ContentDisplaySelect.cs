@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,12 +26,12 @@ namespace GALRARIX.OptionsModularUI
             m_oHeader.Location = new Point(0, 0);
             m_oMessageChoice.AutoSize = true;
             m_oMessageChoice.Location = new Point(10, 20);
-            m_oMessageChoice.CheckedChanged += (s, e) => ChoiceChanged();
+            m_oMessageChoice.CheckedChanged += m_oMessageChoice_CheckedChanged;
             m_oMessage.Location = new Point(28, 40);
-            m_oMessage.TextChanged += (s, e) => { if (!m_bLoading && m_oOptions != null) m_oOptions.Message.Value = m_oMessage.Text; };
+            m_oMessage.TextChanged += m_oMessage_TextChanged;
             m_oPictureChoice.AutoSize = true;
             m_oPictureChoice.Location = new Point(10, 66);
-            m_oPictureChoice.CheckedChanged += (s, e) => ChoiceChanged();
+            m_oPictureChoice.CheckedChanged += m_oPictureChoice_CheckedChanged;
             m_oPicture.PictureLabel = "";
             m_oPicture.Location = new Point(28, 82);
             m_oMessageChoice.Text = "Scoreboard title:";
@@ -75,6 +76,21 @@ namespace GALRARIX.OptionsModularUI
                 m_oBindings.Add(OptionBindings.Bind(m_oOptions.Picture, m_oPicture));
                 LoadOptions();
             }
+        }
+
+        private void m_oMessageChoice_CheckedChanged(object sender, EventArgs e)
+        {
+            ChoiceChanged();
+        }
+
+        private void m_oMessage_TextChanged(object sender, EventArgs e)
+        {
+            if (!m_bLoading && m_oOptions != null) m_oOptions.Message.Value = m_oMessage.Text;
+        }
+
+        private void m_oPictureChoice_CheckedChanged(object sender, EventArgs e)
+        {
+            ChoiceChanged();
         }
 
         private void ContentType_ValueChanged(BaseOptionValue<ContentDisplayOption.ContentTypeEnum> sender, ContentDisplayOption.ContentTypeEnum NewValue) { LoadOptions(); }

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GALRARIX.OptionsModular;
@@ -21,10 +22,10 @@ namespace GALRARIX.OptionsModularUI
             m_oFileLabel.Text = "Write the scoreboard's values to the file:";
             m_oFileLabel.SetBounds(0, 28, 300, 18);
             m_oFile.SetBounds(0, 48, 300, 20);
-            m_oFile.TextChanged += (s, e) => { if (m_oOptions != null) m_oOptions.OutputFile.Value = m_oFile.Text; };
+            m_oFile.TextChanged += m_oFile_TextChanged;
             m_oBrowse.Text = "Browse...";
             m_oBrowse.SetBounds(304, 46, 80, 24);
-            m_oBrowse.Click += (s, e) => Browse();
+            m_oBrowse.Click += m_oBrowse_Click;
             Controls.AddRange(new Control[] { m_oEnabled, m_oFileLabel, m_oFile, m_oBrowse });
         }
 
@@ -42,6 +43,16 @@ namespace GALRARIX.OptionsModularUI
                 m_oOptions = value;
                 m_oEnabledBinding = OptionBindings.Bind(m_oOptions.Enabled, m_oEnabled);
             }
+        }
+
+        private void m_oFile_TextChanged(object sender, EventArgs e)
+        {
+            if (m_oOptions != null) m_oOptions.OutputFile.Value = m_oFile.Text;
+        }
+
+        private void m_oBrowse_Click(object sender, EventArgs e)
+        {
+            Browse();
         }
 
         private void Browse()

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -24,7 +25,7 @@ namespace GALRARIX.OptionsModularUI
             m_oBox.BackColor = SystemColors.Window;
             m_oBox.TextAlign = ContentAlignment.MiddleLeft;
             m_oChange.Text = "Change";
-            m_oChange.Click += (s, e) => ChooseFont();
+            m_oChange.Click += m_oChange_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oBox, m_oChange });
             Size = new Size(260, 40);
         }
@@ -62,6 +63,11 @@ namespace GALRARIX.OptionsModularUI
             // Written in the font itself, at the box's size.
             m_oBox.Font = new Font(oFont.FontFamily, 9f, oFont.Style);
             m_oBox.Text = oFont.Name + ", " + oFont.SizeInPoints.ToString("0.#") + "pt" + (oFont.Style == FontStyle.Regular ? "" : ", " + oFont.Style);
+        }
+
+        private void m_oChange_Click(object sender, EventArgs e)
+        {
+            ChooseFont();
         }
 
         private void ChooseFont()

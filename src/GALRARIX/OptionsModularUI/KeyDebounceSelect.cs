@@ -21,15 +21,26 @@ namespace GALRARIX.OptionsModularUI
             m_oEnabled.Text = "Ignore a key pressed again within:";
             m_oEnabled.AutoSize = true;
             m_oEnabled.Location = new Point(0, 0);
-            m_oEnabled.CheckedChanged += (s, e) => { if (!m_bLoading && m_oOptions != null) m_oOptions.Enabled.Value = m_oEnabled.Checked; m_oTime.Enabled = m_oEnabled.Checked; };
+            m_oEnabled.CheckedChanged += m_oEnabled_CheckedChanged;
             m_oTime.Maximum = 5000;
             m_oTime.Increment = 10;
             m_oTime.SetBounds(18, 20, 60, 20);
-            m_oTime.ValueChanged += (s, e) => { if (!m_bLoading && m_oOptions != null) m_oOptions.DebounceTime.Value = TimeSpan.FromMilliseconds((double)m_oTime.Value); };
+            m_oTime.ValueChanged += m_oTime_ValueChanged;
             m_oUnit.Text = "milliseconds";
             m_oUnit.AutoSize = true;
             m_oUnit.Location = new Point(82, 22);
             Controls.AddRange(new Control[] { m_oEnabled, m_oTime, m_oUnit });
+        }
+
+        private void m_oEnabled_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!m_bLoading && m_oOptions != null) m_oOptions.Enabled.Value = m_oEnabled.Checked;
+            m_oTime.Enabled = m_oEnabled.Checked;
+        }
+
+        private void m_oTime_ValueChanged(object sender, EventArgs e)
+        {
+            if (!m_bLoading && m_oOptions != null) m_oOptions.DebounceTime.Value = TimeSpan.FromMilliseconds((double)m_oTime.Value);
         }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -26,16 +27,36 @@ namespace GALRARIX.OptionsModularUI
             m_oList.HorizontalScrollbar = true;
             m_oList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             m_oAdd.Text = "Add...";
-            m_oAdd.Click += (s, e) => AddVideos();
+            m_oAdd.Click += m_oAdd_Click;
             m_oRemove.Text = "Remove";
-            m_oRemove.Click += (s, e) => { if (m_oList.SelectedIndex >= 0) m_oOptions.Videos.RemoveAt(m_oList.SelectedIndex); };
+            m_oRemove.Click += m_oRemove_Click;
             m_oUp.Text = "Up";
-            m_oUp.Click += (s, e) => MoveSelected(-1);
+            m_oUp.Click += m_oUp_Click;
             m_oDown.Text = "Down";
-            m_oDown.Click += (s, e) => MoveSelected(1);
+            m_oDown.Click += m_oDown_Click;
             foreach (Button oButton in new[] { m_oAdd, m_oRemove, m_oUp, m_oDown })
                 oButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             Controls.AddRange(new Control[] { m_oLabel, m_oList, m_oAdd, m_oRemove, m_oUp, m_oDown });
+        }
+
+        private void m_oAdd_Click(object sender, EventArgs e)
+        {
+            AddVideos();
+        }
+
+        private void m_oRemove_Click(object sender, EventArgs e)
+        {
+            if (m_oList.SelectedIndex >= 0) m_oOptions.Videos.RemoveAt(m_oList.SelectedIndex);
+        }
+
+        private void m_oUp_Click(object sender, EventArgs e)
+        {
+            MoveSelected(-1);
+        }
+
+        private void m_oDown_Click(object sender, EventArgs e)
+        {
+            MoveSelected(1);
         }
 
         public string ProgramName { get; set; }

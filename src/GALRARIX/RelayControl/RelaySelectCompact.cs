@@ -19,13 +19,15 @@ namespace GALRARIX.RelayControl
         private long m_lLabelWidth = 50;
         private long m_lPreviewWidth = 130;
         private bool m_bInitializing = false;
+        private ComboBox m_oBoard;
+        private NumericUpDown m_oNumber;
 
         public RelaySelectCompact()
         {
             m_oLabel.TextAlign = ContentAlignment.MiddleLeft;
             m_oPreview.ReadOnly = true;
             m_oChoose.Text = "...";
-            m_oChoose.Click += (s, e) => ChooseRelay();
+            m_oChoose.Click += m_oChoose_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oPreview, m_oChoose });
             ShowRelay();
             LayoutParts();
@@ -62,6 +64,11 @@ namespace GALRARIX.RelayControl
                 }
                 ShowRelay();
             }
+        }
+
+        private void m_oChoose_Click(object sender, EventArgs e)
+        {
+            ChooseRelay();
         }
 
         private void BoardName_ValueChanged(OptionsModular.BaseOptionValue<string> sender, string NewValue) { ShowRelay(); }
@@ -113,7 +120,9 @@ namespace GALRARIX.RelayControl
                 NumericUpDown oNumber = new NumericUpDown { Minimum = 1, Maximum = RelayBoardDevice.RELAY_COUNT };
                 oNumber.Value = Math.Max(1, Math.Min(RelayBoardDevice.RELAY_COUNT, m_oOptions.RelayNumber.Value));
                 Button oTest = new Button { Text = "Test" };
-                oTest.Click += (s, e) => { if (oBoard.SelectedIndex > 0) RelayBoardDevice.Pulse((string)oBoard.SelectedItem, (int)oNumber.Value); };
+                m_oBoard = oBoard;
+                m_oNumber = oNumber;
+                oTest.Click += oTest_Click;
                 Button oOk = new Button { Text = "OK", DialogResult = DialogResult.OK };
                 Button oCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
                 oDialog.Controls.Add(new Label { Text = "Board:", Bounds = new Rectangle(10, 13, 60, 18) });
@@ -130,6 +139,11 @@ namespace GALRARIX.RelayControl
                 m_oOptions.BoardName.Value = oBoard.SelectedIndex > 0 ? (string)oBoard.SelectedItem : "";
                 m_oOptions.RelayNumber.Value = (int)oNumber.Value;
             }
+        }
+
+        private void oTest_Click(object sender, EventArgs e)
+        {
+            if (m_oBoard.SelectedIndex > 0) RelayBoardDevice.Pulse((string)m_oBoard.SelectedItem, (int)m_oNumber.Value);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -23,14 +24,29 @@ namespace GALRARIX.ScoreBanner
             m_oLabel.SetBounds(0, 0, 250, 18);
             m_oList.CheckOnClick = true;
             m_oList.SetBounds(0, 20, 170, 80);
-            m_oList.ItemCheck += (s, e) => BeginInvokeOrRun(SaveItems);
+            m_oList.ItemCheck += m_oList_ItemCheck;
             m_oUp.Text = "Up";
             m_oUp.SetBounds(176, 20, 60, 23);
-            m_oUp.Click += (s, e) => MoveSelected(-1);
+            m_oUp.Click += m_oUp_Click;
             m_oDown.Text = "Down";
             m_oDown.SetBounds(176, 47, 60, 23);
-            m_oDown.Click += (s, e) => MoveSelected(1);
+            m_oDown.Click += m_oDown_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oList, m_oUp, m_oDown });
+        }
+
+        private void m_oList_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            BeginInvokeOrRun(SaveItems);
+        }
+
+        private void m_oUp_Click(object sender, EventArgs e)
+        {
+            MoveSelected(-1);
+        }
+
+        private void m_oDown_Click(object sender, EventArgs e)
+        {
+            MoveSelected(1);
         }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
