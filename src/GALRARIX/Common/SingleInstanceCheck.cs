@@ -30,7 +30,8 @@ namespace GALRARIX.Common
                 m_oListener.Start();
                 m_bIsFirstInstance = true;
                 m_oListener.BeginAcceptTcpClient(OnAccept, m_oListener);
-            } catch (SocketException)
+            }
+            catch (SocketException)
             {
                 m_oListener = null;
                 m_bIsFirstInstance = !SendCommandLine(iPort);
@@ -64,7 +65,8 @@ namespace GALRARIX.Common
                     }
                 }
                 return true;
-            } catch (SocketException)
+            }
+            catch (SocketException)
             {
                 return false;
             }
@@ -78,10 +80,12 @@ namespace GALRARIX.Common
             {
                 oClient = oListener.EndAcceptTcpClient(Result);
                 oListener.BeginAcceptTcpClient(OnAccept, oListener);
-            } catch (ObjectDisposedException)
+            }
+            catch (ObjectDisposedException)
             {
                 return;
-            } catch (SocketException)
+            }
+            catch (SocketException)
             {
                 return;
             }
