@@ -349,50 +349,50 @@ namespace Basketball_Scoreboard_Premier
             {
                 return null;
             }
-            ScoreboardOptions o = TheScoreboard.Options;
-            BasketballScoreboardPremier sb = TheScoreboard;
+            ScoreboardOptions oOptions = TheScoreboard.Options;
+            BasketballScoreboardPremier oScoreboard = TheScoreboard;
             GALRARIX.Common.FormWrapper oOwner = new GALRARIX.Common.FormWrapper(TheForm);
             TeamAndPlayerExternalController.TeamActionEnum eChange = TeamAndPlayerExternalController.TeamActionEnum.Change;
             KeyValuePair<GALRARIX.OptionsModular.KeyOption, Action>[] aActions = new KeyValuePair<GALRARIX.OptionsModular.KeyOption, Action>[]
             {
-                KeyAction(o.KeyTeam1ScorePlus1, () => PromptForPlayer(oOwner, sb, sb.Team1ScoreController, eChange, 1)),
-                KeyAction(o.KeyTeam1ScorePlus2, () => PromptForPlayer(oOwner, sb, sb.Team1ScoreController, eChange, 2)),
-                KeyAction(o.KeyTeam1ScorePlus3, () => PromptForPlayer(oOwner, sb, sb.Team1ScoreController, eChange, 3)),
-                KeyAction(o.KeyTeam1ScoreMinus1, () => PromptForPlayer(oOwner, sb, sb.Team1ScoreController, eChange, -1)),
-                KeyAction(o.KeyTeam1FoulsPlus1, () => PromptForPlayer(oOwner, sb, sb.Team1FoulsController, eChange, 1)),
-                KeyAction(o.KeyTeam1FoulsMinus1, () => PromptForPlayer(oOwner, sb, sb.Team1FoulsController, eChange, -1)),
-                KeyAction(o.KeyTeam1TimeoutsPlus1, () => sb.Team1TolController.ChangeValue(1)),
-                KeyAction(o.KeyTeam1TimeoutsMinus1, () => sb.Team1TolController.ChangeValue(-1)),
-                KeyAction(o.KeyTeam2ScorePlus1, () => PromptForPlayer(oOwner, sb, sb.Team2ScoreController, eChange, 1)),
-                KeyAction(o.KeyTeam2ScorePlus2, () => PromptForPlayer(oOwner, sb, sb.Team2ScoreController, eChange, 2)),
-                KeyAction(o.KeyTeam2ScorePlus3, () => PromptForPlayer(oOwner, sb, sb.Team2ScoreController, eChange, 3)),
-                KeyAction(o.KeyTeam2ScoreMinus1, () => PromptForPlayer(oOwner, sb, sb.Team2ScoreController, eChange, -1)),
-                KeyAction(o.KeyTeam2FoulsPlus1, () => PromptForPlayer(oOwner, sb, sb.Team2FoulsController, eChange, 1)),
-                KeyAction(o.KeyTeam2FoulsMinus1, () => PromptForPlayer(oOwner, sb, sb.Team2FoulsController, eChange, -1)),
-                KeyAction(o.KeyTeam2TimeoutsPlus1, () => sb.Team2TolController.ChangeValue(1)),
-                KeyAction(o.KeyTeam2TimeoutsMinus1, () => sb.Team2TolController.ChangeValue(-1)),
+                KeyAction(oOptions.KeyTeam1ScorePlus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team1ScoreController, eChange, 1)),
+                KeyAction(oOptions.KeyTeam1ScorePlus2, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team1ScoreController, eChange, 2)),
+                KeyAction(oOptions.KeyTeam1ScorePlus3, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team1ScoreController, eChange, 3)),
+                KeyAction(oOptions.KeyTeam1ScoreMinus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team1ScoreController, eChange, -1)),
+                KeyAction(oOptions.KeyTeam1FoulsPlus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team1FoulsController, eChange, 1)),
+                KeyAction(oOptions.KeyTeam1FoulsMinus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team1FoulsController, eChange, -1)),
+                KeyAction(oOptions.KeyTeam1TimeoutsPlus1, () => oScoreboard.Team1TolController.ChangeValue(1)),
+                KeyAction(oOptions.KeyTeam1TimeoutsMinus1, () => oScoreboard.Team1TolController.ChangeValue(-1)),
+                KeyAction(oOptions.KeyTeam2ScorePlus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team2ScoreController, eChange, 1)),
+                KeyAction(oOptions.KeyTeam2ScorePlus2, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team2ScoreController, eChange, 2)),
+                KeyAction(oOptions.KeyTeam2ScorePlus3, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team2ScoreController, eChange, 3)),
+                KeyAction(oOptions.KeyTeam2ScoreMinus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team2ScoreController, eChange, -1)),
+                KeyAction(oOptions.KeyTeam2FoulsPlus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team2FoulsController, eChange, 1)),
+                KeyAction(oOptions.KeyTeam2FoulsMinus1, () => PromptForPlayer(oOwner, oScoreboard, oScoreboard.Team2FoulsController, eChange, -1)),
+                KeyAction(oOptions.KeyTeam2TimeoutsPlus1, () => oScoreboard.Team2TolController.ChangeValue(1)),
+                KeyAction(oOptions.KeyTeam2TimeoutsMinus1, () => oScoreboard.Team2TolController.ChangeValue(-1)),
                 // The main clock keys act as its buttons do: only when the buttons are enabled.
-                KeyAction(o.KeyPeriodClockStart, () => { if (sb.CanStartMainClock.Data) sb.PeriodTimeController.StartRunning(); }),
-                KeyAction(o.KeyPeriodClockStop, () => { if (sb.CanStopMainClock.Data) sb.PeriodTimeController.StopRunning(); }),
-                KeyAction(o.KeyPeriodClockReset, () => { if (sb.CanResetMainClock.Data) PeriodTimeResetWithConfirmation(sb); }),
-                KeyAction(o.KeyTimeout1, () => sb.Timeout1Toggle()),
-                KeyAction(o.KeyTimeout2, () => sb.Timeout2Toggle()),
-                KeyAction(o.KeyShowGameClockTimeOfDay, () => sb.ToggleTimeOfDay()),
-                KeyAction(o.KeyStartShotClock, () => { if (sb.CanStartShotClock.Data) sb.ShotClockTimeController.StartRunning(); }),
-                KeyAction(o.KeyStopShotClock, () => { if (sb.CanStopShotClock.Data) sb.ShotClockTimeController.StopRunning(); }),
-                KeyAction(o.KeyResetShotClock1, () => { if (sb.CanResetShotClock.Data) sb.ShotClockTimeReset1(); }),
-                KeyAction(o.KeyResetShotClock2, () => { if (sb.CanResetShotClock.Data) sb.ShotClockTimeReset2(); }),
-                KeyAction(o.KeyPeriodPlus1, () => sb.PeriodController.ChangeValue(1)),
-                KeyAction(o.KeyPeriodMinus1, () => sb.PeriodController.ChangeValue(-1)),
+                KeyAction(oOptions.KeyPeriodClockStart, () => { if (oScoreboard.CanStartMainClock.Data) oScoreboard.PeriodTimeController.StartRunning(); }),
+                KeyAction(oOptions.KeyPeriodClockStop, () => { if (oScoreboard.CanStopMainClock.Data) oScoreboard.PeriodTimeController.StopRunning(); }),
+                KeyAction(oOptions.KeyPeriodClockReset, () => { if (oScoreboard.CanResetMainClock.Data) PeriodTimeResetWithConfirmation(oScoreboard); }),
+                KeyAction(oOptions.KeyTimeout1, () => oScoreboard.Timeout1Toggle()),
+                KeyAction(oOptions.KeyTimeout2, () => oScoreboard.Timeout2Toggle()),
+                KeyAction(oOptions.KeyShowGameClockTimeOfDay, () => oScoreboard.ToggleTimeOfDay()),
+                KeyAction(oOptions.KeyStartShotClock, () => { if (oScoreboard.CanStartShotClock.Data) oScoreboard.ShotClockTimeController.StartRunning(); }),
+                KeyAction(oOptions.KeyStopShotClock, () => { if (oScoreboard.CanStopShotClock.Data) oScoreboard.ShotClockTimeController.StopRunning(); }),
+                KeyAction(oOptions.KeyResetShotClock1, () => { if (oScoreboard.CanResetShotClock.Data) oScoreboard.ShotClockTimeReset1(); }),
+                KeyAction(oOptions.KeyResetShotClock2, () => { if (oScoreboard.CanResetShotClock.Data) oScoreboard.ShotClockTimeReset2(); }),
+                KeyAction(oOptions.KeyPeriodPlus1, () => oScoreboard.PeriodController.ChangeValue(1)),
+                KeyAction(oOptions.KeyPeriodMinus1, () => oScoreboard.PeriodController.ChangeValue(-1)),
                 // A team's possession key gives it possession, or takes it away when it has it (as its button).
-                KeyAction(o.KeyPossessionTeam1, () => sb.GamePossessionSet(sb.GamePossession.Data == GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1 ? GALRARIX.PossessionComponents.Possession.PossessionEnum.None : GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1)),
-                KeyAction(o.KeyPossessionTeam2, () => sb.GamePossessionSet(sb.GamePossession.Data == GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2 ? GALRARIX.PossessionComponents.Possession.PossessionEnum.None : GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2)),
-                KeyAction(o.KeyPossessionNone, () => sb.GamePossessionSet(GALRARIX.PossessionComponents.Possession.PossessionEnum.None)),
-                KeyAction(o.KeyNewGame, () => NewGameWithConfirmation(oOwner, sb)),
-                KeyAction(o.KeyResetTeamFouls, () => ResetTeamFoulsWithConfirmation(sb)),
-                KeyAction(o.KeyShowCorrectionScreen, () => ShowCorrectionScreen(oOwner, sb)),
-                KeyAction(o.KeyChoosePlayersOnCourt, () => ChoosePlayersOnCourt(oOwner, sb)),
-                KeyAction(o.KeyShowScoreboard, () => { if (sb.CanShowScoreboard.Data) sb.ShowScoreboard(); }),
+                KeyAction(oOptions.KeyPossessionTeam1, () => oScoreboard.GamePossessionSet(oScoreboard.GamePossession.Data == GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1 ? GALRARIX.PossessionComponents.Possession.PossessionEnum.None : GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1)),
+                KeyAction(oOptions.KeyPossessionTeam2, () => oScoreboard.GamePossessionSet(oScoreboard.GamePossession.Data == GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2 ? GALRARIX.PossessionComponents.Possession.PossessionEnum.None : GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2)),
+                KeyAction(oOptions.KeyPossessionNone, () => oScoreboard.GamePossessionSet(GALRARIX.PossessionComponents.Possession.PossessionEnum.None)),
+                KeyAction(oOptions.KeyNewGame, () => NewGameWithConfirmation(oOwner, oScoreboard)),
+                KeyAction(oOptions.KeyResetTeamFouls, () => ResetTeamFoulsWithConfirmation(oScoreboard)),
+                KeyAction(oOptions.KeyShowCorrectionScreen, () => ShowCorrectionScreen(oOwner, oScoreboard)),
+                KeyAction(oOptions.KeyChoosePlayersOnCourt, () => ChoosePlayersOnCourt(oOwner, oScoreboard)),
+                KeyAction(oOptions.KeyShowScoreboard, () => { if (oScoreboard.CanShowScoreboard.Data) oScoreboard.ShowScoreboard(); }),
             };
             foreach (KeyValuePair<GALRARIX.OptionsModular.KeyOption, Action> oAction in aActions)
             {

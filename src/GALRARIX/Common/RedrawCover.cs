@@ -32,9 +32,9 @@ namespace GALRARIX.Common
                 // Taken from the screen: what the user sees now is what the cover shows. Only the part that lies on the
                 // screen can be copied; the rest of a window reaching past the screen's edge stays blank.
                 Rectangle oOnScreen = Rectangle.Intersect(m_oControl.RectangleToScreen(m_oControl.ClientRectangle), SystemInformation.VirtualScreen);
-                using (Graphics g = Graphics.FromImage(oPicture))
+                using (Graphics oGraphics = Graphics.FromImage(oPicture))
                 {
-                    if (!oOnScreen.IsEmpty) { g.CopyFromScreen(oOnScreen.Location, m_oControl.PointToClient(oOnScreen.Location), oOnScreen.Size); }
+                    if (!oOnScreen.IsEmpty) { oGraphics.CopyFromScreen(oOnScreen.Location, m_oControl.PointToClient(oOnScreen.Location), oOnScreen.Size); }
                 }
                 m_oCover = new PictureBox();
                 m_oCover.Image = oPicture;

@@ -47,7 +47,7 @@ namespace GALRARIX.Common
         private static int GetPort(string Key)
         {
             uint iHash = 2166136261;
-            foreach (char c in Key.ToLowerInvariant()) { iHash = (iHash ^ c) * 16777619; }
+            foreach (char cChar in Key.ToLowerInvariant()) { iHash = (iHash ^ cChar) * 16777619; }
             return 49152 + (int)(iHash % 16000);
         }
 

@@ -137,9 +137,9 @@ namespace GALRARIX.Common
         {
             base.OnLayout(e);
             int iButtonWidth = 75;
-            int x = ClientSize.Width - iButtonWidth;
-            lstVideos.Size = new Size(Math.Max(x - 6, 50), Math.Max(ClientSize.Height - 20, 20));
-            btnPlay.SetBounds(x, 20, iButtonWidth, 23);
+            int iX = ClientSize.Width - iButtonWidth;
+            lstVideos.Size = new Size(Math.Max(iX - 6, 50), Math.Max(ClientSize.Height - 20, 20));
+            btnPlay.SetBounds(iX, 20, iButtonWidth, 23);
             lnkConfigure.Location = new Point(ClientSize.Width - lnkConfigure.Width, ClientSize.Height - lnkConfigure.Height);
         }
 

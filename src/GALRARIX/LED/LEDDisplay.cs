@@ -291,21 +291,21 @@ namespace GALRARIX.LED
         /// <summary>A six-sided bar with pointed ends from X0 to X1 around the line Y.</summary>
         private static PointF[] HorizontalSegment(float X0, float X1, float Y, float Thick)
         {
-            float h = Math.Min(Thick / 2, (X1 - X0) / 2);
+            float fTip = Math.Min(Thick / 2, (X1 - X0) / 2);
             return new[]
             {
-                new PointF(X0, Y), new PointF(X0 + h, Y - Thick / 2), new PointF(X1 - h, Y - Thick / 2),
-                new PointF(X1, Y), new PointF(X1 - h, Y + Thick / 2), new PointF(X0 + h, Y + Thick / 2),
+                new PointF(X0, Y), new PointF(X0 + fTip, Y - Thick / 2), new PointF(X1 - fTip, Y - Thick / 2),
+                new PointF(X1, Y), new PointF(X1 - fTip, Y + Thick / 2), new PointF(X0 + fTip, Y + Thick / 2),
             };
         }
 
         private static PointF[] VerticalSegment(float Y0, float Y1, float X, float Thick)
         {
-            float h = Math.Min(Thick / 2, (Y1 - Y0) / 2);
+            float fTip = Math.Min(Thick / 2, (Y1 - Y0) / 2);
             return new[]
             {
-                new PointF(X, Y0), new PointF(X + Thick / 2, Y0 + h), new PointF(X + Thick / 2, Y1 - h),
-                new PointF(X, Y1), new PointF(X - Thick / 2, Y1 - h), new PointF(X - Thick / 2, Y0 + h),
+                new PointF(X, Y0), new PointF(X + Thick / 2, Y0 + fTip), new PointF(X + Thick / 2, Y1 - fTip),
+                new PointF(X, Y1), new PointF(X - Thick / 2, Y1 - fTip), new PointF(X - Thick / 2, Y0 + fTip),
             };
         }
 

@@ -137,18 +137,18 @@ namespace GALRARIX.NetworkScoreboard
                 Controls.Remove(oOld.Wizard);
             }
             m_oRows.Clear();
-            int y = 0;
+            int iY = 0;
             foreach (ProfileScreenTypeGroup oGroup in m_oTypeGroups)
             {
                 ScreenRow oRow = new ScreenRow();
                 oRow.TypeGroup = oGroup;
                 oRow.Enabled.Text = oGroup.DisplayText;
-                oRow.Enabled.SetBounds(0, y, 190, 22);
+                oRow.Enabled.SetBounds(0, iY, 190, 22);
                 // Each of the row's controls keeps the row in its Tag, for the handlers.
                 oRow.Enabled.Tag = oRow;
                 oRow.Enabled.CheckedChanged += Enabled_CheckedChanged;
                 oRow.PositionUsingCoordinates.Text = "At:";
-                oRow.PositionUsingCoordinates.SetBounds(192, y, 44, 22);
+                oRow.PositionUsingCoordinates.SetBounds(192, iY, 44, 22);
                 oRow.PositionUsingCoordinates.Tag = oRow;
                 oRow.PositionUsingCoordinates.CheckedChanged += PositionUsingCoordinates_CheckedChanged;
                 for (int i = 0; i < 4; i++)
@@ -156,12 +156,12 @@ namespace GALRARIX.NetworkScoreboard
                     NumericUpDown oBox = oRow.Bounds[i];
                     oBox.Minimum = i < 2 ? -30000 : 1;
                     oBox.Maximum = 30000;
-                    oBox.SetBounds(238 + i * 62, y, 58, 22);
+                    oBox.SetBounds(238 + i * 62, iY, 58, 22);
                     oBox.Tag = oRow;
                     oBox.ValueChanged += Bounds_ValueChanged;
                 }
                 oRow.Wizard.Text = "Size/Position...";
-                oRow.Wizard.SetBounds(490, y - 1, 100, 24);
+                oRow.Wizard.SetBounds(490, iY - 1, 100, 24);
                 oRow.Wizard.Tag = oRow;
                 oRow.Wizard.Click += Wizard_Click;
                 Controls.Add(oRow.Enabled);
@@ -169,9 +169,9 @@ namespace GALRARIX.NetworkScoreboard
                 Controls.AddRange(oRow.Bounds);
                 Controls.Add(oRow.Wizard);
                 m_oRows.Add(oRow);
-                y += ROW_HEIGHT;
+                iY += ROW_HEIGHT;
             }
-            m_oScreenSetupLink.Location = new Point(0, y + 2);
+            m_oScreenSetupLink.Location = new Point(0, iY + 2);
             LoadOptions();
         }
 
@@ -289,8 +289,8 @@ namespace GALRARIX.NetworkScoreboard
             int i = 1;
             foreach (Screen oScreen in Screen.AllScreens)
             {
-                Rectangle r = oScreen.Bounds;
-                oText.AppendLine("Screen " + i + (oScreen.Primary ? " (main)" : "") + ": left " + r.Left + ", top " + r.Top + ", width " + r.Width + ", height " + r.Height);
+                Rectangle oBounds = oScreen.Bounds;
+                oText.AppendLine("Screen " + i + (oScreen.Primary ? " (main)" : "") + ": left " + oBounds.Left + ", top " + oBounds.Top + ", width " + oBounds.Width + ", height " + oBounds.Height);
                 i++;
             }
             return oText.ToString();

@@ -97,10 +97,10 @@ namespace GALRARIX.Options
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int h = ClientSize.Height;
-            m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, h);
-            m_oBox.SetBounds((int)m_lLabelWidth, 0, (int)m_lBoxWidth, h);
-            m_oRemove.SetBounds((int)(m_lLabelWidth + m_lBoxWidth) + 2, 0, h, h);
+            int iHeight = ClientSize.Height;
+            m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, iHeight);
+            m_oBox.SetBounds((int)m_lLabelWidth, 0, (int)m_lBoxWidth, iHeight);
+            m_oRemove.SetBounds((int)(m_lLabelWidth + m_lBoxWidth) + 2, 0, iHeight, iHeight);
         }
     }
 }

@@ -91,9 +91,9 @@ namespace GALRARIX.Options
             int iTop = m_oLabel.Font.Height + 2;
             m_oLabel.SetBounds(0, 0, ClientSize.Width, iTop);
             m_oPreview.SetBounds(0, iTop, m_oPictureSize.Width, m_oPictureSize.Height);
-            int x = m_oPictureSize.Width + 4, w = System.Math.Max(ClientSize.Width - x, 50);
-            m_oChange.SetBounds(x, iTop, w, 23);
-            m_oClear.SetBounds(x, iTop + 27, w, 23);
+            int iX = m_oPictureSize.Width + 4, iWidth = System.Math.Max(ClientSize.Width - iX, 50);
+            m_oChange.SetBounds(iX, iTop, iWidth, 23);
+            m_oClear.SetBounds(iX, iTop + 27, iWidth, 23);
         }
     }
 }

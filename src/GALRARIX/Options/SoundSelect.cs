@@ -89,10 +89,10 @@ namespace GALRARIX.Options
             int iRow = ClientSize.Height / 2;
             m_oLabel.SetBounds(0, 0, ClientSize.Width, iRow);
             m_oFileName.SetBounds(0, iRow, m_iFileNameWidth, ClientSize.Height - iRow);
-            int x = m_iFileNameWidth + 4, w = (ClientSize.Width - x) / 3;
-            m_oChange.SetBounds(x, iRow - 1, w - 2, ClientSize.Height - iRow + 1);
-            m_oClear.SetBounds(x + w, iRow - 1, w - 2, ClientSize.Height - iRow + 1);
-            m_oDefault.SetBounds(x + 2 * w, iRow - 1, w - 2, ClientSize.Height - iRow + 1);
+            int iX = m_iFileNameWidth + 4, iWidth = (ClientSize.Width - iX) / 3;
+            m_oChange.SetBounds(iX, iRow - 1, iWidth - 2, ClientSize.Height - iRow + 1);
+            m_oClear.SetBounds(iX + iWidth, iRow - 1, iWidth - 2, ClientSize.Height - iRow + 1);
+            m_oDefault.SetBounds(iX + 2 * iWidth, iRow - 1, iWidth - 2, ClientSize.Height - iRow + 1);
         }
     }
 }

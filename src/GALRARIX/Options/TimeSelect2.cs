@@ -133,16 +133,16 @@ namespace GALRARIX.Options
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int h = ClientSize.Height, x = 0;
+            int iHeight = ClientSize.Height, iX = 0;
             m_oLabel.Visible = !string.IsNullOrEmpty(m_oLabel.Text);
-            if (m_oLabel.Visible) { m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, h); x = (int)m_lLabelWidth; }
+            if (m_oLabel.Visible) { m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, iHeight); iX = (int)m_lLabelWidth; }
             m_oHours.Visible = m_oHours.Maximum > 0;
-            if (m_oHours.Visible) { m_oHours.SetBounds(x, 0, (int)m_lBoxWidthHours + 16, h); x = m_oHours.Right + 2; }
+            if (m_oHours.Visible) { m_oHours.SetBounds(iX, 0, (int)m_lBoxWidthHours + 16, iHeight); iX = m_oHours.Right + 2; }
             m_oMinutes.Visible = m_oMinutes.Maximum > 0;
-            if (m_oMinutes.Visible) { m_oMinutes.SetBounds(x, 0, (int)m_lBoxWidthMinutes + 16, h); x = m_oMinutes.Right + 2; }
-            m_oSeconds.SetBounds(x, 0, (int)m_lBoxWidthSeconds + 16, h);
+            if (m_oMinutes.Visible) { m_oMinutes.SetBounds(iX, 0, (int)m_lBoxWidthMinutes + 16, iHeight); iX = m_oMinutes.Right + 2; }
+            m_oSeconds.SetBounds(iX, 0, (int)m_lBoxWidthSeconds + 16, iHeight);
             int iButton = m_bButtonWidthAutoSize ? TextRenderer.MeasureText(m_oClear.Text, m_oClear.Font).Width + 10 : m_iButtonWidth;
-            m_oClear.SetBounds(m_oSeconds.Right + 2, 0, iButton, h);
+            m_oClear.SetBounds(m_oSeconds.Right + 2, 0, iButton, iHeight);
         }
     }
 }

@@ -117,12 +117,12 @@ namespace GALRARIX.OptionsModularUI
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int iButtons = 75, x = ClientSize.Width - iButtons;
-            m_oList.Size = new Size(System.Math.Max(x - 6, 50), System.Math.Max(ClientSize.Height - 18, 30));
-            m_oAdd.SetBounds(x, 18, iButtons, 23);
-            m_oRemove.SetBounds(x, 45, iButtons, 23);
-            m_oUp.SetBounds(x, 80, iButtons, 23);
-            m_oDown.SetBounds(x, 107, iButtons, 23);
+            int iButtons = 75, iX = ClientSize.Width - iButtons;
+            m_oList.Size = new Size(System.Math.Max(iX - 6, 50), System.Math.Max(ClientSize.Height - 18, 30));
+            m_oAdd.SetBounds(iX, 18, iButtons, 23);
+            m_oRemove.SetBounds(iX, 45, iButtons, 23);
+            m_oUp.SetBounds(iX, 80, iButtons, 23);
+            m_oDown.SetBounds(iX, 107, iButtons, 23);
         }
     }
 }

@@ -341,13 +341,13 @@ namespace GALRARIX.StatisticsPanel
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Graphics g = e.Graphics;
+            Graphics oGraphics = e.Graphics;
             List<Column> oColumns = GetColumns();
 
             foreach (Column oColumn in oColumns)
             {
                 var oHeader = Rectangle.Round(new RectangleF(oColumn.Left, 0, oColumn.Width, HeaderHeight));
-                TextRenderer.DrawText(g, HeaderText(oColumn.Kind), m_oHeaderFont, oHeader, m_oHeaderTextColor,
+                TextRenderer.DrawText(oGraphics, HeaderText(oColumn.Kind), m_oHeaderFont, oHeader, m_oHeaderTextColor,
                                       TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding | TextFormatFlags.SingleLine);
             }
 
@@ -360,7 +360,7 @@ namespace GALRARIX.StatisticsPanel
                     foreach (Column oColumn in oColumns)
                     {
                         RectangleF oCell = CellBounds(iRow, oColumn);
-                        g.FillRectangle(oBackground, oCell);
+                        oGraphics.FillRectangle(oBackground, oCell);
                         if (oPlayer == null)
                         {
                             continue;
@@ -368,7 +368,7 @@ namespace GALRARIX.StatisticsPanel
                         switch (oColumn.Kind)
                         {
                             case ColumnEnum.PlayerNumber:
-                                PaintDigits(g, oCell, oPlayer.PlayerNumber, m_lPlayerNumberMaxValue, m_oPlayerNumberColor);
+                                PaintDigits(oGraphics, oCell, oPlayer.PlayerNumber, m_lPlayerNumberMaxValue, m_oPlayerNumberColor);
                                 break;
                             case ColumnEnum.PlayerName:
                                 string sName = oPlayer.PlayerName ?? "";
@@ -376,14 +376,14 @@ namespace GALRARIX.StatisticsPanel
                                 {
                                     sName = sName.Substring(0, (int) Math.Max(0, m_lPlayerNameCharacterCount));
                                 }
-                                TextRenderer.DrawText(g, sName, m_oPlayerNameFont, Rectangle.Round(oCell), m_oPlayerNameColor,
+                                TextRenderer.DrawText(oGraphics, sName, m_oPlayerNameFont, Rectangle.Round(oCell), m_oPlayerNameColor,
                                                       TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
                                 break;
                             case ColumnEnum.Points:
-                                PaintDigits(g, oCell, oPlayer.Points, m_lPointsMaxValue, m_oPointsColor);
+                                PaintDigits(oGraphics, oCell, oPlayer.Points, m_lPointsMaxValue, m_oPointsColor);
                                 break;
                             case ColumnEnum.Fouls:
-                                PaintDigits(g, oCell, oPlayer.Fouls, m_lFoulsMaxValue, FoulsColorFor(oPlayer.Fouls));
+                                PaintDigits(oGraphics, oCell, oPlayer.Fouls, m_lFoulsMaxValue, FoulsColorFor(oPlayer.Fouls));
                                 break;
                         }
                     }
