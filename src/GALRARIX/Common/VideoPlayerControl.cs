@@ -34,7 +34,7 @@ namespace GALRARIX.Common
             lnkConfigure.Text = "Configure...";
             lnkConfigure.AutoSize = true;
             lnkConfigure.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            lnkConfigure.LinkClicked += (s, e) => ConfigureClicked?.Invoke(this, EventArgs.Empty);
+            lnkConfigure.LinkClicked += lnkConfigure_LinkClicked;
             Controls.AddRange(new Control[] { lblVideos, lstVideos, btnPlay, lnkConfigure });
             UpdateVideoQueues();
         }
@@ -111,6 +111,11 @@ namespace GALRARIX.Common
             }
         }
 
+        private void lnkConfigure_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ConfigureClicked?.Invoke(this, EventArgs.Empty);
+        }
+
         private void m_oVideoPlayerController_PlaybackStarted(VideoPlayer.ExternalController sender)
         {
             UpdatePlayButton();
@@ -132,9 +137,9 @@ namespace GALRARIX.Common
         {
             base.OnLayout(e);
             int iButtonWidth = 75;
-            int x = ClientSize.Width - iButtonWidth;
-            lstVideos.Size = new Size(Math.Max(x - 6, 50), Math.Max(ClientSize.Height - 20, 20));
-            btnPlay.SetBounds(x, 20, iButtonWidth, 23);
+            int iX = ClientSize.Width - iButtonWidth;
+            lstVideos.Size = new Size(Math.Max(iX - 6, 50), Math.Max(ClientSize.Height - 20, 20));
+            btnPlay.SetBounds(iX, 20, iButtonWidth, 23);
             lnkConfigure.Location = new Point(ClientSize.Width - lnkConfigure.Width, ClientSize.Height - lnkConfigure.Height);
         }
 

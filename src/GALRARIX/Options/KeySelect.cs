@@ -15,7 +15,7 @@ namespace GALRARIX.Options
         private Label m_oLabel = new Label();
         private TextBox m_oBox = new TextBox();
         private Button m_oRemove = new Button();
-        private Keys m_eKeyCode = Keys.None;
+        private Keys m_lKeyCode = Keys.None;
         private long m_lLabelWidth = 90;
         private long m_lBoxWidth = 100;
         private Color m_oBackColorActive = Color.Yellow;
@@ -27,13 +27,13 @@ namespace GALRARIX.Options
             m_oBox.ReadOnly = true;
             m_oBox.BackColor = SystemColors.Window;
             m_oBox.Cursor = Cursors.Hand;
-            m_oBox.PreviewKeyDown += (s, e) => e.IsInputKey = true;
+            m_oBox.PreviewKeyDown += m_oBox_PreviewKeyDown;
             m_oBox.KeyDown += Box_KeyDown;
-            m_oBox.Enter += (s, e) => m_oBox.BackColor = m_oBackColorActive;
-            m_oBox.Leave += (s, e) => m_oBox.BackColor = SystemColors.Window;
+            m_oBox.Enter += m_oBox_Enter;
+            m_oBox.Leave += m_oBox_Leave;
             m_oRemove.Text = "X";
             m_oRemove.FlatStyle = FlatStyle.Flat;
-            m_oRemove.Click += (s, e) => KeyCode = Keys.None;
+            m_oRemove.Click += m_oRemove_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oBox, m_oRemove });
             ShowKey();
         }
@@ -50,14 +50,34 @@ namespace GALRARIX.Options
 
         public Keys KeyCode
         {
-            get { return m_eKeyCode; }
+            get { return m_lKeyCode; }
             set
             {
-                if (m_eKeyCode == value) return;
-                m_eKeyCode = value;
+                if (m_lKeyCode == value) return;
+                m_lKeyCode = value;
                 ShowKey();
                 KeyCodeChanged?.Invoke(this, value);
             }
+        }
+
+        private void m_oBox_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            e.IsInputKey = true;
+        }
+
+        private void m_oBox_Enter(object sender, EventArgs e)
+        {
+            m_oBox.BackColor = m_oBackColorActive;
+        }
+
+        private void m_oBox_Leave(object sender, EventArgs e)
+        {
+            m_oBox.BackColor = SystemColors.Window;
+        }
+
+        private void m_oRemove_Click(object sender, EventArgs e)
+        {
+            KeyCode = Keys.None;
         }
 
         private void Box_KeyDown(object sender, KeyEventArgs e)
@@ -71,16 +91,16 @@ namespace GALRARIX.Options
 
         private void ShowKey()
         {
-            m_oBox.Text = m_eKeyCode == Keys.None ? "" : new KeysConverter().ConvertToString(m_eKeyCode);
+            m_oBox.Text = m_lKeyCode == Keys.None ? "" : new KeysConverter().ConvertToString(m_lKeyCode);
         }
 
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int h = ClientSize.Height;
-            m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, h);
-            m_oBox.SetBounds((int)m_lLabelWidth, 0, (int)m_lBoxWidth, h);
-            m_oRemove.SetBounds((int)(m_lLabelWidth + m_lBoxWidth) + 2, 0, h, h);
+            int iHeight = ClientSize.Height;
+            m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, iHeight);
+            m_oBox.SetBounds((int)m_lLabelWidth, 0, (int)m_lBoxWidth, iHeight);
+            m_oRemove.SetBounds((int)(m_lLabelWidth + m_lBoxWidth) + 2, 0, iHeight, iHeight);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -25,11 +26,11 @@ namespace GALRARIX.Options
             m_oLabel.TextAlign = ContentAlignment.BottomLeft;
             m_oFileName.ReadOnly = true;
             m_oChange.Text = "Change";
-            m_oChange.Click += (s, e) => ChooseSound();
+            m_oChange.Click += m_oChange_Click;
             m_oClear.Text = "Clear";
-            m_oClear.Click += (s, e) => Sound = "";
+            m_oClear.Click += m_oClear_Click;
             m_oDefault.Text = "Default";
-            m_oDefault.Click += (s, e) => Sound = DefaultSound;
+            m_oDefault.Click += m_oDefault_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oFileName, m_oChange, m_oClear, m_oDefault });
         }
 
@@ -56,6 +57,21 @@ namespace GALRARIX.Options
             }
         }
 
+        private void m_oChange_Click(object sender, EventArgs e)
+        {
+            ChooseSound();
+        }
+
+        private void m_oClear_Click(object sender, EventArgs e)
+        {
+            Sound = "";
+        }
+
+        private void m_oDefault_Click(object sender, EventArgs e)
+        {
+            Sound = DefaultSound;
+        }
+
         private void ChooseSound()
         {
             using (OpenFileDialog oDialog = new OpenFileDialog())
@@ -73,10 +89,10 @@ namespace GALRARIX.Options
             int iRow = ClientSize.Height / 2;
             m_oLabel.SetBounds(0, 0, ClientSize.Width, iRow);
             m_oFileName.SetBounds(0, iRow, m_iFileNameWidth, ClientSize.Height - iRow);
-            int x = m_iFileNameWidth + 4, w = (ClientSize.Width - x) / 3;
-            m_oChange.SetBounds(x, iRow - 1, w - 2, ClientSize.Height - iRow + 1);
-            m_oClear.SetBounds(x + w, iRow - 1, w - 2, ClientSize.Height - iRow + 1);
-            m_oDefault.SetBounds(x + 2 * w, iRow - 1, w - 2, ClientSize.Height - iRow + 1);
+            int iX = m_iFileNameWidth + 4, iWidth = (ClientSize.Width - iX) / 3;
+            m_oChange.SetBounds(iX, iRow - 1, iWidth - 2, ClientSize.Height - iRow + 1);
+            m_oClear.SetBounds(iX + iWidth, iRow - 1, iWidth - 2, ClientSize.Height - iRow + 1);
+            m_oDefault.SetBounds(iX + 2 * iWidth, iRow - 1, iWidth - 2, ClientSize.Height - iRow + 1);
         }
     }
 }

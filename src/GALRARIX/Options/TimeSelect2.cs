@@ -39,7 +39,7 @@ namespace GALRARIX.Options
             m_oSeconds.Maximum = 59;
             m_oClear.Text = "Clear";
             m_oClear.Visible = false;
-            m_oClear.Click += (s, e) => IsEmpty = true;
+            m_oClear.Click += m_oClear_Click;
             Controls.AddRange(new Control[] { m_oLabel, m_oHours, m_oMinutes, m_oSeconds, m_oClear });
         }
 
@@ -98,6 +98,11 @@ namespace GALRARIX.Options
         }
 
         ///<summary>Puts the time into the shown boxes, each taking what the boxes before it do not show, within its limits.</summary>
+        private void m_oClear_Click(object sender, EventArgs e)
+        {
+            IsEmpty = true;
+        }
+
         private void ShowTime()
         {
             if (m_bInitializing) return;
@@ -128,16 +133,16 @@ namespace GALRARIX.Options
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int h = ClientSize.Height, x = 0;
+            int iHeight = ClientSize.Height, iX = 0;
             m_oLabel.Visible = !string.IsNullOrEmpty(m_oLabel.Text);
-            if (m_oLabel.Visible) { m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, h); x = (int)m_lLabelWidth; }
+            if (m_oLabel.Visible) { m_oLabel.SetBounds(0, 0, (int)m_lLabelWidth, iHeight); iX = (int)m_lLabelWidth; }
             m_oHours.Visible = m_oHours.Maximum > 0;
-            if (m_oHours.Visible) { m_oHours.SetBounds(x, 0, (int)m_lBoxWidthHours + 16, h); x = m_oHours.Right + 2; }
+            if (m_oHours.Visible) { m_oHours.SetBounds(iX, 0, (int)m_lBoxWidthHours + 16, iHeight); iX = m_oHours.Right + 2; }
             m_oMinutes.Visible = m_oMinutes.Maximum > 0;
-            if (m_oMinutes.Visible) { m_oMinutes.SetBounds(x, 0, (int)m_lBoxWidthMinutes + 16, h); x = m_oMinutes.Right + 2; }
-            m_oSeconds.SetBounds(x, 0, (int)m_lBoxWidthSeconds + 16, h);
+            if (m_oMinutes.Visible) { m_oMinutes.SetBounds(iX, 0, (int)m_lBoxWidthMinutes + 16, iHeight); iX = m_oMinutes.Right + 2; }
+            m_oSeconds.SetBounds(iX, 0, (int)m_lBoxWidthSeconds + 16, iHeight);
             int iButton = m_bButtonWidthAutoSize ? TextRenderer.MeasureText(m_oClear.Text, m_oClear.Font).Width + 10 : m_iButtonWidth;
-            m_oClear.SetBounds(m_oSeconds.Right + 2, 0, iButton, h);
+            m_oClear.SetBounds(m_oSeconds.Right + 2, 0, iButton, iHeight);
         }
     }
 }
