@@ -29,7 +29,8 @@ namespace GALRARIX.ScoreBanner
         private ScoreBannerTeam m_oTeam1;
         private ScoreBannerTeam m_oTeam2;
         private TableLayoutPanel m_oLayout = new TableLayoutPanel();
-        private List<Action> m_oDetach = new List<Action>();
+        ///<summary>What shows each followed source on the banner.</summary>
+        private Dictionary<ISourceGeneric<string>, Action<string>> m_oFollowed = new Dictionary<ISourceGeneric<string>, Action<string>>();
         private bool m_bPlacing = false;
 
         public ScoreBannerScreen(ScoreBannerOption TheOptions, ScoreBannerConfig TheConfig, ScoreBannerTeam TheTeam1, ScoreBannerTeam TheTeam2)
@@ -160,14 +161,16 @@ namespace GALRARIX.ScoreBanner
         private void Follow(ISourceGeneric<string> TheSource, Action<string> Show)
         {
             if (TheSource == null) return;
-            ISourceGeneric<string>.DataChangedEventHandler oHandler = (sender, NewData) =>
-            {
-                if (IsDisposed) return;
-                if (InvokeRequired) BeginInvoke(Show, NewData); else Show(NewData);
-            };
-            TheSource.DataChanged += oHandler;
-            m_oDetach.Add(() => TheSource.DataChanged -= oHandler);
+            m_oFollowed.Add(TheSource, Show);
+            TheSource.DataChanged += m_oFollowedSource_DataChanged;
             Show(TheSource.Data);
+        }
+
+        private void m_oFollowedSource_DataChanged(ISourceGeneric<string> sender, string NewData)
+        {
+            Action<string> oShow;
+            if (IsDisposed || !m_oFollowed.TryGetValue(sender, out oShow)) return;
+            if (InvokeRequired) BeginInvoke(oShow, NewData); else oShow(NewData);
         }
 
         private static Image LoadImage(string ThePath)
@@ -181,8 +184,8 @@ namespace GALRARIX.ScoreBanner
 
         private void DetachSources()
         {
-            foreach (Action oDetach in m_oDetach) oDetach();
-            m_oDetach.Clear();
+            foreach (ISourceGeneric<string> oSource in m_oFollowed.Keys) oSource.DataChanged -= m_oFollowedSource_DataChanged;
+            m_oFollowed.Clear();
         }
 
         protected override void Dispose(bool disposing)
