@@ -7,7 +7,7 @@ namespace Basketball_Scoreboard_Premier
 {
     ///<summary>The shot clock screen: the scoreboard's shot clock on one LED filling the window, framed in the shot clock expiration
     /// border colour while the shot clock and/or the period time has expired, as the options choose, until that clock is set again.</summary>
-    internal class frmShotClockScreen : GALRARIX.Scoreboard.BaseScoreboardForm
+    internal class frmShotClockScreen : ScoreboardScreenFormBase
     {
         #region "Member Variables"
 
@@ -16,24 +16,15 @@ namespace Basketball_Scoreboard_Premier
 
         internal Panel pnlExpirationBorder;
         internal GALRARIX.LED.LEDTime ledtShotClock;
-        private BasketballScoreboardPremier m_oScoreboard;
         private TimeHandler m_oShotClockTimeHandler;
-        private GALRARIX.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
-        private GALRARIX.Common.KeyDebounce m_oKeyDebounce;
         private bool m_bShotClockExpired;
         private bool m_bPeriodTimeExpired;
 
         #endregion
 
-        public frmShotClockScreen(BasketballScoreboardPremier TheScoreboard) : base()
+        public frmShotClockScreen(BasketballScoreboardPremier TheScoreboard) : base(TheScoreboard)
         {
             this.Disposed += frmShotClockScreen_Disposed;
-            this.FormClosing += frmShotClockScreen_FormClosing;
-            this.FormClosed += frmShotClockScreen_FormClosed;
-            this.KeyDown += frmShotClockScreen_KeyDown;
-            this.KeyUp += frmShotClockScreen_KeyUp;
-            this.Deactivate += frmShotClockScreen_Deactivate;
-            this.Shown += frmShotClockScreen_Shown;
 
             // The LED scales its digits to its own size, so docked it fills the window inside the border.
             ledtShotClock = new GALRARIX.LED.LEDTime();
@@ -53,22 +44,14 @@ namespace Basketball_Scoreboard_Premier
             pnlExpirationBorder.Controls.Add(ledtShotClock);
             this.Controls.Add(pnlExpirationBorder);
             this.ClientSize = new Size(400, 300);
-            this.BackgroundImageLayout = ImageLayout.Stretch;
-            this.Cursor = Cursors.Cross;
-            this.KeyPreview = true;
             this.Text = SCREEN_NAME;
 
-            m_oScoreboard = TheScoreboard;
             m_oShotClockTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
             m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
             m_oShotClockTimeHandler.AddLEDTime(ref ledtShotClock);
-            m_oKeyDebounce = new GALRARIX.Common.KeyDebounce();
-            m_oKeyDebounce.DebouncedKeyDown += m_oKeyDebounce_DebouncedKeyDown;
-            m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
             m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureBackgroundPictureShotClockScreen, (sender, TheUseFilePath) => BackgroundImage = TheUseFilePath.Length == 0 ? null : Image.FromFile(TheUseFilePath)));
 
-            m_oScoreboard.OptionsChanged += m_oScoreboard_OptionsChanged;
             m_oScoreboard.ShotClockTime.TimeChanged += m_oShotClockTime_TimeChanged;
             m_oScoreboard.ShotClockTime.LimitReached += m_oShotClockTime_LimitReached;
             m_oScoreboard.PeriodTime.TimeChanged += m_oPeriodTime_TimeChanged;
@@ -81,63 +64,11 @@ namespace Basketball_Scoreboard_Premier
 
         private void frmShotClockScreen_Disposed(object sender, EventArgs e)
         {
-            m_oScoreboard.OptionsChanged -= m_oScoreboard_OptionsChanged;
             m_oScoreboard.ShotClockTime.TimeChanged -= m_oShotClockTime_TimeChanged;
             m_oScoreboard.ShotClockTime.LimitReached -= m_oShotClockTime_LimitReached;
             m_oScoreboard.PeriodTime.TimeChanged -= m_oPeriodTime_TimeChanged;
             m_oScoreboard.PeriodTime.LimitReached -= m_oPeriodTime_LimitReached;
             m_oShotClockTimeHandler.Dispose();
-            m_oFileOptionAppliers.Dispose();
-            m_oKeyDebounce.Dispose();
-        }
-
-        private void frmShotClockScreen_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (IsClosing) return;
-            // Closed by the user, the scoreboard may ask first and cancel, as its other screens do.
-            if (e.CloseReason != CloseReason.ApplicationExitCall && e.CloseReason != CloseReason.FormOwnerClosing)
-            {
-                bool bCancel = e.Cancel;
-                m_oScoreboard.FormClosing(ref bCancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
-                e.Cancel = bCancel;
-            }
-        }
-
-        private void frmShotClockScreen_Shown(object sender, EventArgs e)
-        {
-            m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Add(this);
-        }
-
-        private void frmShotClockScreen_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Remove(this);
-        }
-
-        private void frmShotClockScreen_KeyDown(object sender, KeyEventArgs e)
-        {
-            m_oKeyDebounce.KeyDown(e.KeyCode);
-            UIHelper.ExecuteScoreboardActionForKeyDownScoreboardForm(e, m_oScoreboard, this);
-        }
-
-        private void frmShotClockScreen_KeyUp(object sender, KeyEventArgs e)
-        {
-            m_oKeyDebounce.KeyUp(e.KeyCode);
-            UIHelper.ExecuteScoreboardActionForKeyUpScoreboardForm(e, m_oScoreboard, this);
-        }
-
-        private void m_oKeyDebounce_DebouncedKeyDown(object sender, Keys TheKey)
-        {
-            UIHelper.ExecuteScoreboardActionForKeyDebouncedScoreboardForm(TheKey, m_oScoreboard, this);
-        }
-
-        private void frmShotClockScreen_Deactivate(object sender, EventArgs e)
-        {
-            m_oKeyDebounce.ClearKeyUpRequirements();
-        }
-
-        private void m_oScoreboard_OptionsChanged(BasketballScoreboardPremier sender)
-        {
-            ApplyOptions();
         }
 
         // A clock raises TimeChanged whenever it is set, and just before LimitReached when it expires.
@@ -169,16 +100,15 @@ namespace Basketball_Scoreboard_Premier
 
         #region "Functions"
 
-        private void ApplyOptions()
+        protected override void ApplyOptions()
         {
+            base.ApplyOptions();
             ScoreboardOptions oOptions = m_oScoreboard.Options;
-            this.BackColor = oOptions.ColorBackground.Value;
             ledtShotClock.BackColor = oOptions.ColorNumberBackground.Value;
             ledtShotClock.ForeColor = oOptions.ColorShotClock.Value;
             ledtShotClock.SeparatorColor = oOptions.ColorShotClock.Value;
             ledtShotClock.DigitType = oOptions.DigitType.Value;
             m_oShotClockTimeHandler.ClearKey = oOptions.KeyClearValue.Value;
-            m_oKeyDebounce.Options = oOptions.KeyDebounce;
             UpdateExpirationBorder();
         }
 

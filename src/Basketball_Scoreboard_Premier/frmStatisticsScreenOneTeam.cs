@@ -6,7 +6,7 @@ namespace Basketball_Scoreboard_Premier
 {
     ///<summary>The statistics screen for one team (team 1 or team 2): the team's name over its players' statistics panel, as the
     /// statistics screen for both teams shows each team.</summary>
-    internal class frmStatisticsScreenOneTeam : GALRARIX.Scoreboard.BaseScoreboardForm
+    internal class frmStatisticsScreenOneTeam : ScoreboardScreenFormBase
     {
         #region "Member Variables"
 
@@ -14,27 +14,18 @@ namespace Basketball_Scoreboard_Premier
 
         internal Label lblTeamName;
         internal GALRARIX.StatisticsPanel.StatisticsPanel spStatistics;
-        private BasketballScoreboardPremier m_oScoreboard;
         private bool m_bIsTeam1;
         private TeamOptions m_oTeam;
         private TeamPlayerStatistics.ExternalController m_oPlayerStatisticsController;
         private GALRARIX.Stretch.Stretch m_oStretch;
-        private GALRARIX.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
         private GALRARIX.Common.TextAutoSize m_oAutoSizeTeamName;
-        private GALRARIX.Common.KeyDebounce m_oKeyDebounce;
         private Size m_CodeResizingSize;
 
         #endregion
 
-        public frmStatisticsScreenOneTeam(BasketballScoreboardPremier TheScoreboard, bool IsTeam1) : base()
+        public frmStatisticsScreenOneTeam(BasketballScoreboardPremier TheScoreboard, bool IsTeam1) : base(TheScoreboard)
         {
             this.Disposed += frmStatisticsScreenOneTeam_Disposed;
-            this.FormClosing += frmStatisticsScreenOneTeam_FormClosing;
-            this.FormClosed += frmStatisticsScreenOneTeam_FormClosed;
-            this.KeyDown += frmStatisticsScreenOneTeam_KeyDown;
-            this.KeyUp += frmStatisticsScreenOneTeam_KeyUp;
-            this.Deactivate += frmStatisticsScreenOneTeam_Deactivate;
-            this.Shown += frmStatisticsScreenOneTeam_Shown;
             CodeResizingChanged += frmStatisticsScreenOneTeam_CodeResizingChanged;
 
             // Laid out as one half of the statistics screen for both teams.
@@ -50,13 +41,9 @@ namespace Basketball_Scoreboard_Premier
             this.Controls.Add(lblTeamName);
             this.Controls.Add(spStatistics);
             this.ClientSize = new Size(400, 540);
-            this.BackgroundImageLayout = ImageLayout.Stretch;
-            this.Cursor = Cursors.Cross;
             this.DoubleBuffered = true;
-            this.KeyPreview = true;
             this.Text = SCREEN_NAME + (IsTeam1 ? "1" : "2");
 
-            m_oScoreboard = TheScoreboard;
             m_bIsTeam1 = IsTeam1;
             m_oTeam = IsTeam1 ? m_oScoreboard.Options.Team1 : m_oScoreboard.Options.Team2;
             m_oPlayerStatisticsController = IsTeam1 ? m_oScoreboard.Team1PlayerStatisticsController : m_oScoreboard.Team2PlayerStatisticsController;
@@ -68,13 +55,9 @@ namespace Basketball_Scoreboard_Premier
             // Hooked only now: the layout above must not stretch before it is recorded.
             this.SizeChanged += frmStatisticsScreenOneTeam_SizeChanged;
 
-            m_oKeyDebounce = new GALRARIX.Common.KeyDebounce();
-            m_oKeyDebounce.DebouncedKeyDown += m_oKeyDebounce_DebouncedKeyDown;
-            m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
             m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(IsTeam1 ? m_oScoreboard.Options.PictureBackgroundPictureStatisticsScreenTeam1 : m_oScoreboard.Options.PictureBackgroundPictureStatisticsScreenTeam2, (sender, TheUseFilePath) => BackgroundImage = TheUseFilePath.Length == 0 ? null : Image.FromFile(TheUseFilePath)));
             m_oAutoSizeTeamName = new GALRARIX.Common.TextAutoSize(false, new Control[] { lblTeamName });
 
-            m_oScoreboard.OptionsChanged += m_oScoreboard_OptionsChanged;
             m_oPlayerStatisticsController.StatisticsChanged += m_oPlayerStatisticsController_StatisticsChanged;
 
             ApplyOptions();
@@ -84,54 +67,7 @@ namespace Basketball_Scoreboard_Premier
 
         private void frmStatisticsScreenOneTeam_Disposed(object sender, EventArgs e)
         {
-            m_oScoreboard.OptionsChanged -= m_oScoreboard_OptionsChanged;
             m_oPlayerStatisticsController.StatisticsChanged -= m_oPlayerStatisticsController_StatisticsChanged;
-            m_oFileOptionAppliers.Dispose();
-            m_oKeyDebounce.Dispose();
-        }
-
-        private void frmStatisticsScreenOneTeam_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (IsClosing) return;
-            // Closed by the user, the scoreboard may ask first and cancel, as its other screens do.
-            if (e.CloseReason != CloseReason.ApplicationExitCall && e.CloseReason != CloseReason.FormOwnerClosing)
-            {
-                bool bCancel = e.Cancel;
-                m_oScoreboard.FormClosing(ref bCancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
-                e.Cancel = bCancel;
-            }
-        }
-
-        private void frmStatisticsScreenOneTeam_Shown(object sender, EventArgs e)
-        {
-            m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Add(this);
-        }
-
-        private void frmStatisticsScreenOneTeam_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Remove(this);
-        }
-
-        private void frmStatisticsScreenOneTeam_KeyDown(object sender, KeyEventArgs e)
-        {
-            m_oKeyDebounce.KeyDown(e.KeyCode);
-            UIHelper.ExecuteScoreboardActionForKeyDownScoreboardForm(e, m_oScoreboard, this);
-        }
-
-        private void frmStatisticsScreenOneTeam_KeyUp(object sender, KeyEventArgs e)
-        {
-            m_oKeyDebounce.KeyUp(e.KeyCode);
-            UIHelper.ExecuteScoreboardActionForKeyUpScoreboardForm(e, m_oScoreboard, this);
-        }
-
-        private void m_oKeyDebounce_DebouncedKeyDown(object sender, Keys TheKey)
-        {
-            UIHelper.ExecuteScoreboardActionForKeyDebouncedScoreboardForm(TheKey, m_oScoreboard, this);
-        }
-
-        private void frmStatisticsScreenOneTeam_Deactivate(object sender, EventArgs e)
-        {
-            m_oKeyDebounce.ClearKeyUpRequirements();
         }
 
         private void frmStatisticsScreenOneTeam_SizeChanged(object sender, EventArgs e)
@@ -153,11 +89,6 @@ namespace Basketball_Scoreboard_Premier
             }
         }
 
-        private void m_oScoreboard_OptionsChanged(BasketballScoreboardPremier sender)
-        {
-            ApplyOptions();
-        }
-
         private void m_oPlayerStatisticsController_StatisticsChanged(TeamPlayerStatistics.ExternalController sender)
         {
             UpdateStatistics();
@@ -167,10 +98,10 @@ namespace Basketball_Scoreboard_Premier
 
         #region "Functions"
 
-        private void ApplyOptions()
+        protected override void ApplyOptions()
         {
+            base.ApplyOptions();
             ScoreboardOptions oOptions = m_oScoreboard.Options;
-            this.BackColor = oOptions.ColorBackground.Value;
             lblTeamName.Text = m_oTeam.Name.Value;
             lblTeamName.ForeColor = m_bIsTeam1 ? oOptions.ColorTeam1Name.Value : oOptions.ColorTeam2Name.Value;
             Font oFont = lblTeamName.Font;
@@ -202,8 +133,6 @@ namespace Basketball_Scoreboard_Premier
             UIHelper.AdjustFont(ref oFont, oOptions.FontPlayerNames.Value);
             spStatistics.PlayerNameFont = oFont;
             ((System.ComponentModel.ISupportInitialize)spStatistics).EndInit();
-
-            m_oKeyDebounce.Options = oOptions.KeyDebounce;
         }
 
         private void UpdateStatistics()
