@@ -205,6 +205,28 @@ namespace Basketball_Scoreboard_Premier.Tests
         }
 
         [Fact]
+        public void TheOvertimePeriodIndicatorChosenInItsListIsApplied()
+        {
+            string sFile = ScoreboardOptions.GetOptionsFilePath();
+            string sSaved = File.Exists(sFile) ? File.ReadAllText(sFile) : null;
+            try
+            {
+                var oScoreboard = new BasketballScoreboardPremier();
+                oScoreboard.ShowOptions(null);
+                frmOptions oForm = OpenForm();
+                oForm.cboOvertimePeriodIndicator.SelectedIndex = oForm.cboOvertimePeriodIndicator.Items.IndexOf("P");
+                Click(oForm, "btnApply_Click");
+                Assert.Equal("P", oScoreboard.Options.OvertimePeriodIndicator.Value);
+                Click(oForm, "btnCancel_Click");
+            }
+            finally
+            {
+                if (sSaved == null) File.Delete(sFile);
+                else File.WriteAllText(sFile, sSaved);
+            }
+        }
+
+        [Fact]
         public void OkPutsTheScoreBannerAndRelayTabsEditsInForce()
         {
             string sFile = ScoreboardOptions.GetOptionsFilePath();

@@ -81,7 +81,7 @@ namespace GALRARIX.OptionsModularUI
         {
             Dictionary<Action, EventHandler> oHandlers = new Dictionary<Action, EventHandler>();
             return new OptionBinding<string>(TheOption, () => TheControl.Text, v => TheControl.Text = v,
-                a => { oHandlers[a] = (s, e) => a(); TheControl.TextChanged += oHandlers[a]; }, a => TheControl.TextChanged -= oHandlers[a]);
+                a => { oHandlers[a] = (s, e) => a(); TheControl.SelectedIndexChanged += oHandlers[a]; }, a => TheControl.SelectedIndexChanged -= oHandlers[a]);
         }
 
         public static OptionBinding<Keys> Bind(KeyOption TheOption, KeySelect TheControl)
