@@ -169,9 +169,7 @@ namespace Basketball_Scoreboard_Premier.Tests
         [Fact]
         public void OkAppliesAndSavesTheEditedOptionsAndCancelDiscardsThem()
         {
-            string sFile = ScoreboardOptions.GetOptionsFilePath();
-            string sSaved = File.Exists(sFile) ? File.ReadAllText(sFile) : null;
-            try
+            using (new KeptOptionsFile())
             {
                 var oScoreboard = new BasketballScoreboardPremier();
                 int iApplied = 0;
@@ -197,19 +195,12 @@ namespace Basketball_Scoreboard_Premier.Tests
                 oReloaded.Load();
                 Assert.Equal("Lions", oReloaded.Team1.Name.Value);
             }
-            finally
-            {
-                if (sSaved == null) File.Delete(sFile);
-                else File.WriteAllText(sFile, sSaved);
-            }
         }
 
         [Fact]
         public void TheOvertimePeriodIndicatorChosenInItsListIsApplied()
         {
-            string sFile = ScoreboardOptions.GetOptionsFilePath();
-            string sSaved = File.Exists(sFile) ? File.ReadAllText(sFile) : null;
-            try
+            using (new KeptOptionsFile())
             {
                 var oScoreboard = new BasketballScoreboardPremier();
                 oScoreboard.ShowOptions(null);
@@ -219,19 +210,12 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Assert.Equal("P", oScoreboard.Options.OvertimePeriodIndicator.Value);
                 Click(oForm, "btnCancel_Click");
             }
-            finally
-            {
-                if (sSaved == null) File.Delete(sFile);
-                else File.WriteAllText(sFile, sSaved);
-            }
         }
 
         [Fact]
         public void OkPutsTheScoreBannerAndRelayTabsEditsInForce()
         {
-            string sFile = ScoreboardOptions.GetOptionsFilePath();
-            string sSaved = File.Exists(sFile) ? File.ReadAllText(sFile) : null;
-            try
+            using (new KeptOptionsFile())
             {
                 var oScoreboard = new BasketballScoreboardPremier();
                 oScoreboard.ShowOptions(null);
@@ -242,11 +226,24 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Assert.Equal(Color.DarkRed, oScoreboard.Options.ScoreBanner.ColorBackground.Value);
                 Assert.True(oScoreboard.Options.PulseRelaysShotClockExpires.Value);
             }
-            finally
-            {
-                if (sSaved == null) File.Delete(sFile);
-                else File.WriteAllText(sFile, sSaved);
-            }
+        }
+    }
+
+    ///<summary>Keeps the options file as it was before a test that saves options: puts it back, or deletes it, on Dispose.</summary>
+    internal sealed class KeptOptionsFile : IDisposable
+    {
+        private readonly string m_sFile = ScoreboardOptions.GetOptionsFilePath();
+        private readonly string m_sSaved;
+
+        public KeptOptionsFile()
+        {
+            m_sSaved = File.Exists(m_sFile) ? File.ReadAllText(m_sFile) : null;
+        }
+
+        public void Dispose()
+        {
+            if (m_sSaved == null) File.Delete(m_sFile);
+            else File.WriteAllText(m_sFile, m_sSaved);
         }
     }
 }

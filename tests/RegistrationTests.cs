@@ -26,9 +26,7 @@ namespace Basketball_Scoreboard_Premier.Tests
         [Fact]
         public void FeaturesSavedOnInTheOptionsFileStayOffWhileUnlicensed()
         {
-            string sFile = ScoreboardOptions.GetOptionsFilePath();
-            string sSaved = System.IO.File.Exists(sFile) ? System.IO.File.ReadAllText(sFile) : null;
-            try
+            using (new KeptOptionsFile())
             {
                 var oOptions = new ScoreboardOptions();
                 oOptions.ShowScoreBanner.Value = true;
@@ -42,11 +40,6 @@ namespace Basketball_Scoreboard_Premier.Tests
                 Assert.False(oScoreboard.Options.WebRemote.Enabled.Value);
                 Assert.Equal("", oScoreboard.Options.PictureTopLeftPicture.Value);
                 Assert.False(oScoreboard.Options.Screens.GetScreen(BasketballScoreboardPremier.ControlScreenTypeGroup).Enabled.Value);
-            }
-            finally
-            {
-                if (sSaved == null) System.IO.File.Delete(sFile);
-                else System.IO.File.WriteAllText(sFile, sSaved);
             }
         }
 
@@ -90,9 +83,7 @@ namespace Basketball_Scoreboard_Premier.Tests
         [Fact]
         public void FeatureWrittenWithoutTheGatesStaysOffWhenTheDialogIsApplied()
         {
-            string sFile = ScoreboardOptions.GetOptionsFilePath();
-            string sSaved = System.IO.File.Exists(sFile) ? System.IO.File.ReadAllText(sFile) : null;
-            try
+            using (new KeptOptionsFile())
             {
                 var oScoreboard = new BasketballScoreboardPremier();
                 oScoreboard.ShowOptions(null);
@@ -104,11 +95,6 @@ namespace Basketball_Scoreboard_Premier.Tests
                 oLoading.SetValue(oForm, false);
                 typeof(frmOptions).GetMethod("btnOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(oForm, new object[] { oForm, System.EventArgs.Empty });
                 Assert.False(oScoreboard.Options.ShowScoreBanner.Value);
-            }
-            finally
-            {
-                if (sSaved == null) System.IO.File.Delete(sFile);
-                else System.IO.File.WriteAllText(sFile, sSaved);
             }
         }
 
