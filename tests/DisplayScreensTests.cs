@@ -73,11 +73,17 @@ namespace Basketball_Scoreboard_Premier.Tests
             RosterPlayer oPlayer = new RosterPlayer();
             oPlayer.PlayerNumber.Value = "7";
             sb.Options.Team2.Roster.Players.Add(oPlayer);
+            sb.Options.KeyClearValue.Value = Keys.Delete;
             sb.ApplyOptions();
             var oScreen = new frmDisplayScreenWithStats(sb);
             try
             {
                 oScreen.Show();
+                // The clear key chosen in the options clears the main clock.
+                Control oMainClock = oScreen.Controls.Find("ledtMainClock", true).Single();
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(oMainClock, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Equal("0:00", sb.PeriodTimeFormatted.Data);
+
                 sb.Team2ScoreController.ApplyAction(true, true, TeamAction.Change, 2, oPlayer.Id.Value);
                 var oPanel = oScreen.Controls.Find("spRightStatistics", true).OfType<GALRARIX.StatisticsPanel.StatisticsPanel>().Single();
                 Assert.NotNull(FindParent<DisplayScreenWithStatsAllPlayers>(oPanel));

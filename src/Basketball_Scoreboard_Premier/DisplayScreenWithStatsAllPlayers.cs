@@ -404,6 +404,7 @@ namespace Basketball_Scoreboard_Premier
             // own DigitType is set.
             GALRARIX.Common.CommonFunctions.SetDigitType(this, oOptions.DigitType.Value, ref oNoExclusions);
 
+            m_oMainClockHandler.ClearKey = oOptions.KeyClearValue.Value;
             m_oShotClockTimeHandler.ClearKey = oOptions.KeyClearValue.Value;
             m_oLeftScoreHandler.ClearKey = oOptions.KeyClearValue.Value;
             m_oLeftFoulsHandler.ClearKey = oOptions.KeyClearValue.Value;
@@ -428,7 +429,7 @@ namespace Basketball_Scoreboard_Premier
         {
             if (this.ActiveControl != null && !this.ActiveControl.CanFocus)
             {
-                this.SelectNextControl(this.ActiveControl, true, true, false, true);
+                this.SelectNextControl(this.ActiveControl, true, true, true, true);
             }
         }
 

@@ -350,6 +350,7 @@ namespace Basketball_Scoreboard_Premier
 
 			GALRARIX.Common.CommonFunctions.SetDigitType(this, options.DigitType.Value, ref noControls);
 
+			m_oMainClockHandler.ClearKey = options.KeyClearValue.Value;
 			m_oShotClockTimeHandler.ClearKey = options.KeyClearValue.Value;
 			m_oLeftScoreHandler.ClearKey = options.KeyClearValue.Value;
 			m_oLeftFoulsHandler.ClearKey = options.KeyClearValue.Value;
@@ -375,7 +376,7 @@ namespace Basketball_Scoreboard_Premier
 			if (ActiveControl != null && !ActiveControl.CanFocus)
 			{
 				// Arguments: forward, tab stops only, nested children included, wrap at the end.
-				SelectNextControl(ActiveControl, true, true, false, true);
+				SelectNextControl(ActiveControl, true, true, true, true);
 			}
 		}
 

@@ -257,6 +257,7 @@ namespace Basketball_Scoreboard_Premier
             this.spLeftStatistics.FoulsThresholdAmount = oOptions.PlayerFoulsToFoulOut.Value;
             this.spRightStatistics.FoulsThresholdAmount = oOptions.PlayerFoulsToFoulOut.Value;
             this.m_oKeyDebounce.Options = oOptions.KeyDebounce;
+            this.m_oMainClockHandler.ClearKey = oOptions.KeyClearValue.Value;
             this.m_oShotClockTimeHandler.ClearKey = oOptions.KeyClearValue.Value;
             this.m_oLeftScoreHandler.ClearKey = oOptions.KeyClearValue.Value;
             this.m_oLeftFoulsHandler.ClearKey = oOptions.KeyClearValue.Value;
@@ -273,7 +274,7 @@ namespace Basketball_Scoreboard_Premier
         {
             if (this.ActiveControl != null && !this.ActiveControl.CanFocus)
             {
-                this.SelectNextControl(this.ActiveControl, true, true, false, true);
+                this.SelectNextControl(this.ActiveControl, true, true, true, true);
             }
         }
         private void UpdateHighlightVisible()

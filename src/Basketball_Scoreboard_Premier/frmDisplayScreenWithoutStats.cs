@@ -867,8 +867,9 @@ namespace Basketball_Scoreboard_Premier
 			CommonFunctions.SetDigitType(this, TheOptions.DigitType.Value, ref NoControls);
 
 			// update clear key
+			m_oMainClockHandler.ClearKey = TheOptions.KeyClearValue.Value;
 			m_oShotClockTimeHandler.ClearKey = TheOptions.KeyClearValue.Value;
-			// All number handlers and the shot clock handler share one clear key.
+			// All number handlers and the clocks' handlers share one clear key.
 			m_oLeftScoreHandler.ClearKey = TheOptions.KeyClearValue.Value;
 			m_oLeftFoulsHandler.ClearKey = TheOptions.KeyClearValue.Value;
 			m_oLeftTolHandler.ClearKey = TheOptions.KeyClearValue.Value;
@@ -904,7 +905,7 @@ namespace Basketball_Scoreboard_Premier
 			// searching nested controls and wrapping past the end.
 			if (!(ActiveControl is null) && !ActiveControl.CanFocus)
 			{
-				this.SelectNextControl(ActiveControl, true, true, false, true);
+				this.SelectNextControl(ActiveControl, true, true, true, true);
 			}
 		}
 

@@ -917,6 +917,7 @@ namespace GALRARIX.Common
 			public override void Remove()
 			{
 				m_oShapeContainer.Shapes.Remove(m_oSimpleShape);
+				m_oSimpleShape.Dispose();
 			}
 
 			public override bool Visible
@@ -1113,6 +1114,7 @@ namespace GALRARIX.Common
 			public override void Remove()
 			{
 				m_oContainer.Controls.Remove(m_oDiamond);
+				m_oDiamond.Dispose();
 			}
 
 			protected override Color ShapeColor
