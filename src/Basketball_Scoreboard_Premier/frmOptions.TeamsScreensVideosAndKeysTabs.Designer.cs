@@ -8,7 +8,7 @@ namespace Basketball_Scoreboard_Premier
     internal partial class frmOptions : Form
     {
         [DebuggerStepThrough()]
-        private void InitializeComponentPart2()
+        private void InitializeTeamsScreensVideosAndKeysTabs()
         {
             // 
             // tsShowTenthsOfSecondOnShotClockBelowTime

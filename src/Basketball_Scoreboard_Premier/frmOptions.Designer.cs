@@ -961,10 +961,10 @@ namespace Basketball_Scoreboard_Premier
             this.tsShowTenthsOfSecondOnShotClockBelowTime.Name = "tsShowTenthsOfSecondOnShotClockBelowTime";
             this.tsShowTenthsOfSecondOnShotClockBelowTime.SecondsDecimals = ((byte)(0));
             this.tsShowTenthsOfSecondOnShotClockBelowTime.ShowClearButton = false;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeTeamsScreensVideosAndKeysTabs();
+            this.InitializeColorsTextAndSoundsTabs();
+            this.InitializeOtherOutputAndScoreBannerTabs();
+            this.InitializeRemainingControlsAndForm();
         }
     }
 }

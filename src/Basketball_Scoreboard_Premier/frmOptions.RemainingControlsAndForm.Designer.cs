@@ -12,7 +12,7 @@ namespace Basketball_Scoreboard_Premier
 	internal partial class frmOptions : Form
 	{
         [DebuggerStepThrough()]
-        private void InitializeComponentPart5()
+        private void InitializeRemainingControlsAndForm()
         {
             this.chkConfirmNewGame.Name = "chkConfirmNewGame";
             this.chkConfirmNewGame.Size = new System.Drawing.Size(77, 17);

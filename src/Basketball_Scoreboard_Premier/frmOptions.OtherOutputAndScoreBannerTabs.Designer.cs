@@ -3,7 +3,7 @@ namespace Basketball_Scoreboard_Premier
     partial class frmOptions : System.Windows.Forms.Form
     {
         [System.Diagnostics.DebuggerStepThrough()]
-        private void InitializeComponentPart4()
+        private void InitializeOtherOutputAndScoreBannerTabs()
         {
             this.tabText.Controls.Add(this.tsTextTimeoutsLeft);
             this.tabText.Controls.Add(this.tsTextFouls);

@@ -14,8 +14,8 @@ namespace Basketball_Scoreboard_Premier
 		/// Debugger steps over this layout code; every key picker starts unassigned, Keys.None.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		#region InitializeComponentPart3
-		private void InitializeComponentPart3()
+		#region InitializeColorsTextAndSoundsTabs
+		private void InitializeColorsTextAndSoundsTabs()
 		{
 
             btnKeysPrint.Text = "Print Keys";
