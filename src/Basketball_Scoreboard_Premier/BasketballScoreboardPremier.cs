@@ -448,15 +448,15 @@ namespace Basketball_Scoreboard_Premier
             return (lSeconds / 60).ToString() + ":" + (lSeconds % 60).ToString("00");
         }
 
-        /// <summary>
-        /// With the option on, the shot clock runs and stops with the period clock.
-        /// </summary>
         private void m_oPeriodClock_TimeChanged(IClockSource sender, TimeSpan NewTime)
         {
             UpdatePeriodTimeFormatted();
             UpdateCanStates();
         }
 
+        /// <summary>
+        /// With the option on, the shot clock runs and stops with the period clock.
+        /// </summary>
         private void m_oPeriodClock_RunningChanged(IClockSource sender, bool NewRunning)
         {
             if (m_oOptions.UseShotClock.Value && m_oOptions.StartShotClockWhenPeriodClockStarts.Value)

@@ -335,8 +335,8 @@ namespace Basketball_Scoreboard_Premier
             // the fitted size.
             RefreshTextAutoSizes();
 
-            ((System.ComponentModel.ISupportInitialize)spLeftStatistics).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)spRightStatistics).BeginInit();
+            spLeftStatistics.BeginInit();
+            spRightStatistics.BeginInit();
             // The statistics data is refreshed inside the panels' init block, together with the
             // row count and styling below.
             UpdateTeam1Statistics();
@@ -386,8 +386,8 @@ namespace Basketball_Scoreboard_Premier
             oFont = spRightStatistics.PlayerNameFont;
             UIHelper.AdjustFont(ref oFont, oOptions.FontPlayerNames.Value);
             spRightStatistics.PlayerNameFont = oFont;
-            ((System.ComponentModel.ISupportInitialize)spLeftStatistics).EndInit();
-            ((System.ComponentModel.ISupportInitialize)spRightStatistics).EndInit();
+            spLeftStatistics.EndInit();
+            spRightStatistics.EndInit();
 
             cdTopDisplayContent.Options = oOptions.TopDisplayContent;
 

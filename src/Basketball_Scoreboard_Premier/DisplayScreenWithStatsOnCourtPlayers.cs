@@ -286,8 +286,8 @@ namespace Basketball_Scoreboard_Premier
 			// Runs after both texts and fonts are set, since the fitted size depends on both.
 			RefreshTextAutoSizes();
 
-			((System.ComponentModel.ISupportInitialize)spLeftStatistics).BeginInit();
-			((System.ComponentModel.ISupportInitialize)spRightStatistics).BeginInit();
+			spLeftStatistics.BeginInit();
+			spRightStatistics.BeginInit();
 
 			// The statistics and panel settings are changed between BeginInit and EndInit, so each
 			// panel takes them as one batch.
@@ -336,8 +336,8 @@ namespace Basketball_Scoreboard_Premier
 				statisticsPanel.PlayerNameFont = adjustedFont;
 			}
 
-			((System.ComponentModel.ISupportInitialize)spLeftStatistics).EndInit();
-			((System.ComponentModel.ISupportInitialize)spRightStatistics).EndInit();
+			spLeftStatistics.EndInit();
+			spRightStatistics.EndInit();
 
 			cdTopDisplayContent.Options = options.TopDisplayContent;
 

@@ -1,6 +1,3 @@
-using Microsoft.VisualBasic;
-using System.Windows.Forms;
-
 namespace Basketball_Scoreboard_Premier
 {
     /// <summary>

@@ -170,7 +170,7 @@ namespace Basketball_Scoreboard_Premier
         public readonly ColorOption SelectedElementDisplayScreenColor = new ColorOption(Color.FromArgb(255, 128, 0));
         public readonly IntegerOption SelectedElementDisplayScreenThickness = new IntegerOption(3);
 
-        // Sounds ("" plays the program's own sound)
+        // Sounds ("" plays no sound)
         public readonly SoundOption SoundBuzzer = new SoundOption();
         public readonly SoundOption SoundEndOfPeriod = new SoundOption();
         public readonly SoundOption SoundShotClockExpiration = new SoundOption();

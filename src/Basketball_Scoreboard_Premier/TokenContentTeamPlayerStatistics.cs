@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Basketball_Scoreboard_Premier;
 using GALRARIX.HttpRemote2;
 using Newtonsoft.Json;
 
@@ -89,14 +88,12 @@ namespace Basketball_Scoreboard_Premier
             if (m_oTeamPlayerStatistics != null)
             {
                 // The order of the output list is the order of this exported array.
-                TeamPlayerStatistics.PlayerWithStatistics[] aaPlayersWithStatistics = m_oTeamPlayerStatistics.ExportPlayersWithStatistics();
-                foreach (TeamPlayerStatistics.PlayerWithStatistics oPlayersWithStatistics in aaPlayersWithStatistics)
+                TeamPlayerStatistics.PlayerWithStatistics[] aPlayersWithStatistics = m_oTeamPlayerStatistics.ExportPlayersWithStatistics();
+                foreach (TeamPlayerStatistics.PlayerWithStatistics oPlayerWithStatistics in aPlayersWithStatistics)
                 {
-                    TeamPlayerStatistics.PlayerWithStatistics oPlayerWithStatistics = oPlayersWithStatistics;
                     // Player, Id, PlayerName and PlayerNumber are dereferenced without checks, so
                     // a player missing any of them throws and the whole list fails.
                     PlayerWithStatisticsData oPlayerWithStatisticsData = new PlayerWithStatisticsData(oPlayerWithStatistics.Player.Id.Value, oPlayerWithStatistics.Player.PlayerName.Value, oPlayerWithStatistics.Player.PlayerNumber.Value, oPlayerWithStatistics.Points, oPlayerWithStatistics.Fouls, oPlayerWithStatistics.OnCourt);
-                    oPlayerWithStatistics = null;
                     aPlayersWithStatisticsData.Add(oPlayerWithStatisticsData);
                 }
             }

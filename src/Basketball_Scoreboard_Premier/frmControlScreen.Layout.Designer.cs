@@ -116,7 +116,7 @@ namespace Basketball_Scoreboard_Premier
             this.picTeamLogoLeft.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picTeamLogoLeft.TabIndex = 660;
             this.picTeamLogoLeft.TabStop = false;
-            this.lblLeftScore.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblLeftScore.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblLeftScore.ForeColor = System.Drawing.Color.Black;
             this.lblLeftScore.Location = new System.Drawing.Point(189, 241);
             this.lblLeftScore.Name = "lblLeftScore";
@@ -155,7 +155,7 @@ namespace Basketball_Scoreboard_Premier
             this.lednLeftTol.Spacing = 10;
             this.lednLeftTol.TabIndex = 38;
             this.lednLeftTol.Text = "9";
-            this.lblLeftTimeoutsLeft.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblLeftTimeoutsLeft.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblLeftTimeoutsLeft.ForeColor = System.Drawing.Color.Black;
             this.lblLeftTimeoutsLeft.Location = new System.Drawing.Point(207, 473);
             this.lblLeftTimeoutsLeft.Name = "lblLeftTimeoutsLeft";
@@ -164,7 +164,7 @@ namespace Basketball_Scoreboard_Premier
             this.lblLeftTimeoutsLeft.Text = "T.O.L";
             this.lblLeftTimeoutsLeft.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblLeftTimeoutsLeft.UseMnemonic = false;
-            this.lblLeftFouls.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblLeftFouls.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblLeftFouls.ForeColor = System.Drawing.Color.Black;
             this.lblLeftFouls.Location = new System.Drawing.Point(200, 376);
             this.lblLeftFouls.Name = "lblLeftFouls";
@@ -271,7 +271,7 @@ namespace Basketball_Scoreboard_Premier
             this.lblTeamNameLeft.Text = "Team 1 N";
             this.lblTeamNameLeft.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTeamNameLeft.UseMnemonic = false;
-            this.lblRightScore.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblRightScore.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblRightScore.ForeColor = System.Drawing.Color.Black;
             this.lblRightScore.Location = new System.Drawing.Point(606, 241);
             this.lblRightScore.Name = "lblRightScore";
@@ -310,7 +310,7 @@ namespace Basketball_Scoreboard_Premier
             this.lednRightTol.Spacing = 10;
             this.lednRightTol.TabIndex = 68;
             this.lednRightTol.Text = "9";
-            this.lblRightTimeoutsLeft.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblRightTimeoutsLeft.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblRightTimeoutsLeft.ForeColor = System.Drawing.Color.Black;
             this.lblRightTimeoutsLeft.Location = new System.Drawing.Point(624, 473);
             this.lblRightTimeoutsLeft.Name = "lblRightTimeoutsLeft";
@@ -319,7 +319,7 @@ namespace Basketball_Scoreboard_Premier
             this.lblRightTimeoutsLeft.Text = "T.O.L";
             this.lblRightTimeoutsLeft.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblRightTimeoutsLeft.UseMnemonic = false;
-            this.lblRightFouls.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblRightFouls.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblRightFouls.ForeColor = System.Drawing.Color.Black;
             this.lblRightFouls.Location = new System.Drawing.Point(617, 376);
             this.lblRightFouls.Name = "lblRightFouls";
@@ -364,7 +364,7 @@ namespace Basketball_Scoreboard_Premier
             this.btnRightTolPlus1.TabIndex = 69;
             this.btnRightTolPlus1.Text = "+ 1";
             this.btnRightTolPlus1.UseVisualStyleBackColor = false;
-            this.lblPeriod.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblPeriod.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblPeriod.ForeColor = System.Drawing.Color.Black;
             this.lblPeriod.Location = new System.Drawing.Point(417, 235);
             this.lblPeriod.Name = "lblPeriod";
@@ -373,7 +373,7 @@ namespace Basketball_Scoreboard_Premier
             this.lblPeriod.Text = "PERIOD";
             this.lblPeriod.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblPeriod.UseMnemonic = false;
-            this.lblShotClock.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblShotClock.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblShotClock.ForeColor = System.Drawing.Color.Black;
             this.lblShotClock.Location = new System.Drawing.Point(366, 405);
             this.lblShotClock.Name = "lblShotClock";
@@ -585,7 +585,7 @@ namespace Basketball_Scoreboard_Premier
             this.btnNewGame.TabIndex = 3;
             this.btnNewGame.Text = "New Game";
             this.btnNewGame.UseVisualStyleBackColor = false;
-            this.lblPossession.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblPossession.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblPossession.ForeColor = System.Drawing.Color.Black;
             this.lblPossession.Location = new System.Drawing.Point(377, 321);
             this.lblPossession.Name = "lblPossession";
@@ -859,7 +859,7 @@ namespace Basketball_Scoreboard_Premier
             this.cdTopDisplayContent.Size = new System.Drawing.Size(292, 33);
             this.cdTopDisplayContent.TabIndex = 8;
             this.cdTopDisplayContent.TabStop = false;
-            this.lblBonus.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold));
+            this.lblBonus.Font = new System.Drawing.Font("Arial", 12F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline));
             this.lblBonus.ForeColor = System.Drawing.Color.Black;
             this.lblBonus.Location = new System.Drawing.Point(437, 192);
             this.lblBonus.Name = "lblBonus";

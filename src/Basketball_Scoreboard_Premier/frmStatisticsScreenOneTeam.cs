@@ -109,7 +109,7 @@ namespace Basketball_Scoreboard_Premier
             lblTeamName.Font = oFont;
             m_oAutoSizeTeamName.RefreshFont();
 
-            ((System.ComponentModel.ISupportInitialize)spStatistics).BeginInit();
+            spStatistics.BeginInit();
             spStatistics.PlayerNameVisible = oOptions.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.AllPlayers;
             UpdateStatistics();
             spStatistics.PlayerCount = oOptions.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.OnCourtPlayers ? oOptions.PlayersOnCourtCount.Value : Math.Max(m_oTeam.Roster.Players.Count, 1);
@@ -132,7 +132,7 @@ namespace Basketball_Scoreboard_Premier
             oFont = spStatistics.PlayerNameFont;
             UIHelper.AdjustFont(ref oFont, oOptions.FontPlayerNames.Value);
             spStatistics.PlayerNameFont = oFont;
-            ((System.ComponentModel.ISupportInitialize)spStatistics).EndInit();
+            spStatistics.EndInit();
         }
 
         private void UpdateStatistics()

@@ -1,7 +1,7 @@
 namespace GALRARIX.OptionsModular
 {
     /// <summary>
-    /// The path of a sound file ("" for the program's own sound).
+    /// The path of a sound file ("" for no sound).
     /// </summary>
     public class SoundOption : FileOption
     {
