@@ -118,7 +118,7 @@ namespace NoticeLog
 
         public void AddNotice( string TheNotice )
         {
-            AddNotice(TheNotice, NoticeLevelEnum. Error );
+            AddNotice(TheNotice, NoticeLevelEnum.Error );
         }
 
         public void AddNotice( string TheNotice, NoticeLevelEnum NoticeLevel )
@@ -189,7 +189,7 @@ namespace NoticeLog
 
         private void AddNoticeToLogFile( string TheNotice )
         {
-            bool bSafeOverwriteMode = true;
+            bool bAppend = true;
 
             // File logging needs a path, options, and LogNoticesToFile all set; otherwise notices
             // stay only in the list.
@@ -245,10 +245,9 @@ namespace NoticeLog
                     // line before it is reset.
                     if ( oLogFileInfo.Length > LOG_FILE_SIZE_LIMIT )
                     {
-                        // WriteAllText's third argument is the append flag. Once the file is over
-                        // the limit, passing false replaces the whole file with this one notice,
-                        // so the log restarts rather than growing.
-                        bSafeOverwriteMode = false;
+                        // Once the file is over the limit, the whole file is replaced with this
+                        // one notice, so the log restarts rather than growing.
+                        bAppend = false;
                     }
                 }
             }
@@ -258,12 +257,12 @@ namespace NoticeLog
                 return;
             }
 
-            string sLineEnd = TheNotice + "\r\n";
+            string sLine = TheNotice + "\r\n";
 
             try
             {
                 // ASCII encoding writes characters outside ASCII as '?'.
-                GALRARIX.Scoreboard.My.MyProject.Computer.FileSystem.WriteAllText( m_sLogFilePath, sLineEnd, bSafeOverwriteMode, new System.Text.ASCIIEncoding() );
+                GALRARIX.Scoreboard.My.MyProject.Computer.FileSystem.WriteAllText( m_sLogFilePath, sLine, bAppend, new System.Text.ASCIIEncoding() );
             }
             catch ( Exception ex )
             {

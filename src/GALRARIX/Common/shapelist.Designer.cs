@@ -1,4 +1,3 @@
-#pragma warning disable 436
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;

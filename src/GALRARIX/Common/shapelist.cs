@@ -8,7 +8,6 @@ using System.Xml.Linq;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
-#pragma warning disable 436
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -386,21 +385,15 @@ namespace GALRARIX.Common
 		{
 
 			// add new items
+			for (long i = m_oShapes.Count + 1L; i <= m_lShapeCount; i++)
 			{
-				var forEndVar = m_lShapeCount;
-				for (long i = m_oShapes.Count + 1L; i <= forEndVar; i++)
-				{
-					ShapeAdd(ref m_oShapes);
-				}
+				ShapeAdd(ref m_oShapes);
 			}
 
 			// remove extra items
+			for (long i = m_oShapes.Count; i >= m_lShapeCount + 1L; i--)
 			{
-				var forEndVar1 = m_oShapes.Count;
-				for (long i = forEndVar1; i >= m_lShapeCount + 1L; i--)
-				{
-					ShapeRemove(ref m_oShapes);
-				}
+				ShapeRemove(ref m_oShapes);
 			}
 		}
 
@@ -424,7 +417,7 @@ namespace GALRARIX.Common
 			}
 
 			// Remove the shapes from the old list
-			for (int i = 0, loopTo = m_oShapes.Count - 1; i <= loopTo; i++)
+			for (int i = 0, iLast = m_oShapes.Count - 1; i <= iLast; i++)
 			{
 				ShapeRemove(ref m_oShapes);
 			}
@@ -457,7 +450,7 @@ namespace GALRARIX.Common
 		/// </summary>
 		private void ShapeList_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
-			if (e.KeyCode == Keys.Left | e.KeyCode == Keys.Right | e.KeyCode == Keys.Up | e.KeyCode == Keys.Down)
+			if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
 			{
 				e.IsInputKey = true;
 			}
@@ -590,7 +583,7 @@ namespace GALRARIX.Common
 			
 			private Color m_oLitColor;
 			private Color m_oUnlitColor;
-			private System.Boolean m_Lit;
+			private bool m_bLit;
 			protected abstract Color ShapeColor
 			{
 				get;
@@ -626,11 +619,11 @@ namespace GALRARIX.Common
 			{
 				get
 				{
-					return m_Lit;
+					return m_bLit;
 				}
 				set
 				{
-					m_Lit = value;
+					m_bLit = value;
 					UpdateColor();
 				}
 			}
@@ -934,22 +927,22 @@ namespace GALRARIX.Common
 
 			private void m_oSimpleShape_Click(object sender, EventArgs e)
 			{
-				OnClick(RuntimeHelpers.GetObjectValue(sender), e);
+				OnClick(sender, e);
 			}
 
 			private void m_oSimpleShape_KeyDown(object sender, KeyEventArgs e)
 			{
-				OnKeyDown(RuntimeHelpers.GetObjectValue(sender), e);
+				OnKeyDown(sender, e);
 			}
 
 			private void m_oSimpleShape_KeyPress(object sender, KeyPressEventArgs e)
 			{
-				OnKeyPress(RuntimeHelpers.GetObjectValue(sender), e);
+				OnKeyPress(sender, e);
 			}
 
 			private void m_oSimpleShape_KeyUp(object sender, KeyEventArgs e)
 			{
-				OnKeyUp(RuntimeHelpers.GetObjectValue(sender), e);
+				OnKeyUp(sender, e);
 			}
 
 			/// <summary>
@@ -958,7 +951,7 @@ namespace GALRARIX.Common
 			/// </summary>
 			private void m_oSimpleShape_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 			{
-				if (e.KeyCode == Keys.Left | e.KeyCode == Keys.Right | e.KeyCode == Keys.Up | e.KeyCode == Keys.Down)
+				if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
 				{
 					e.IsInputKey = true;
 				}
@@ -1143,27 +1136,27 @@ namespace GALRARIX.Common
 
 			private void m_oDiamond_Click(object sender, EventArgs e)
 			{
-				OnClick(RuntimeHelpers.GetObjectValue(sender), e);
+				OnClick(sender, e);
 			}
 
 			private void m_oDiamond_KeyDown(object sender, KeyEventArgs e)
 			{
-				OnKeyDown(RuntimeHelpers.GetObjectValue(sender), e);
+				OnKeyDown(sender, e);
 			}
 
 			private void m_oDiamond_KeyPress(object sender, KeyPressEventArgs e)
 			{
-				OnKeyPress(RuntimeHelpers.GetObjectValue(sender), e);
+				OnKeyPress(sender, e);
 			}
 
 			private void m_oDiamond_KeyUp(object sender, KeyEventArgs e)
 			{
-				OnKeyUp(RuntimeHelpers.GetObjectValue(sender), e);
+				OnKeyUp(sender, e);
 			}
 
 			private void m_oDiamond_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 			{
-				if (e.KeyCode == Keys.Left | e.KeyCode == Keys.Right | e.KeyCode == Keys.Up | e.KeyCode == Keys.Down)
+				if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
 				{
 					e.IsInputKey = true;
 				}

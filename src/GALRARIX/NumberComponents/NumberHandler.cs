@@ -104,18 +104,16 @@ namespace GALRARIX.NumberComponents
                 // source and added to the new one, leaving at most one subscription.
                 ScoreboardComponentsGeneric.ISourceGeneric<string>.DataChangedEventHandler oH = m_oSource_DataChanged;
 
-                var _m_oSource = this._m_oSource;
-                if (_m_oSource != null)
+                if (this._m_oSource != null)
                 {
-                    _m_oSource.DataChanged -= oH;
+                    this._m_oSource.DataChanged -= oH;
                 }
                 // The old source is unhooked before the swap, so events from a replaced source no
                 // longer reach this handler.
                 this._m_oSource = value;
-                var _m_oSource1 = this._m_oSource;
-                if (_m_oSource1 != null)
+                if (this._m_oSource != null)
                 {
-                    _m_oSource1.DataChanged += oH;
+                    this._m_oSource.DataChanged += oH;
                 }
             }
         }
@@ -135,16 +133,14 @@ namespace GALRARIX.NumberComponents
                 // then hook it, so only the current source drives the shapes.
                 INumberSource.ValueChangedEventHandler oH = m_oSourceNumber_ValueChanged;
 
-                var _m_oSourceNumber = this._m_oSourceNumber;
-                if (_m_oSourceNumber != null)
+                if (this._m_oSourceNumber != null)
                 {
-                    _m_oSourceNumber.ValueChanged -= oH;
+                    this._m_oSourceNumber.ValueChanged -= oH;
                 }
                 this._m_oSourceNumber = value;
-                var _m_oSourceNumber1 = this._m_oSourceNumber;
-                if (_m_oSourceNumber1 != null)
+                if (this._m_oSourceNumber != null)
                 {
-                    _m_oSourceNumber1.ValueChanged += oH;
+                    this._m_oSourceNumber.ValueChanged += oH;
                 }
             }
         }
@@ -177,7 +173,7 @@ namespace GALRARIX.NumberComponents
             m_oShapeLists = new Dictionary<GALRARIX.Common.ShapeList, ShapeListInfo>();
 
             m_AllowUserInput = true;
-            m_sCurVal = 0.ToString();
+            m_sCurVal = "0";
             m_lCurVal = 0;
             m_CurValIsEmpty = false;
 

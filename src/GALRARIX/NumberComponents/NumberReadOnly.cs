@@ -20,16 +20,14 @@ namespace GALRARIX.NumberComponents
             {
                 INumberSource.ValueChangedEventHandler oH = m_oSource_ValueChanged;
 
-                var _m_oSource = this._m_oSource;
-                if (_m_oSource != null)
+                if (this._m_oSource != null)
                 {
-                    _m_oSource.ValueChanged -= oH;
+                    this._m_oSource.ValueChanged -= oH;
                 }
                 this._m_oSource = value;
-                var _m_oSource1 = this._m_oSource;
-                if (_m_oSource1 != null)
+                if (this._m_oSource != null)
                 {
-                    _m_oSource1.ValueChanged += oH;
+                    this._m_oSource.ValueChanged += oH;
                 }
             }
         }

@@ -5,7 +5,7 @@ namespace GALRARIX.NumberComponents
 {
     /// <summary>
     /// NumberWatcher
-    /// Keeps track of a string object (data container or Label)'s data and
+    /// Keeps track of a number source's (INumberSource) value and
     /// is an object that fires the event when the data changes and is bound as
     /// the prime data holder.  It can also fire an event when the data
     /// is orginally bound, telling the object to refresh the data
@@ -34,16 +34,14 @@ namespace GALRARIX.NumberComponents
 			{
 				INumberSource.ValueChangedEventHandler oH = m_oSource_ValueChanged;
 
-				var _m_oSource = this._m_oSource;
-				if (_m_oSource != null)
+				if (this._m_oSource != null)
 				{
-                    _m_oSource.ValueChanged -= oH;
+                    this._m_oSource.ValueChanged -= oH;
 				}
 				this._m_oSource = value;
-				var _m_oSource1 = this._m_oSource;
-                if (_m_oSource1!= null)
+                if (this._m_oSource != null)
                 {
-                    _m_oSource1.ValueChanged += oH;
+                    this._m_oSource.ValueChanged += oH;
 				}
 			}
 		}

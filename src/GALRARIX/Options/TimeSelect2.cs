@@ -97,12 +97,12 @@ namespace GALRARIX.Options
             }
         }
 
-        ///<summary>Puts the time into the shown boxes, each taking what the boxes before it do not show, within its limits.</summary>
         private void m_oClear_Click(object sender, EventArgs e)
         {
             IsEmpty = true;
         }
 
+        ///<summary>Puts the time into the shown boxes, each taking what the boxes before it do not show, within its limits.</summary>
         private void ShowTime()
         {
             if (m_bInitializing) return;

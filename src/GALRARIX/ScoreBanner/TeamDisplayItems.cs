@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Drawing2D;
 using System.Collections.Generic;
 
 namespace GALRARIX.ScoreBanner
@@ -9,7 +8,7 @@ namespace GALRARIX.ScoreBanner
         private ScoreBannerOption m_oOptions;
         private ScoreBannerConfig m_oConfig;
 
-        private Dictionary<ScoreBannerOption.TeamItemsEnum, TeamDisplayItem> Items = new Dictionary<ScoreBannerOption.TeamItemsEnum, TeamDisplayItem>();
+        private Dictionary<ScoreBannerOption.TeamItemsEnum, TeamDisplayItem> m_oItems = new Dictionary<ScoreBannerOption.TeamItemsEnum, TeamDisplayItem>();
 
         private TeamDisplayItem[] m_oAllItems = new TeamDisplayItem[] {
             new TeamDisplayItem("Team Logo", ScoreBannerOption.TeamItemsEnum.TeamLogo),
@@ -28,7 +27,7 @@ namespace GALRARIX.ScoreBanner
                 // are kept, and the other methods never see the rest.
                 if ((m_oConfig.AllowedTeamItems & oItem.TeamItem) != 0)
                 {
-                    Items.Add(oItem.TeamItem, oItem);
+                    m_oItems.Add(oItem.TeamItem, oItem);
                 }
             }
             // Loading after the filter means only allowed items pick up a stored sort order.
@@ -37,7 +36,7 @@ namespace GALRARIX.ScoreBanner
 
         public void LoadSettings()
         {
-            foreach (TeamDisplayItem oItem in Items.Values)
+            foreach (TeamDisplayItem oItem in m_oItems.Values)
             {
                 GALRARIX.OptionsModular.IntegerOption oOption = m_oOptions.GetTeamItemIndexOption(oItem.TeamItem);
                 // A missing option leaves the item's current SortOrder as it is.
@@ -47,7 +46,7 @@ namespace GALRARIX.ScoreBanner
 
         public void SaveSettings()
         {
-            foreach (TeamDisplayItem oItem in Items.Values)
+            foreach (TeamDisplayItem oItem in m_oItems.Values)
             {
                 GALRARIX.OptionsModular.IntegerOption oOption = m_oOptions.GetTeamItemIndexOption(oItem.TeamItem);
                 if (oOption != null) { oOption.Value = oItem.SortOrder; }
@@ -57,12 +56,12 @@ namespace GALRARIX.ScoreBanner
         public SortedDictionary<String, TeamDisplayItem> ItemsSorted(bool ShowNotVisible)
         {
             SortedDictionary<String, TeamDisplayItem> oSorted = new SortedDictionary<string, TeamDisplayItem>();
-            foreach (ScoreBannerOption.TeamItemsEnum TheKey in Items.Keys)
+            foreach (ScoreBannerOption.TeamItemsEnum TheKey in m_oItems.Keys)
             {
-                TeamDisplayItem oItem = Items[TheKey];
+                TeamDisplayItem oItem = m_oItems[TheKey];
                 // A SortOrder of 0 marks an item as hidden, so it is skipped unless ShowNotVisible
                 // is true.
-                if ((oItem.SortOrder != 0) | ShowNotVisible)
+                if ((oItem.SortOrder != 0) || ShowNotVisible)
                 {
                     // The key is the SortOrder as text followed by the display text, so items are
                     // ordered by string comparison. Items with the same SortOrder still get
@@ -76,16 +75,16 @@ namespace GALRARIX.ScoreBanner
         public SortedDictionary<String, TeamDisplayItem> ItemsSortedReversed(bool ShowNotVisible)
         {
             SortedDictionary<String, TeamDisplayItem> oSorted = new SortedDictionary<string, TeamDisplayItem>();
-            int lCount = Items.Keys.Count;
-            foreach (ScoreBannerOption.TeamItemsEnum TheKey in Items.Keys)
+            int iCount = m_oItems.Keys.Count;
+            foreach (ScoreBannerOption.TeamItemsEnum TheKey in m_oItems.Keys)
             {
-                TeamDisplayItem oItem = Items[TheKey];
-                if ((oItem.SortOrder != 0) | ShowNotVisible)
+                TeamDisplayItem oItem = m_oItems[TheKey];
+                if ((oItem.SortOrder != 0) || ShowNotVisible)
                 {
                     // This counts down from the number of allowed items. With 4 items, SortOrder 1
                     // becomes "3Team Logo" and SortOrder 4 becomes "0…". checked raises
                     // OverflowException instead of wrapping.
-                    oSorted.Add(checked(lCount - oItem.SortOrder) + oItem.DisplayText, oItem);
+                    oSorted.Add(checked(iCount - oItem.SortOrder) + oItem.DisplayText, oItem);
                 }
             }
             return oSorted;

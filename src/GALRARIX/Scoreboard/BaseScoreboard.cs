@@ -90,7 +90,7 @@ namespace GALRARIX.Scoreboard
 
             ScoreboardType oScoreboard = (ScoreboardType)System.Activator.CreateInstance(typeof(ScoreboardType));
             oScoreboard.m_oInstantiateInfo = InstantiateInfo;
-            oScoreboard.IsNewProcess = IsNewProcess;
+            oScoreboard.m_bIsNewProcess = IsNewProcess;
             // This is called again after StartupStandalone and after Launch.
             // SynchronizationContext.Current may stay null until Windows Forms creates its first
             // control, and only the first non-null value is kept.
@@ -262,7 +262,7 @@ namespace GALRARIX.Scoreboard
             if (ScoreboardClosedEvent != null) { ScoreboardClosedEvent(this, EventArgs.Empty); }
             // Only the process started through MainCore owns the message loop. Scoreboards created
             // with InstantiateScoreboard(info) leave it running.
-            if (IsNewProcess) { Application.ExitThread(); }
+            if (m_bIsNewProcess) { Application.ExitThread(); }
 
         }
 
@@ -363,7 +363,7 @@ namespace GALRARIX.Scoreboard
 
         }
 
-        private bool IsNewProcess = false;
+        private bool m_bIsNewProcess = false;
         protected object InstantiateInfo
         {
             get { return m_oInstantiateInfo; }
