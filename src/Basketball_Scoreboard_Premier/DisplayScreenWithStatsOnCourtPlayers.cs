@@ -8,13 +8,13 @@ namespace Basketball_Scoreboard_Premier
 	{
 		public DisplayScreenWithStatsOnCourtPlayers(BasketballScoreboardPremier TheScoreboard) : base(TheScoreboard)
 		{
-			IsFormActiveChanged += DisplayScreenWithStatsAllPlayers_IsFormActiveChanged;
-			Disposed += DisplayScreenWithStatsAllPlayers_Disposed;
+			IsFormActiveChanged += DisplayScreenWithStatsOnCourtPlayers_IsFormActiveChanged;
+			Disposed += DisplayScreenWithStatsOnCourtPlayers_Disposed;
 			// SizeChanged is wired before InitializeComponent, and InitializeComponent sets Size.
 			// So StretchContents and RefreshTextAutoSizes can run before the fields they use
 			// exist, which is why both check for null.
-			SizeChanged += DisplayScreenWithStatsAllPlayers_SizeChanged;
-			CodeResizingChanged += DisplayScreenWithStatsAllPlayers_CodeResizingChanged;
+			SizeChanged += DisplayScreenWithStatsOnCourtPlayers_SizeChanged;
+			CodeResizingChanged += DisplayScreenWithStatsOnCourtPlayers_CodeResizingChanged;
 
 			// These handlers are assigned through their properties, and those setters subscribe
 			// the ValueSet, ValueCleared, ValueChange, UpdateDisplay and DataChanged events.
@@ -392,7 +392,7 @@ namespace Basketball_Scoreboard_Premier
 		/// The statistics controllers come from the scoreboard and are only set to null, not
 		/// disposed. Setting them through the property removes the StatisticsChanged handlers.
 		/// </summary>
-		private void DisplayScreenWithStatsAllPlayers_Disposed(object sender, EventArgs e)
+		private void DisplayScreenWithStatsOnCourtPlayers_Disposed(object sender, EventArgs e)
 		{
 			m_oMainClockSourceSelector.Dispose();
 			m_oMainClockHandler.Dispose();
@@ -419,7 +419,7 @@ namespace Basketball_Scoreboard_Premier
 		/// <summary>
 		/// While code is resizing, the stretch is left to the CodeResizingChanged handler.
 		/// </summary>
-		private void DisplayScreenWithStatsAllPlayers_SizeChanged(object sender, EventArgs e)
+		private void DisplayScreenWithStatsOnCourtPlayers_SizeChanged(object sender, EventArgs e)
 		{
 			if (CodeResizing)
 			{
@@ -433,7 +433,7 @@ namespace Basketball_Scoreboard_Premier
 		/// end equals the size at the start, for example 960x540 both times, nothing is
 		/// restretched.
 		/// </summary>
-		private void DisplayScreenWithStatsAllPlayers_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
+		private void DisplayScreenWithStatsOnCourtPlayers_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
 		{
 			if (IsCodeResizing)
 			{
@@ -719,7 +719,7 @@ namespace Basketball_Scoreboard_Premier
 			base.ScaleControl(factor, specified);
 		}
 
-		private void DisplayScreenWithStatsAllPlayers_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
+		private void DisplayScreenWithStatsOnCourtPlayers_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
 		{
 			UpdateHighlightVisible();
 		}

@@ -99,11 +99,11 @@ namespace Basketball_Scoreboard_Premier
 
             // The statistics are limited to players on court only when the display option asks for
             // on-court players; otherwise the whole roster is used.
-            var lResult = UIHelper.GetTeamStatisticsForStatisticsPanel(TeamPlayerStatisticsController, m_oScoreboard.Options.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.OnCourtPlayers);
+            var oResult = UIHelper.GetTeamStatisticsForStatisticsPanel(TeamPlayerStatisticsController, m_oScoreboard.Options.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.OnCourtPlayers);
 
             // The statistics are assigned before visibility is decided, so a hidden panel still
             // holds current data if it is shown later.
-            StatisticsPanel.Statistics = lResult.Statistics;
+            StatisticsPanel.Statistics = oResult.Statistics;
 
             // With player tracking off, both panels are hidden whatever the player counts are.
             if (!m_oScoreboard.Options.TrackPlayerPointsAndFouls.Value)
@@ -115,7 +115,7 @@ namespace Basketball_Scoreboard_Premier
             {
                 // An empty roster takes precedence over the on-court check, so the reason shown is
                 // always "no players in roster" when the count is zero.
-                if (lResult.PlayerCount == 0)
+                if (oResult.PlayerCount == 0)
                 {
                     NoPlayersPanel.Reason = StatisticsNoPlayers.ReasonEnum.NoPlayersInRoster;
 
@@ -123,7 +123,7 @@ namespace Basketball_Scoreboard_Premier
                     NoPlayersPanel.Visible = true;
                 }
                 else if (m_oScoreboard.Options.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.OnCourtPlayers
-                    && lResult.PlayersOnCourtCount == 0)
+                    && oResult.PlayersOnCourtCount == 0)
                 {
                     NoPlayersPanel.Reason = StatisticsNoPlayers.ReasonEnum.NoPlayersOnCourt;
 
@@ -149,37 +149,33 @@ namespace Basketball_Scoreboard_Premier
 
         private void UpdateStartButton(Button TheButton, bool CanUse)
         {
-            var lButton = TheButton;
-
             // Enabled state and colour change together, so a disabled start button never keeps its
             // lime highlight.
             if (CanUse)
             {
-                lButton.Enabled = true;
-                lButton.BackColor = Color.Lime;
+                TheButton.Enabled = true;
+                TheButton.BackColor = Color.Lime;
             }
             else
             {
-                lButton.Enabled = false;
-                lButton.BackColor = Color.Transparent;
+                TheButton.Enabled = false;
+                TheButton.BackColor = Color.Transparent;
             }
         }
 
         private void UpdateStopButton(Button TheButton, bool CanUse)
         {
-            var lButton = TheButton;
-
             // A usable stop button is filled red; an unusable one goes transparent as it is
             // disabled.
             if (CanUse)
             {
-                lButton.Enabled = true;
-                lButton.BackColor = Color.FromArgb(255, 75, 75);
+                TheButton.Enabled = true;
+                TheButton.BackColor = Color.FromArgb(255, 75, 75);
             }
             else
             {
-                lButton.Enabled = false;
-                lButton.BackColor = Color.Transparent;
+                TheButton.Enabled = false;
+                TheButton.BackColor = Color.Transparent;
             }
         }
 

@@ -203,31 +203,31 @@ namespace Basketball_Scoreboard_Premier
             this.UpdateTeam1Statistics();
             this.spRightStatistics.PlayerNameVisible = oOptions.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.AllPlayers;
             this.UpdateTeam2Statistics();
-            long lStatisticsPanelSIze;
+            long lStatisticsPanelSize;
             switch (oOptions.StatisticsPanelsDisplay.Value)
             {
                 case ScoreboardOptions.StatisticsPanelsDisplayEnum.AllPlayers:
                     {
-                        lStatisticsPanelSIze = Math.Max(oOptions.Team1.Roster.Players.Count, oOptions.Team2.Roster.Players.Count);
+                        lStatisticsPanelSize = Math.Max(oOptions.Team1.Roster.Players.Count, oOptions.Team2.Roster.Players.Count);
                         break;
                     }
 
                 case ScoreboardOptions.StatisticsPanelsDisplayEnum.OnCourtPlayers:
                     {
-                        lStatisticsPanelSIze = oOptions.PlayersOnCourtCount.Value;
+                        lStatisticsPanelSize = oOptions.PlayersOnCourtCount.Value;
                         break;
                     }
 
                 default:
                     {
-                        lStatisticsPanelSIze = 0L;
+                        lStatisticsPanelSize = 0L;
                         break;
                     }
             }
 
-            lStatisticsPanelSIze = Math.Max(lStatisticsPanelSIze, 1L);
-            this.spLeftStatistics.PlayerCount = lStatisticsPanelSIze;
-            this.spRightStatistics.PlayerCount = lStatisticsPanelSIze;
+            lStatisticsPanelSize = Math.Max(lStatisticsPanelSize, 1L);
+            this.spLeftStatistics.PlayerCount = lStatisticsPanelSize;
+            this.spRightStatistics.PlayerCount = lStatisticsPanelSize;
             this.spLeftStatistics.PlayerNameHeaderText = oOptions.TextPlayerName.Value;
             this.spLeftStatistics.PlayerNumberHeaderText = oOptions.TextPlayerNumber.Value;
             this.spLeftStatistics.FoulsHeaderText = oOptions.TextPlayerFouls.Value;

@@ -1,4 +1,3 @@
-using MyLibrary = GALRARIX;
 using GALRARIX.Scoreboard;
 
 namespace Basketball_Scoreboard_Premier
@@ -28,10 +27,10 @@ namespace Basketball_Scoreboard_Premier
 		[System.Diagnostics.DebuggerStepThrough()]
 		private void InitializeComponent()
 		{
-			this.psMain = new MyLibrary.Common.PanelStack();
-			this.pspMainScoreboard = new MyLibrary.Common.PanelStackPanel();
-			this.pspMainVideo = new MyLibrary.Common.PanelStackPanel();
-			this.mpVideo = new MyLibrary.Common.MediaPlayer();
+			this.psMain = new GALRARIX.Common.PanelStack();
+			this.pspMainScoreboard = new GALRARIX.Common.PanelStackPanel();
+			this.pspMainVideo = new GALRARIX.Common.PanelStackPanel();
+			this.mpVideo = new GALRARIX.Common.MediaPlayer();
 			this.psMain.SuspendLayout();
 			this.pspMainVideo.SuspendLayout();
 			this.SuspendLayout();
@@ -45,7 +44,7 @@ namespace Basketball_Scoreboard_Premier
 			this.psMain.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.psMain.Location = new System.Drawing.Point(0, 0);
 			this.psMain.Name = "psMain";
-			this.psMain.Panels = new MyLibrary.Common.PanelStackPanel[] {this.pspMainScoreboard, this.pspMainVideo};
+			this.psMain.Panels = new GALRARIX.Common.PanelStackPanel[] {this.pspMainScoreboard, this.pspMainVideo};
 			this.psMain.Size = new System.Drawing.Size(960, 540);
 			this.psMain.TabIndex = 23;
 			//
@@ -99,7 +98,7 @@ namespace Basketball_Scoreboard_Premier
 			this.ResumeLayout(false);
 
 		}
-		internal virtual MyLibrary.Common.PanelStack psMain {
+		internal virtual GALRARIX.Common.PanelStack psMain {
 			get {
 				return this._psMain;
 			}
@@ -109,8 +108,8 @@ namespace Basketball_Scoreboard_Premier
 				
 			}
 		}
-		private MyLibrary.Common.PanelStack _psMain;
-		internal virtual MyLibrary.Common.PanelStackPanel pspMainScoreboard {
+		private GALRARIX.Common.PanelStack _psMain;
+		internal virtual GALRARIX.Common.PanelStackPanel pspMainScoreboard {
 			get {
 				return this._pspMainScoreboard;
 			}
@@ -120,8 +119,8 @@ namespace Basketball_Scoreboard_Premier
 				
 			}
 		}
-		private MyLibrary.Common.PanelStackPanel _pspMainScoreboard;
-		internal virtual MyLibrary.Common.PanelStackPanel pspMainVideo {
+		private GALRARIX.Common.PanelStackPanel _pspMainScoreboard;
+		internal virtual GALRARIX.Common.PanelStackPanel pspMainVideo {
 			get {
 				return this._pspMainVideo;
 			}
@@ -131,8 +130,8 @@ namespace Basketball_Scoreboard_Premier
 				
 			}
 		}
-		private MyLibrary.Common.PanelStackPanel _pspMainVideo;
-		internal virtual MyLibrary.Common.MediaPlayer mpVideo {
+		private GALRARIX.Common.PanelStackPanel _pspMainVideo;
+		internal virtual GALRARIX.Common.MediaPlayer mpVideo {
 			get {
 				return this._mpVideo;
 			}
@@ -142,6 +141,6 @@ namespace Basketball_Scoreboard_Premier
 				
 			}
 		}
-		private MyLibrary.Common.MediaPlayer _mpVideo;
+		private GALRARIX.Common.MediaPlayer _mpVideo;
 	}
 }

@@ -73,11 +73,11 @@ namespace Basketball_Scoreboard_Premier
 		public frmDisplayScreenWithStats(BasketballScoreboardPremier TheScoreboard) : base()
 		{
 			this.Disposed += frmDisplayScreenWithStats_Disposed;
-			this.FormClosed += frmDisplayScreen_FormClosed;
-			this.FormClosing += frmDisplayScreen_FormClosing;
-			this.KeyDown += frmDisplayScreen_KeyDown;
+			this.FormClosed += frmDisplayScreenWithStats_FormClosed;
+			this.FormClosing += frmDisplayScreenWithStats_FormClosing;
+			this.KeyDown += frmDisplayScreenWithStats_KeyDown;
 			this.KeyUp += frmDisplayScreenWithStats_KeyUp;
-			this.Shown += frmDisplayScreen_Shown;
+			this.Shown += frmDisplayScreenWithStats_Shown;
 			this.Activated += frmDisplayScreenWithStats_Activated;
 			this.Deactivate += frmDisplayScreenWithStats_Deactivate;
 			CodeResizingChanged += frmDisplayScreenWithStats_CodeResizingChanged;
@@ -181,7 +181,7 @@ namespace Basketball_Scoreboard_Premier
 			m_oScoreboard = null;
 		}
 
-		private void frmDisplayScreen_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		private void frmDisplayScreenWithStats_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 		{
 			// The player is cleared only if it is still this form's own, so another screen that
 			// has since taken over playback keeps its player.
@@ -191,7 +191,7 @@ namespace Basketball_Scoreboard_Premier
 			m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Remove(this);
 		}
 
-		private void frmDisplayScreen_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void frmDisplayScreenWithStats_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			if (IsClosing)
 			{
@@ -218,7 +218,7 @@ namespace Basketball_Scoreboard_Premier
 			}
 		}
 
-		private void frmDisplayScreen_KeyDown(object sender, KeyEventArgs e)
+		private void frmDisplayScreenWithStats_KeyDown(object sender, KeyEventArgs e)
 		{
 			// Every key goes to the debouncer before the direct action lookup. Debounced actions
 			// come back separately through DebouncedKeyDown.
@@ -261,7 +261,7 @@ namespace Basketball_Scoreboard_Premier
 			ApplyOptions();
 		}
 
-		private void frmDisplayScreen_Shown(object sender, System.EventArgs e)
+		private void frmDisplayScreenWithStats_Shown(object sender, System.EventArgs e)
 		{
 			// The player is registered on Shown rather than at construction, so playback is only
 			// routed here once the window is visible.

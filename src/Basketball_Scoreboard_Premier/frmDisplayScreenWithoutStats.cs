@@ -441,7 +441,7 @@ namespace Basketball_Scoreboard_Premier
 			this.Deactivate += frmDisplayScreenWithoutStats_Deactivate;
 			CodeResizingChanged += frmDisplayScreenWithoutStats_CodeResizingChanged;
 
-			m_oMainClockSourceSelector = new SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption>(m_oMainClockSourceSelector_ControllerChanged);
+			m_oMainClockSourceSelector = new SourceSelector<BasketballScoreboardPremier.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
 			m_oMainClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 			m_oShotClockTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 			m_oLeftScoreHandler = new NumberHandler(true, false);
@@ -1117,7 +1117,7 @@ namespace Basketball_Scoreboard_Premier
 		/// </summary>
 		/// <param name="SourceOption"></param>
 		/// <remarks></remarks>
-		private void m_oMainClockSourceSelector_ControllerChanged(MainClockSourceOption SourceOption)
+		private void SetMainClockSource(MainClockSourceOption SourceOption)
 		{
 			// Source and controller come from the same option, so the clock shows and controls the
 			// same selected source.

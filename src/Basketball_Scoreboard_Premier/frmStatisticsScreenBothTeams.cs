@@ -100,14 +100,14 @@ namespace Basketball_Scoreboard_Premier
 
 		public frmStatisticsScreenBothTeams(BasketballScoreboardPremier TheScoreboard) : base()
 		{
-			this.Disposed += frmDisplayScreenWithoutStats_Disposed;
-			this.FormClosing += frmDisplayScreenWithoutStats_FormClosing;
+			this.Disposed += frmStatisticsScreenBothTeams_Disposed;
+			this.FormClosing += frmStatisticsScreenBothTeams_FormClosing;
 			this.FormClosed += frmStatisticsScreenBothTeams_FormClosed;
-			this.KeyDown += frmDisplayScreenWithoutStats_KeyDown;
-			this.KeyUp += frmDisplayScreenWithoutStats_KeyUp;
+			this.KeyDown += frmStatisticsScreenBothTeams_KeyDown;
+			this.KeyUp += frmStatisticsScreenBothTeams_KeyUp;
 			this.Deactivate += frmStatisticsScreenBothTeams_Deactivate;
 			this.Shown += frmStatisticsScreenBothTeams_Shown;
-			CodeResizingChanged += frmDisplayScreenWithoutStats_CodeResizingChanged;
+			CodeResizingChanged += frmStatisticsScreenBothTeams_CodeResizingChanged;
 
 			m_oCreatedByWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
 			m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
@@ -140,7 +140,7 @@ namespace Basketball_Scoreboard_Premier
 		
 		#region "Event handlers"
 
-        private void frmDisplayScreenWithoutStats_Disposed(object sender, EventArgs e)
+        private void frmStatisticsScreenBothTeams_Disposed(object sender, EventArgs e)
         {
             // Setting these controller properties to null unhooks the StatisticsChanged handlers
             // through the setters. The same goes for m_oScoreboard, which unhooks OptionsChanged.
@@ -152,7 +152,7 @@ namespace Basketball_Scoreboard_Premier
             m_oScoreboard = null;
         }
 
-        private void frmDisplayScreenWithoutStats_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmStatisticsScreenBothTeams_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             // Once the form is already closing, there is nothing more to decide.
@@ -203,17 +203,17 @@ namespace Basketball_Scoreboard_Premier
             controls.Add(lblTeamNameLeft);
             controls.Add(lblTeamNameRight);
             {
-                var withBlock = options.ColorTextAndBorders;
+                var oColorOption = options.ColorTextAndBorders;
                 // This sets ForeColor on every Label on the form except the two team names in the
                 // collection, which keep the team colors set above.
                 Control container = this;
                 Type controlType = typeof(Label);
                 string propertyName = "ForeColor";
-                object propertyValue = withBlock.Value;
+                object propertyValue = oColorOption.Value;
                 GALRARIX.Common.CommonFunctions.SetProperty(ref container, ref controlType, ref propertyName, ref propertyValue, ref controls);
                 // SetProperty takes its arguments by ref, so the value it hands back is written
                 // back into the option. A null result turns into default(Color).
-                withBlock.Value = propertyValue == null ? default(Color) : (Color)propertyValue;
+                oColorOption.Value = propertyValue == null ? default(Color) : (Color)propertyValue;
             }
 
             Font font = lblTeamNameLeft.Font;
@@ -342,7 +342,7 @@ namespace Basketball_Scoreboard_Premier
             m_oCover.Uncover();
         }
 
-        private void frmDisplayScreenWithoutStats_KeyDown(object sender, KeyEventArgs e)
+        private void frmStatisticsScreenBothTeams_KeyDown(object sender, KeyEventArgs e)
         {
             // Each key goes to the debouncer first. It is then offered to the scoreboard actions
             // for KeyDown.
@@ -361,7 +361,7 @@ namespace Basketball_Scoreboard_Premier
 
         }
 
-        private void frmDisplayScreenWithoutStats_KeyUp(object sender, KeyEventArgs e)
+        private void frmStatisticsScreenBothTeams_KeyUp(object sender, KeyEventArgs e)
         {
             // The key release is reported to the debouncer before the KeyUp scoreboard actions
             // run.
@@ -411,7 +411,7 @@ namespace Basketball_Scoreboard_Premier
 
 
 
-        private void frmDisplayScreenWithoutStats_CodeResizingChanged(GALRARIX.Scoreboard.BaseScoreboardForm sender, bool IsCodeResizing)
+        private void frmStatisticsScreenBothTeams_CodeResizingChanged(GALRARIX.Scoreboard.BaseScoreboardForm sender, bool IsCodeResizing)
         {
             if (IsCodeResizing)
             {
@@ -446,13 +446,13 @@ namespace Basketball_Scoreboard_Premier
                 {
                     // The background image is detached while the controls are stretched, then put
                     // back afterwards.
-                    var withBlock = this.BackgroundImage;
+                    var oBackgroundImage = this.BackgroundImage;
                     this.BackgroundImage = null;
 
                     m_oStretch.StretchProps(ref props);
                     RefreshTextAutoSizes();
 
-                    this.BackgroundImage = withBlock;
+                    this.BackgroundImage = oBackgroundImage;
                 }
 
                 m_oCover.Uncover();
