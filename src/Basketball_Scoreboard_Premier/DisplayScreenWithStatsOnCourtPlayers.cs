@@ -52,11 +52,11 @@ namespace Basketball_Scoreboard_Premier
 			thisControl = this;
 			m_oCover = new GALRARIX.Common.RedrawCover(ref thisControl);
 
-			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.PeriodTime, new MainClockSourceOption((GALRARIX.StringComponents.IStringSource)m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", (GALRARIX.TimeComponents.IClockSource)m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
 			// Timeout and Time of Day have no controller, and Time of Day has no clock source.
 			// SetMainClockSource hands these nulls to the main clock handler as they are.
-			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.Timeout, new MainClockSourceOption((GALRARIX.StringComponents.IStringSource)m_oScoreboard.TimeoutTimeFormatted, (GALRARIX.TimeComponents.Clock.ExternalController)null, "Timeout", (GALRARIX.TimeComponents.IClockSource)m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption((GALRARIX.StringComponents.IStringSource)m_oScoreboard.TimeOfDay, (GALRARIX.TimeComponents.Clock.ExternalController)null, "Time of Day", (GALRARIX.TimeComponents.IClockSource)null, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
 			// Set only after all three sources are created, so the scoreboard's current choice has
 			// a matching entry.
 			m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
@@ -113,11 +113,11 @@ namespace Basketball_Scoreboard_Premier
 			m_oTeam2DoubleBonusWatcher.Source = m_oScoreboard.Team2DoubleBonus;
 			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 
-			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.Team1.Logo, CreateTopPictureFileApplierCallback(picTeamLogoLeft)));
-			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.Team2.Logo, CreateTopPictureFileApplierCallback(picTeamLogoRight)));
-			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
-			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier((GALRARIX.OptionsModular.FileOption)m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, CreateTopPictureFileApplierCallback(picTeamLogoLeft)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, CreateTopPictureFileApplierCallback(picTeamLogoRight)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
 
 			m_oAutoSizeTeamNames = new GALRARIX.Common.TextAutoSize(false, new Control[] { lblTeamNameLeft, lblTeamNameRight });
 			m_oAutoSizeBonusIndicators = new GALRARIX.Common.TextAutoSize(false, new Control[] { lblLeftSingleBonus, lblLeftDoubleBonus, lblRightSingleBonus, lblRightDoubleBonus });

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.VisualBasic;
 
@@ -283,7 +282,7 @@ namespace Basketball_Scoreboard_Premier
             {
                 // Setting the same value again returns early, so the highlight is only redrawn
                 // when the active state actually changes.
-                if (Operators.ConditionalCompareObjectEqual(value, IsFormActive, false))
+                if (value == m_IsFormActive)
                 {
                     return;
                 }

@@ -174,7 +174,7 @@ namespace Basketball_Scoreboard_Premier
             else
             {
                 bool bCancel = e.Cancel;
-                m_oScoreboard.FormClosing(ref bCancel, (bool)m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
+                m_oScoreboard.FormClosing(ref bCancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
                 e.Cancel = bCancel;
             }
         }
@@ -183,22 +183,22 @@ namespace Basketball_Scoreboard_Premier
             this.m_oCover.Cover();
             ScoreboardOptions oOptions = m_oScoreboard.Options;
             this.UpdateTimeoutButtons();
-            this.UpdateShotClockResetButton(this.btnShotClockReset1, (TimeSpan)oOptions.TimeShotClockLength1.Value);
-            this.UpdateShotClockResetButton(this.btnShotClockReset2, (TimeSpan)oOptions.TimeShotClockLength2.Value);
-            this.lblTeamNameLeft.Text = (string)oOptions.Team1.Name.Value;
-            this.lblTeamNameRight.Text = (string)oOptions.Team2.Name.Value;
-            this.lblBonus.Text = (string)oOptions.TextBonus.Value;
-            this.lblPeriod.Text = (string)oOptions.TextPeriod.Value;
-            this.lblPossession.Text = (string)oOptions.TextPossession.Value;
-            this.lblShotClock.Text = (string)oOptions.TextShotClock.Value;
-            this.lblLeftScore.Text = (string)oOptions.TextScore.Value;
-            this.lblRightScore.Text = (string)oOptions.TextScore.Value;
-            this.lblLeftFouls.Text = (string)oOptions.TextFouls.Value;
-            this.lblRightFouls.Text = (string)oOptions.TextFouls.Value;
+            this.UpdateShotClockResetButton(this.btnShotClockReset1, oOptions.TimeShotClockLength1.Value);
+            this.UpdateShotClockResetButton(this.btnShotClockReset2, oOptions.TimeShotClockLength2.Value);
+            this.lblTeamNameLeft.Text = oOptions.Team1.Name.Value;
+            this.lblTeamNameRight.Text = oOptions.Team2.Name.Value;
+            this.lblBonus.Text = oOptions.TextBonus.Value;
+            this.lblPeriod.Text = oOptions.TextPeriod.Value;
+            this.lblPossession.Text = oOptions.TextPossession.Value;
+            this.lblShotClock.Text = oOptions.TextShotClock.Value;
+            this.lblLeftScore.Text = oOptions.TextScore.Value;
+            this.lblRightScore.Text = oOptions.TextScore.Value;
+            this.lblLeftFouls.Text = oOptions.TextFouls.Value;
+            this.lblRightFouls.Text = oOptions.TextFouls.Value;
             this.lblLeftTimeoutsLeft.Text = UIHelper.GetTimeoutsText(this.m_oScoreboard.Options);
             this.lblRightTimeoutsLeft.Text = UIHelper.GetTimeoutsText(this.m_oScoreboard.Options);
-            ((ISupportInitialize)this.spLeftStatistics).BeginInit();
-            ((ISupportInitialize)this.spRightStatistics).BeginInit();
+            this.spLeftStatistics.BeginInit();
+            this.spRightStatistics.BeginInit();
             this.spLeftStatistics.PlayerNameVisible = oOptions.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.AllPlayers;
             this.UpdateTeam1Statistics();
             this.spRightStatistics.PlayerNameVisible = oOptions.StatisticsPanelsDisplay.Value == ScoreboardOptions.StatisticsPanelsDisplayEnum.AllPlayers;
@@ -236,8 +236,8 @@ namespace Basketball_Scoreboard_Premier
             this.spRightStatistics.PlayerNumberHeaderText = oOptions.TextPlayerNumber.Value;
             this.spRightStatistics.FoulsHeaderText = oOptions.TextPlayerFouls.Value;
             this.spRightStatistics.PointsHeaderText = oOptions.TextPlayerPoints.Value;
-            ((ISupportInitialize)this.spLeftStatistics).EndInit();
-            ((ISupportInitialize)this.spRightStatistics).EndInit();
+            this.spLeftStatistics.EndInit();
+            this.spRightStatistics.EndInit();
             this.vpcVideoPlayerControl.UpdateVideoQueues();
             this.vpcVideoPlayerControl.Enabled = oOptions.VideosEnabled.Value;
             this.cdTopDisplayContent.Options = oOptions.TopDisplayContent;
@@ -266,7 +266,6 @@ namespace Basketball_Scoreboard_Premier
             this.m_oRightFoulsHandler.ClearKey = oOptions.KeyClearValue.Value;
             this.m_oRightTolHandler.ClearKey = oOptions.KeyClearValue.Value;
             this.m_oPeriodHandler.ClearKey = oOptions.KeyClearValue.Value;
-            oOptions = null;
             this.UpdateActiveControl();
             this.m_oCover.Uncover();
         }
@@ -280,21 +279,21 @@ namespace Basketball_Scoreboard_Premier
         private void UpdateHighlightVisible()
         {
             this.ctlHighlight.HideHighlight = !this.IsFormActive;
-            this.ctlHighlight.SelectedElement((Button)null, false);
+            this.ctlHighlight.SelectedElement(null, false);
         }
         private void UpdateTimeoutButtons()
         {
-            this.UpdateTimeoutButton(this.btnTimeout1, BasketballScoreboardPremier.TimeoutTypeEnum.Timeout1, (TimeSpan)this.m_oScoreboard.Options.TimeTimeout1.Value);
-            this.UpdateTimeoutButton(this.btnTimeout2, BasketballScoreboardPremier.TimeoutTypeEnum.Timeout2, (TimeSpan)this.m_oScoreboard.Options.TimeTimeout2.Value);
+            this.UpdateTimeoutButton(this.btnTimeout1, BasketballScoreboardPremier.TimeoutTypeEnum.Timeout1, this.m_oScoreboard.Options.TimeTimeout1.Value);
+            this.UpdateTimeoutButton(this.btnTimeout2, BasketballScoreboardPremier.TimeoutTypeEnum.Timeout2, this.m_oScoreboard.Options.TimeTimeout2.Value);
         }
         private void UpdateTimeoutButton(Button TheButton, BasketballScoreboardPremier.TimeoutTypeEnum TheTimeoutType, TimeSpan TheTimespan)
         {
-            if ((this.m_oTimeoutTypeWatcher != null))
+            if (this.m_oTimeoutTypeWatcher != null)
             {
-                if ((this.m_oTimeoutTypeWatcher.Source == null))
+                if (this.m_oTimeoutTypeWatcher.Source == null)
                     return;
-                BasketballScoreboardPremier.TimeoutTypeEnum eType = (BasketballScoreboardPremier.TimeoutTypeEnum)this.m_oTimeoutTypeWatcher.Source.Data;
-                if ((eType == TheTimeoutType))
+                BasketballScoreboardPremier.TimeoutTypeEnum eType = this.m_oTimeoutTypeWatcher.Source.Data;
+                if (eType == TheTimeoutType)
                 {
                     TheButton.Text = "Cancel Timeout";
                 }
@@ -407,7 +406,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private void UpdateMainClockToggleTimeOfDayButton()
         {
-            if ((this.m_oMainClockSourceSelector.CurrentSource == BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay))
+            if (this.m_oMainClockSourceSelector.CurrentSource == BasketballScoreboardPremier.MainClockSourceEnum.TimeOfDay)
             {
                 this.btnMainClockToggleTimeOfDay.Text = "Show Period Time";
             }
@@ -478,22 +477,22 @@ namespace Basketball_Scoreboard_Premier
         }
         private void StretchContents()
         {
-            if ((this.m_oStretch != null))
+            if (this.m_oStretch != null)
             {
                 this.m_oCover.Cover();
                 Microsoft.VisualBasic.Collection oStretchedControls = null;
                 this.m_oStretch.StretchProps(ref oStretchedControls);
-                if ((this.m_oAutoSizeTeamNames != null))
+                if (this.m_oAutoSizeTeamNames != null)
                 {
                     this.m_oAutoSizeTeamNames.RefreshFont();
                 }
 
-                if ((this.m_oAutoSizeLabels != null))
+                if (this.m_oAutoSizeLabels != null)
                 {
                     this.m_oAutoSizeLabels.RefreshFont();
                 }
 
-                this.ctlHighlight.SelectedElement((Button)null, false);
+                this.ctlHighlight.SelectedElement(null, false);
                 this.m_oCover.Uncover();
             }
 
@@ -504,7 +503,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private void m_oLeftScoreHandler_ValueCleared(GALRARIX.NumberComponents.NumberHandler sender)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Clear, (long)0);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Clear, 0);
         }
         private void m_oLeftScoreHandler_ValueSet(GALRARIX.NumberComponents.NumberHandler sender, long NewValue)
         {
@@ -512,19 +511,19 @@ namespace Basketball_Scoreboard_Premier
         }
         private void btnLeftScoreMinus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)-1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, -1);
         }
         private void btnLeftScorePlus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, 1);
         }
         private void btnLeftScorePlus2_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)2);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, 2);
         }
         private void btnLeftScorePlus3_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)3);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, 3);
         }
         private void m_oLeftFoulsHandler_ValueChange(GALRARIX.NumberComponents.NumberHandler sender, long ChangeAmount)
         {
@@ -532,7 +531,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private void m_oLeftFoulsHandler_ValueCleared(GALRARIX.NumberComponents.NumberHandler sender)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Clear, (long)0);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Clear, 0);
         }
         private void m_oLeftFoulsHandler_ValueSet(GALRARIX.NumberComponents.NumberHandler sender, long NewValue)
         {
@@ -540,19 +539,19 @@ namespace Basketball_Scoreboard_Premier
         }
         private void btnLeftFoulsMinus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)-1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, -1);
         }
         private void btnLeftFoulsPlus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team1FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, 1);
         }
         private void btnLeftTolMinus1_Click(object sender, EventArgs e)
         {
-            this.m_oLeftTolHandler.Controller.ChangeValue((long)-1);
+            this.m_oLeftTolHandler.Controller.ChangeValue(-1);
         }
         private void btnLeftTolPlus1_Click(object sender, EventArgs e)
         {
-            this.m_oLeftTolHandler.Controller.ChangeValue((long)1);
+            this.m_oLeftTolHandler.Controller.ChangeValue(1);
         }
         private void m_oRightScoreHandler_ValueChange(GALRARIX.NumberComponents.NumberHandler sender, long ChangeAmount)
         {
@@ -560,7 +559,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private void m_oRightScoreHandler_ValueCleared(GALRARIX.NumberComponents.NumberHandler sender)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Clear, (long)0);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Clear, 0);
         }
         private void m_oRightScoreHandler_ValueSet(GALRARIX.NumberComponents.NumberHandler sender, long NewValue)
         {
@@ -568,19 +567,19 @@ namespace Basketball_Scoreboard_Premier
         }
         private void btnRightScoreMinus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)-1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, -1);
         }
         private void btnRightScorePlus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, 1);
         }
         private void btnRightScorePlus2_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)2);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, 2);
         }
         private void btnRightScorePlus3_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)3);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2ScoreController, TeamAndPlayerExternalController.TeamActionEnum.Change, 3);
         }
         private void m_oRightFoulsHandler_ValueChange(GALRARIX.NumberComponents.NumberHandler sender, long ChangeAmount)
         {
@@ -588,7 +587,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private void m_oRightFoulsHandler_ValueCleared(GALRARIX.NumberComponents.NumberHandler sender)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Clear, (long)0);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Clear, 0);
         }
         private void m_oRightFoulsHandler_ValueSet(GALRARIX.NumberComponents.NumberHandler sender, long NewValue)
         {
@@ -596,19 +595,19 @@ namespace Basketball_Scoreboard_Premier
         }
         private void btnRightFoulsMinus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)-1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, -1);
         }
         private void btnRightFoulsPlus1_Click(object sender, EventArgs e)
         {
-            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, (long)1);
+            UIHelper.PromptForPlayer(new GALRARIX.Common.FormWrapper(this), this.m_oScoreboard, this.m_oScoreboard.Team2FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, 1);
         }
         private void btnRightTolMinus1_Click(object sender, EventArgs e)
         {
-            this.m_oRightTolHandler.Controller.ChangeValue((long)-1);
+            this.m_oRightTolHandler.Controller.ChangeValue(-1);
         }
         private void btnRightTolPlus1_Click(object sender, EventArgs e)
         {
-            this.m_oRightTolHandler.Controller.ChangeValue((long)1);
+            this.m_oRightTolHandler.Controller.ChangeValue(1);
         }
         private void btnPossessionNone_Click(object sender, EventArgs e)
         {
@@ -637,7 +636,7 @@ namespace Basketball_Scoreboard_Premier
         }
         private void UpdatePossessionIndicator(GALRARIX.Common.ButtonTriangleContent TheIndicator, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue, GALRARIX.PossessionComponents.Possession.PossessionEnum IndicatorValue)
         {
-            if ((NewValue == IndicatorValue))
+            if (NewValue == IndicatorValue)
             {
                 TheIndicator.ForeColor = Color.FromArgb(0xFF, 0x80, 0);
             }
@@ -681,11 +680,11 @@ namespace Basketball_Scoreboard_Premier
         }
         private void btnPeriodMinus1_Click(object sender, EventArgs e)
         {
-            this.m_oPeriodHandler.Controller.ChangeValue((long)-1);
+            this.m_oPeriodHandler.Controller.ChangeValue(-1);
         }
         private void btnPeriodPlus1_Click(object sender, EventArgs e)
         {
-            this.m_oPeriodHandler.Controller.ChangeValue((long)1);
+            this.m_oPeriodHandler.Controller.ChangeValue(1);
         }
         private void btnShotClockReset1_Click(object sender, EventArgs e)
         {

@@ -207,14 +207,12 @@ namespace Basketball_Scoreboard_Premier
 					return;
 				}
 
-				var o = m_oScoreboard;
-				var _args = e;
-				var cancel = _args.Cancel;
+				var cancel = e.Cancel;
 				// The scoreboard decides whether to cancel, with the ConfirmCloseScoreboard option
 				// deciding whether to ask first. The result goes back through a local because
 				// e.Cancel is a property and cannot be passed by ref.
-				o.FormClosing(ref cancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
-				_args.Cancel = cancel;
+				m_oScoreboard.FormClosing(ref cancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
+				e.Cancel = cancel;
 			}
 		}
 

@@ -71,7 +71,7 @@ namespace Basketball_Scoreboard_Premier
             }
 
             public OptionType Option { get { return m_oOption; } }
-            IBaseOptionHasDefault IBindingSetting.Option { get { return (IBaseOptionHasDefault)m_oOption; } }
+            IBaseOptionHasDefault IBindingSetting.Option { get { return m_oOption; } }
             public ControlType Control { get { return m_oControl; } }
         }
 

@@ -179,7 +179,7 @@ namespace Basketball_Scoreboard_Premier
 
         private void ApplyOptions()
         {
-            var controls = new Collection() { };
+            var controls = new Collection();
             int playerCount = 0;
 
             // Cover is paired with Uncover at the end, so the form is not redrawn while the
@@ -199,7 +199,6 @@ namespace Basketball_Scoreboard_Premier
             lblTeamNameLeft.ForeColor = options.ColorTeam1Name.Value;
             lblTeamNameRight.ForeColor = options.ColorTeam2Name.Value;
 
-            controls.Clear();
             controls.Add(lblTeamNameLeft);
             controls.Add(lblTeamNameRight);
             {
@@ -235,8 +234,8 @@ namespace Basketball_Scoreboard_Premier
 
 
             //reconfigure statistics panels
-            ((System.ComponentModel.ISupportInitialize)spLeftStatistics).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)spRightStatistics).BeginInit();
+            spLeftStatistics.BeginInit();
+            spRightStatistics.BeginInit();
 
             // Player names are shown only in AllPlayers mode. Each team's statistics are pushed to
             // its panel right after, while the panels are still inside BeginInit.
@@ -329,14 +328,12 @@ namespace Basketball_Scoreboard_Premier
 
 
 
-            ((System.ComponentModel.ISupportInitialize)spLeftStatistics).EndInit();
-            ((System.ComponentModel.ISupportInitialize)spRightStatistics).EndInit();
+            spLeftStatistics.EndInit();
+            spRightStatistics.EndInit();
 
 
             // The key debounce settings are reapplied every time the options change.
             m_oKeyDebounce.Options = options.KeyDebounce;
-            // This only clears the local reference and leaves the scoreboard's options unchanged.
-            options = default;
 
 
             m_oCover.Uncover();
