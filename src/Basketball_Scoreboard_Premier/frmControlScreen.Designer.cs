@@ -138,7 +138,7 @@ namespace Basketball_Scoreboard_Premier
         private global::GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oCanResetShotClockWatcher;
         private global::GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> _m_oCanShowScoreboardWatcher;
 
-        // Form remplace la méthode Dispose pour nettoyer la liste des composants.
+        // Form overrides Dispose to clean up the component list.
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
-using System.Web;
-using System.IO.Ports;
-using GALRARIX;
 
 namespace Basketball_Scoreboard_Premier
 {
@@ -27,7 +23,7 @@ namespace Basketball_Scoreboard_Premier
 			this.btnKeysReset.Text = "Reset All Keys";
 			this.btnKeysReset.UseVisualStyleBackColor = true;
 			this.lblKeysOther.AutoSize = true;
-			this.lblKeysOther.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.lblKeysOther.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblKeysOther.Location = new System.Drawing.Point(725, 268);
 			this.lblKeysOther.Name = "lblKeysOther";
 			this.lblKeysOther.Size = new System.Drawing.Size(54, 20);
@@ -48,7 +44,7 @@ namespace Basketball_Scoreboard_Premier
 			this.lblKeysPeriod.TabIndex = 31;
 			this.lblKeysPeriod.Text = "Period";
 			this.lblKeysClock.AutoSize = true;
-			this.lblKeysClock.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.lblKeysClock.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblKeysClock.Location = new System.Drawing.Point(736, 42);
 			this.lblKeysClock.Name = "lblKeysClock";
 			this.lblKeysClock.Size = new System.Drawing.Size(96, 20);
@@ -62,7 +58,7 @@ namespace Basketball_Scoreboard_Premier
 			this.lblKeysClick.TabIndex = 0;
 			this.lblKeysClick.Text = "Click on current key to change";
 			this.lblKeysTeam2.AutoSize = true;
-			this.lblKeysTeam2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.lblKeysTeam2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblKeysTeam2.Location = new System.Drawing.Point(387, 42);
 			this.lblKeysTeam2.Name = "lblKeysTeam2";
 			this.lblKeysTeam2.Size = new System.Drawing.Size(68, 20);
@@ -506,7 +502,7 @@ namespace Basketball_Scoreboard_Premier
 			this.csColorShotClockExpirationBorder.Size = new System.Drawing.Size(171, 39);
 			this.csColorShotClockExpirationBorder.TabIndex = 5;
 			this.nsSelectedElementDisplayScreenThickness.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-			this.nsSelectedElementDisplayScreenThickness.BoxFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.nsSelectedElementDisplayScreenThickness.BoxFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nsSelectedElementDisplayScreenThickness.BoxWidth = 20;
 			this.nsSelectedElementDisplayScreenThickness.ButtonWidth = 20;
 			this.nsSelectedElementDisplayScreenThickness.ButtonWidthAutoSize = true;
@@ -727,7 +723,7 @@ namespace Basketball_Scoreboard_Premier
 			this.csColorBackground.Size = new System.Drawing.Size(86, 39);
 			this.csColorBackground.TabIndex = 0;
 			this.chkSelectedElementDisplayScreenEnabled.AutoSize = true;
-			this.chkSelectedElementDisplayScreenEnabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.chkSelectedElementDisplayScreenEnabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.chkSelectedElementDisplayScreenEnabled.Location = new System.Drawing.Point(270, 376);
 			this.chkSelectedElementDisplayScreenEnabled.Name = "chkSelectedElementDisplayScreenEnabled";
 			this.chkSelectedElementDisplayScreenEnabled.Size = new System.Drawing.Size(182, 17);

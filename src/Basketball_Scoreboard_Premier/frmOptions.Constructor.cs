@@ -22,24 +22,14 @@ namespace Basketball_Scoreboard_Premier
         private GALRARIX.OptionsModularUI.StringBindingList m_oStringBindings = new GALRARIX.OptionsModularUI.StringBindingList();
         private GALRARIX.OptionsModularUI.GenericBindingList<object> m_oOtherBindings = new GALRARIX.OptionsModularUI.GenericBindingList<object>();
 
-        // ID: #1225 - to disable top#/lef#/right# selection picture controls when the user sets the number of players per team to 4
+        // Whether a top left or right picture was set at the last change, so the licence is asked only when the first is set.
         private bool m_TopLeftRightPicturesPrevEnabled = false;
 
-        //
-        // the presence of m_oOptionsSyncingFromMainScoreboard, syncOptions+ and related PropertyChanged updates are
-        //   part of usability changes so the user can get immediate feedback from changing some configuration settings instead of needing to close the configuration
-        //       without this change, you have to close the configuration page to see if the change does what you want
-        //   part of this implementation minimizes changes like reoccuring disposal of the OptionsModularUIInterface, such as implementing restarting with the same current:
-        //       OptionsModularUIInterface.RestartWithSameScoreboard()
-        //
-
-        // if m_Loading we do not want the database updated until we are thoroughly incharge of our state
-        //   this allows for changing configuration without committing the changes
-        //   this approach also means that data validation and issues blocking committing changes can be localized into this set of implementations
+        // While m_Loading, the change handlers leave the other settings alone and ask for no licence;
+        //   it stays true until the dialog has loaded its values
         private bool m_Loading = true;
 
         // this list of objects is disposed of when the Option Configuration form (this object) is closed
-        // so we need to store anything created here that gets assigned a BaseEventHandler
         private GALRARIX.Common.DisposableList m_oOptionsSyncingFromMainScoreboard = new GALRARIX.Common.DisposableList();
 
         public frmOptions()

@@ -16,7 +16,7 @@ namespace Basketball_Scoreboard_Premier
             this.tsShowTenthsOfSecondOnShotClockBelowTime.Size = new System.Drawing.Size(65, 20);
             this.tsShowTenthsOfSecondOnShotClockBelowTime.TabIndex = 6;
             this.tsShowTenthsOfSecondOnShotClockBelowTime.Time = System.TimeSpan.Parse("00:00:00");
-            this.tsShowTenthsOfSecondOnShotClockBelowTime.TimeFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.tsShowTenthsOfSecondOnShotClockBelowTime.TimeFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsShowTenthsOfSecondOnShotClockBelowTime.TimeLabel = "";
             // 
             // chkStartShotClockWhenPeriodClockStarts
@@ -279,7 +279,7 @@ namespace Basketball_Scoreboard_Premier
             // Label3
             // 
             this.Label3.AutoSize = true;
-            this.Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label3.Location = new System.Drawing.Point(215, 26);
             this.Label3.Name = "Label3";
             this.Label3.Size = new System.Drawing.Size(51, 13);
@@ -289,7 +289,7 @@ namespace Basketball_Scoreboard_Premier
             // Label4
             // 
             this.Label4.AutoSize = true;
-            this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label4.Location = new System.Drawing.Point(288, 26);
             this.Label4.Name = "Label4";
             this.Label4.Size = new System.Drawing.Size(56, 13);
@@ -376,9 +376,9 @@ namespace Basketball_Scoreboard_Premier
             // 
             this.tsTeamNameTeam2.AutoValidate = AutoValidate.EnablePreventFocusChange;
             this.tsTeamNameTeam2.BackColor = System.Drawing.Color.Transparent;
-            this.tsTeamNameTeam2.BoxFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.tsTeamNameTeam2.BoxFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsTeamNameTeam2.BoxWidth = 100L;
-            this.tsTeamNameTeam2.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.tsTeamNameTeam2.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsTeamNameTeam2.LabelWidth = 80L;
             this.tsTeamNameTeam2.Location = new System.Drawing.Point(17, 32);
             this.tsTeamNameTeam2.MaxLength = 24;
@@ -394,10 +394,10 @@ namespace Basketball_Scoreboard_Premier
             // psTeamLogoTeam2
             // 
             this.psTeamLogoTeam2.BackColor = System.Drawing.Color.Transparent;
-            this.psTeamLogoTeam2.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psTeamLogoTeam2.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psTeamLogoTeam2.ChangeButtonText = "Change";
             this.psTeamLogoTeam2.ClearButtonText = "Clear";
-            this.psTeamLogoTeam2.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psTeamLogoTeam2.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psTeamLogoTeam2.Location = new System.Drawing.Point(17, 87);
             this.psTeamLogoTeam2.Name = "psTeamLogoTeam2";
             this.psTeamLogoTeam2.Picture = null;
@@ -454,9 +454,9 @@ namespace Basketball_Scoreboard_Premier
             // 
             this.tsTeamNameTeam1.AutoValidate = AutoValidate.EnablePreventFocusChange;
             this.tsTeamNameTeam1.BackColor = System.Drawing.Color.Transparent;
-            this.tsTeamNameTeam1.BoxFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.tsTeamNameTeam1.BoxFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsTeamNameTeam1.BoxWidth = 100L;
-            this.tsTeamNameTeam1.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.tsTeamNameTeam1.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsTeamNameTeam1.LabelWidth = 80L;
             this.tsTeamNameTeam1.Location = new System.Drawing.Point(17, 32);
             this.tsTeamNameTeam1.MaxLength = 24;
@@ -472,10 +472,10 @@ namespace Basketball_Scoreboard_Premier
             // psTeamLogoTeam1
             // 
             this.psTeamLogoTeam1.BackColor = System.Drawing.Color.Transparent;
-            this.psTeamLogoTeam1.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psTeamLogoTeam1.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psTeamLogoTeam1.ChangeButtonText = "Change";
             this.psTeamLogoTeam1.ClearButtonText = "Clear";
-            this.psTeamLogoTeam1.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psTeamLogoTeam1.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psTeamLogoTeam1.Location = new System.Drawing.Point(17, 87);
             this.psTeamLogoTeam1.Name = "psTeamLogoTeam1";
             this.psTeamLogoTeam1.Picture = null;
@@ -560,10 +560,10 @@ namespace Basketball_Scoreboard_Premier
             // psPictureBackgroundPictureStatisticsScreenTeam2
             // 
             this.psPictureBackgroundPictureStatisticsScreenTeam2.BackColor = System.Drawing.Color.Transparent;
-            this.psPictureBackgroundPictureStatisticsScreenTeam2.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureStatisticsScreenTeam2.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureStatisticsScreenTeam2.ChangeButtonText = "Change";
             this.psPictureBackgroundPictureStatisticsScreenTeam2.ClearButtonText = "Clear";
-            this.psPictureBackgroundPictureStatisticsScreenTeam2.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureStatisticsScreenTeam2.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureStatisticsScreenTeam2.Location = new System.Drawing.Point(706, 30);
             this.psPictureBackgroundPictureStatisticsScreenTeam2.Name = "psPictureBackgroundPictureStatisticsScreenTeam2";
             this.psPictureBackgroundPictureStatisticsScreenTeam2.Picture = null;
@@ -575,10 +575,10 @@ namespace Basketball_Scoreboard_Premier
             // psPictureBackgroundPictureStatisticsScreenTeam1
             // 
             this.psPictureBackgroundPictureStatisticsScreenTeam1.BackColor = System.Drawing.Color.Transparent;
-            this.psPictureBackgroundPictureStatisticsScreenTeam1.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureStatisticsScreenTeam1.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureStatisticsScreenTeam1.ChangeButtonText = "Change";
             this.psPictureBackgroundPictureStatisticsScreenTeam1.ClearButtonText = "Clear";
-            this.psPictureBackgroundPictureStatisticsScreenTeam1.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureStatisticsScreenTeam1.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureStatisticsScreenTeam1.Location = new System.Drawing.Point(521, 30);
             this.psPictureBackgroundPictureStatisticsScreenTeam1.Name = "psPictureBackgroundPictureStatisticsScreenTeam1";
             this.psPictureBackgroundPictureStatisticsScreenTeam1.Picture = null;
@@ -590,10 +590,10 @@ namespace Basketball_Scoreboard_Premier
             // psPictureBackgroundPictureStatisticsScreenBothTeams
             // 
             this.psPictureBackgroundPictureStatisticsScreenBothTeams.BackColor = System.Drawing.Color.Transparent;
-            this.psPictureBackgroundPictureStatisticsScreenBothTeams.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureStatisticsScreenBothTeams.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureStatisticsScreenBothTeams.ChangeButtonText = "Change";
             this.psPictureBackgroundPictureStatisticsScreenBothTeams.ClearButtonText = "Clear";
-            this.psPictureBackgroundPictureStatisticsScreenBothTeams.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureStatisticsScreenBothTeams.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureStatisticsScreenBothTeams.Location = new System.Drawing.Point(311, 30);
             this.psPictureBackgroundPictureStatisticsScreenBothTeams.Name = "psPictureBackgroundPictureStatisticsScreenBothTeams";
             this.psPictureBackgroundPictureStatisticsScreenBothTeams.Picture = null;
@@ -605,10 +605,10 @@ namespace Basketball_Scoreboard_Premier
             // psPictureBackgroundPictureShotClockScreen
             // 
             this.psPictureBackgroundPictureShotClockScreen.BackColor = System.Drawing.Color.Transparent;
-            this.psPictureBackgroundPictureShotClockScreen.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureShotClockScreen.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureShotClockScreen.ChangeButtonText = "Change";
             this.psPictureBackgroundPictureShotClockScreen.ClearButtonText = "Clear";
-            this.psPictureBackgroundPictureShotClockScreen.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureShotClockScreen.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureShotClockScreen.Location = new System.Drawing.Point(163, 30);
             this.psPictureBackgroundPictureShotClockScreen.Name = "psPictureBackgroundPictureShotClockScreen";
             this.psPictureBackgroundPictureShotClockScreen.Picture = null;
@@ -620,10 +620,10 @@ namespace Basketball_Scoreboard_Premier
             // psPictureBackgroundPictureDisplayScreen
             // 
             this.psPictureBackgroundPictureDisplayScreen.BackColor = System.Drawing.Color.Transparent;
-            this.psPictureBackgroundPictureDisplayScreen.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureDisplayScreen.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureDisplayScreen.ChangeButtonText = "Change";
             this.psPictureBackgroundPictureDisplayScreen.ClearButtonText = "Clear";
-            this.psPictureBackgroundPictureDisplayScreen.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.psPictureBackgroundPictureDisplayScreen.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.psPictureBackgroundPictureDisplayScreen.Location = new System.Drawing.Point(15, 30);
             this.psPictureBackgroundPictureDisplayScreen.Name = "psPictureBackgroundPictureDisplayScreen";
             this.psPictureBackgroundPictureDisplayScreen.Picture = null;
@@ -705,7 +705,7 @@ namespace Basketball_Scoreboard_Premier
             // chkVideosEnabled
             // 
             this.chkVideosEnabled.AutoSize = true;
-            this.chkVideosEnabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.chkVideosEnabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.chkVideosEnabled.Location = new System.Drawing.Point(279, 31);
             this.chkVideosEnabled.Name = "chkVideosEnabled";
             this.chkVideosEnabled.Size = new System.Drawing.Size(106, 17);
@@ -832,7 +832,7 @@ namespace Basketball_Scoreboard_Premier
             // lblKeysShotClock
             // 
             this.lblKeysShotClock.AutoSize = true;
-            this.lblKeysShotClock.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.lblKeysShotClock.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblKeysShotClock.Location = new System.Drawing.Point(62, 320);
             this.lblKeysShotClock.Name = "lblKeysShotClock";
             this.lblKeysShotClock.Size = new System.Drawing.Size(96, 20);

@@ -3,10 +3,10 @@ using GALRARIX.Options;
 using GALRARIX.ScoreBanner;
 using GALRARIX.Common;
 
-/// <summary>
-/// Class that allows the user to set scoreboard options.
-/// </summary>
 namespace Basketball_Scoreboard_Premier {
+    /// <summary>
+    /// Class that allows the user to set scoreboard options.
+    /// </summary>
     internal partial class frmOptions : global::System.Windows.Forms.Form {
         private global::System.Windows.Forms.Button _btnOk;
 

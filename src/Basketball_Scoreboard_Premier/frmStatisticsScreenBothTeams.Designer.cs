@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace Basketball_Scoreboard_Premier
 {
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -116,7 +114,7 @@ namespace Basketball_Scoreboard_Premier
 			// lblTeamNameRight
 			// 
 			lblTeamNameRight.BackColor = System.Drawing.Color.Transparent;
-			lblTeamNameRight.Font = new System.Drawing.Font("Arial", 36, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			lblTeamNameRight.Font = new System.Drawing.Font("Arial", 36, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			lblTeamNameRight.ForeColor = System.Drawing.Color.Black;
 			lblTeamNameRight.Location = new System.Drawing.Point(409, 6);
 			lblTeamNameRight.Name = "lblTeamNameRight";
@@ -129,7 +127,7 @@ namespace Basketball_Scoreboard_Premier
 			// lblTeamNameLeft
 			// 
 			lblTeamNameLeft.BackColor = System.Drawing.Color.Transparent;
-			lblTeamNameLeft.Font = new System.Drawing.Font("Arial", 36, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			lblTeamNameLeft.Font = new System.Drawing.Font("Arial", 36, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			lblTeamNameLeft.ForeColor = System.Drawing.Color.Black;
 			lblTeamNameLeft.Location = new System.Drawing.Point(7, 6);
 			lblTeamNameLeft.Name = "lblTeamNameLeft";
@@ -144,10 +142,10 @@ namespace Basketball_Scoreboard_Premier
 			spRightStatistics.BackColor = System.Drawing.Color.Transparent;
 			spRightStatistics.CondensePlayersToTop = true;
 			spRightStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			spRightStatistics.FoulsColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte(0)), Conversions.ToInteger(Conversions.ToByte(192)), Conversions.ToInteger(Conversions.ToByte(0)));
+			spRightStatistics.FoulsColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
 			spRightStatistics.FoulsHeaderText = "F";
-			spRightStatistics.FoulsMaxValue = System.Convert.ToInt64(9);
-			spRightStatistics.FoulsThresholdAmount = System.Convert.ToInt64(5);
+			spRightStatistics.FoulsMaxValue = 9;
+			spRightStatistics.FoulsThresholdAmount = 5;
 			spRightStatistics.FoulsThresholdColor = System.Drawing.Color.Red;
 			spRightStatistics.FoulsVisible = true;
 			spRightStatistics.HeaderFont = new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Bold);
@@ -155,19 +153,19 @@ namespace Basketball_Scoreboard_Premier
 			spRightStatistics.ItemBackgroundColor = System.Drawing.Color.Black;
 			spRightStatistics.Location = new System.Drawing.Point(409, 104);
 			spRightStatistics.Name = "spRightStatistics";
-			spRightStatistics.PlayerCount = System.Convert.ToInt64(12);
-			spRightStatistics.PlayerNameCharacterCount = System.Convert.ToInt64(12);
+			spRightStatistics.PlayerCount = 12;
+			spRightStatistics.PlayerNameCharacterCount = 12;
 			spRightStatistics.PlayerNameColor = System.Drawing.Color.White;
 			spRightStatistics.PlayerNameFont = new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold);
 			spRightStatistics.PlayerNameHeaderText = "Name";
 			spRightStatistics.PlayerNameVisible = true;
-			spRightStatistics.PlayerNumberColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte(255)), Conversions.ToInteger(Conversions.ToByte(128)), Conversions.ToInteger(Conversions.ToByte(0)));
+			spRightStatistics.PlayerNumberColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
 			spRightStatistics.PlayerNumberHeaderText = "#";
-			spRightStatistics.PlayerNumberMaxValue = System.Convert.ToInt64(99);
+			spRightStatistics.PlayerNumberMaxValue = 99;
 			spRightStatistics.PlayerNumberVisible = true;
 			spRightStatistics.PointsColor = System.Drawing.Color.Red;
 			spRightStatistics.PointsHeaderText = "Pt";
-			spRightStatistics.PointsMaxValue = System.Convert.ToInt64(99);
+			spRightStatistics.PointsMaxValue = 99;
 			spRightStatistics.PointsVisible = true;
 			spRightStatistics.Size = new System.Drawing.Size(384, 430);
 			rightPlayer1.Fouls = "1";
@@ -190,10 +188,10 @@ namespace Basketball_Scoreboard_Premier
 			spLeftStatistics.BackColor = System.Drawing.Color.Transparent;
 			spLeftStatistics.CondensePlayersToTop = true;
 			spLeftStatistics.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			spLeftStatistics.FoulsColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte(0)), Conversions.ToInteger(Conversions.ToByte(192)), Conversions.ToInteger(Conversions.ToByte(0)));
+			spLeftStatistics.FoulsColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
 			spLeftStatistics.FoulsHeaderText = "F";
-			spLeftStatistics.FoulsMaxValue = System.Convert.ToInt64(9);
-			spLeftStatistics.FoulsThresholdAmount = System.Convert.ToInt64(5);
+			spLeftStatistics.FoulsMaxValue = 9;
+			spLeftStatistics.FoulsThresholdAmount = 5;
 			spLeftStatistics.FoulsThresholdColor = System.Drawing.Color.Red;
 			spLeftStatistics.FoulsVisible = true;
 			spLeftStatistics.HeaderFont = new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Bold);
@@ -201,19 +199,19 @@ namespace Basketball_Scoreboard_Premier
 			spLeftStatistics.ItemBackgroundColor = System.Drawing.Color.Black;
 			spLeftStatistics.Location = new System.Drawing.Point(7, 104);
 			spLeftStatistics.Name = "spLeftStatistics";
-			spLeftStatistics.PlayerCount = System.Convert.ToInt64(12);
-			spLeftStatistics.PlayerNameCharacterCount = System.Convert.ToInt64(12);
+			spLeftStatistics.PlayerCount = 12;
+			spLeftStatistics.PlayerNameCharacterCount = 12;
 			spLeftStatistics.PlayerNameColor = System.Drawing.Color.White;
 			spLeftStatistics.PlayerNameFont = new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold);
 			spLeftStatistics.PlayerNameHeaderText = "Name";
 			spLeftStatistics.PlayerNameVisible = true;
-			spLeftStatistics.PlayerNumberColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte(255)), Conversions.ToInteger(Conversions.ToByte(128)), Conversions.ToInteger(Conversions.ToByte(0)));
+			spLeftStatistics.PlayerNumberColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
 			spLeftStatistics.PlayerNumberHeaderText = "#";
-			spLeftStatistics.PlayerNumberMaxValue = System.Convert.ToInt64(99);
+			spLeftStatistics.PlayerNumberMaxValue = 99;
 			spLeftStatistics.PlayerNumberVisible = true;
 			spLeftStatistics.PointsColor = System.Drawing.Color.Red;
 			spLeftStatistics.PointsHeaderText = "Pt";
-			spLeftStatistics.PointsMaxValue = System.Convert.ToInt64(99);
+			spLeftStatistics.PointsMaxValue = 99;
 			spLeftStatistics.PointsVisible = true;
 			spLeftStatistics.Size = new System.Drawing.Size(387, 430);
 			leftPlayer1.Fouls = "1";
@@ -246,10 +244,9 @@ namespace Basketball_Scoreboard_Premier
 			// 
 			// frmStatisticsScreenBothTeams
 			// 
-			System.Drawing.SizeF autoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleDimensions = autoScaleDimensions;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.BackColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(Conversions.ToByte(224)), Conversions.ToInteger(Conversions.ToByte(224)), Conversions.ToInteger(Conversions.ToByte(224)));
+			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
 			this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.ClientSize = new System.Drawing.Size(800, 540);
 			this.Controls.Add(lblTeamNameRight);
