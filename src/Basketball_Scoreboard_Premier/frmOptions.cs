@@ -578,8 +578,6 @@ namespace Basketball_Scoreboard_Premier {
         // Score banner config
         private GALRARIX.ScoreBanner.ScoreBannerConfig m_oScoreBannerConfig;
 
-        // state management: the binding lists (initialised) stand in frmOptions.Constructor.cs
-
         // For readability
         private GALRARIX.OptionsModular.BooleanOption _m_oUseShotClock;
         /// <summary>
